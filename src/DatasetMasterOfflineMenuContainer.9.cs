@@ -1,0 +1,382 @@
+using CoDIA.Extension.Frameworks.DataObjects.Framework;
+using CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.HART;
+using CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.HART.Pressure;
+using CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.HART.TSTMRevised;
+using CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.HART.Components.Pressure;
+using CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.HART.Components.TSTMRevised;
+using CoDIA.Extension.Frameworks.DataObjects.DataTypes;
+using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
+using CoDIA.Extension.Frameworks.EDDDataObjects.DataTypes;
+using CoDIA.Extension.Frameworks.EDDDataObjects.Extensions.EventAndAlert;
+using ZenbeFen.Components.CoDIA.DeviceModel.Enums;
+
+namespace ZenbeFen.Components.CoDIA.DeviceModel
+{
+	public partial class DatasetMasterOfflineMenuContainer : HARTOfflineDeviceModelBase
+	{
+
+		/// <summary>
+		/// Instance field initializers in C# cannot read instance members, so every *_Attrs
+		/// argument here must be static and is shared by all containers. Each container still gets
+		/// its own EDDMenuDataObject. Each field takes the attribute member named after the field
+		/// plus _Attrs; one NE107 entry below differs.
+		/// </summary>
+		public EDDMenuDataObject OfflineRootPageWithDeviceImage = new EDDMenuDataObject(OfflineRootPageWithDeviceImage_Attrs);
+		public EDDMenuDataObject OfflineRootPageWithDeviceImage_HelpArea = new EDDMenuDataObject(OfflineRootPageWithDeviceImage_HelpArea_Attrs);
+		/// <summary>
+		/// This is the menu offered for the stored dataset when no device is connected. The root
+		/// page with the device image and its help area are declared just above it.
+		/// </summary>
+		public EDDMenuDataObject OfflineDeviceMenu = new EDDMenuDataObject(OfflineDeviceMenu_Attrs);
+
+		/// <summary>
+		/// Names here take the form Offline_&lt;page&gt;_&lt;number&gt;_&lt;number&gt;_1. A
+		/// _HelpArea field sits directly before the page it goes with. The numbers recur across
+		/// names: 629313975, the second number of this page, is the first number of
+		/// Offline_Commissioning20_629313975_1237899744_1. A renamed field and its _Attrs member
+		/// must keep the same numbers.
+		/// </summary>
+		public EDDMenuDataObject Offline_OutputSettingsTransferFuncScaledVariable_HelpArea_28574114_629313975_1 = new EDDMenuDataObject(Offline_OutputSettingsTransferFuncScaledVariable_HelpArea_28574114_629313975_1_Attrs);
+		public EDDMenuDataObject Offline_OutputSettingsTransferFuncScaledVariable_28574114_629313975_1 = new EDDMenuDataObject(Offline_OutputSettingsTransferFuncScaledVariable_28574114_629313975_1_Attrs);
+		public EDDMenuDataObject Offline_DeviceManagement20_HelpArea_49687978_645215853_1 = new EDDMenuDataObject(Offline_DeviceManagement20_HelpArea_49687978_645215853_1_Attrs);
+		public EDDMenuDataObject Offline_DeviceManagement20_49687978_645215853_1 = new EDDMenuDataObject(Offline_DeviceManagement20_49687978_645215853_1_Attrs);
+		public EDDMenuDataObject Offline_HARTOutput20_HelpArea_95798494_196526522_1 = new EDDMenuDataObject(Offline_HARTOutput20_HelpArea_95798494_196526522_1_Attrs);
+		public EDDMenuDataObject Offline_HARTOutput20_95798494_196526522_1 = new EDDMenuDataObject(Offline_HARTOutput20_95798494_196526522_1_Attrs);
+		public EDDMenuDataObject Offline_UserManagement20_HelpArea_163516691_649476455_1 = new EDDMenuDataObject(Offline_UserManagement20_HelpArea_163516691_649476455_1_Attrs);
+		public EDDMenuDataObject Offline_UserManagement20_163516691_649476455_1 = new EDDMenuDataObject(Offline_UserManagement20_163516691_649476455_1_Attrs);
+		public EDDMenuDataObject Offline_HARTOutput20_196526522_569440606_1 = new EDDMenuDataObject(Offline_HARTOutput20_196526522_569440606_1_Attrs);
+		public EDDMenuDataObject Offline_DeviceInformationPS1_HelpArea_224973818_629313975_1 = new EDDMenuDataObject(Offline_DeviceInformationPS1_HelpArea_224973818_629313975_1_Attrs);
+		public EDDMenuDataObject Offline_DeviceInformationPS1_224973818_629313975_1 = new EDDMenuDataObject(Offline_DeviceInformationPS1_224973818_629313975_1_Attrs);
+		/// <summary>
+		/// The ENPDeviceOrderCodeAPS record with first number 301573719 appears twice, here and
+		/// under 674510383 for Offline_Information20. Each placement is a separate object with its
+		/// own attribute member, so a change to one placement does not carry over to the other.
+		/// </summary>
+		public EDDMenuDataObject Offline_Record_ENPDeviceOrderCodeAPS_301573719_224973818_1 = new EDDMenuDataObject(Offline_Record_ENPDeviceOrderCodeAPS_301573719_224973818_1_Attrs);
+		public EDDMenuDataObject Offline_OfflinePreselectionMode_HelpArea_231147403_1710024421_1 = new EDDMenuDataObject(Offline_OfflinePreselectionMode_HelpArea_231147403_1710024421_1_Attrs);
+		public EDDMenuDataObject Offline_OfflinePreselectionMode_231147403_1710024421_1 = new EDDMenuDataObject(Offline_OfflinePreselectionMode_231147403_1710024421_1_Attrs);
+		public EDDMenuDataObject Offline_HARTInformation20_260463833_569440606_1 = new EDDMenuDataObject(Offline_HARTInformation20_260463833_569440606_1_Attrs);
+		public EDDMenuDataObject Offline_OutputSettingPressure_HelpArea_274616159_629313975_1 = new EDDMenuDataObject(Offline_OutputSettingPressure_HelpArea_274616159_629313975_1_Attrs);
+		public EDDMenuDataObject Offline_OutputSettingPressure_274616159_629313975_1 = new EDDMenuDataObject(Offline_OutputSettingPressure_274616159_629313975_1_Attrs);
+		public EDDMenuDataObject Offline_EndOfPreselection_HelpArea_293968833_1710024421_1 = new EDDMenuDataObject(Offline_EndOfPreselection_HelpArea_293968833_1710024421_1_Attrs);
+		public EDDMenuDataObject Offline_EndOfPreselection_293968833_1710024421_1 = new EDDMenuDataObject(Offline_EndOfPreselection_293968833_1710024421_1_Attrs);
+		public EDDMenuDataObject Offline_MeasAdjustsPV_HelpArea_308491557_629313975_1 = new EDDMenuDataObject(Offline_MeasAdjustsPV_HelpArea_308491557_629313975_1_Attrs);
+		public EDDMenuDataObject Offline_MeasAdjustsPV_308491557_629313975_1 = new EDDMenuDataObject(Offline_MeasAdjustsPV_308491557_629313975_1_Attrs);
+		public EDDMenuDataObject Offline_MeasuringUnits_HelpArea_314047629_1769361996_1 = new EDDMenuDataObject(Offline_MeasuringUnits_HelpArea_314047629_1769361996_1_Attrs);
+		public EDDMenuDataObject Offline_MeasuringUnits_314047629_1769361996_1 = new EDDMenuDataObject(Offline_MeasuringUnits_314047629_1769361996_1_Attrs);
+		public EDDMenuDataObject Offline_SensorCalibration_HelpArea_408264358_1279473785_1 = new EDDMenuDataObject(Offline_SensorCalibration_HelpArea_408264358_1279473785_1_Attrs);
+		public EDDMenuDataObject Offline_SensorCalibration_408264358_1279473785_1 = new EDDMenuDataObject(Offline_SensorCalibration_408264358_1279473785_1_Attrs);
+		public EDDMenuDataObject Offline_OutputSettingsScaledVariable1_HelpArea_437898368_629313975_1 = new EDDMenuDataObject(Offline_OutputSettingsScaledVariable1_HelpArea_437898368_629313975_1_Attrs);
+		public EDDMenuDataObject Offline_OutputSettingsScaledVariable1_437898368_629313975_1 = new EDDMenuDataObject(Offline_OutputSettingsScaledVariable1_437898368_629313975_1_Attrs);
+		/// <summary>
+		/// The point 1 and point 2 records for this scaled-variable page appear again, with second
+		/// number 1853207976, for Offline_ScaledVariable20. Those are separate objects, so edits
+		/// have to be made to both pairs.
+		/// </summary>
+		public EDDMenuDataObject Offline_Record_ScaledVariablePoint_1_XY_290728490_437898368_1 = new EDDMenuDataObject(Offline_Record_ScaledVariablePoint_1_XY_290728490_437898368_1_Attrs);
+		public EDDMenuDataObject Offline_Record_ScaledVariablePoint_2_XY_62199433_437898368_1 = new EDDMenuDataObject(Offline_Record_ScaledVariablePoint_2_XY_62199433_437898368_1_Attrs);
+		public EDDMenuDataObject Offline_SensorLimitsPressure20_508158201_1630706222_1 = new EDDMenuDataObject(Offline_SensorLimitsPressure20_508158201_1630706222_1_Attrs);
+		public EDDMenuDataObject Offline_MeasurementAdjustmentUnits_HelpArea_540419233_629313975_1 = new EDDMenuDataObject(Offline_MeasurementAdjustmentUnits_HelpArea_540419233_629313975_1_Attrs);
+		public EDDMenuDataObject Offline_MeasurementAdjustmentUnits_540419233_629313975_1 = new EDDMenuDataObject(Offline_MeasurementAdjustmentUnits_540419233_629313975_1_Attrs);
+		public EDDMenuDataObject Offline_ImportExport_543711749_1237899744_1 = new EDDMenuDataObject(Offline_ImportExport_543711749_1237899744_1_Attrs);
+		public EDDMenuDataObject Offline_HART20_569440606_2093856723_1 = new EDDMenuDataObject(Offline_HART20_569440606_2093856723_1_Attrs);
+		public EDDMenuDataObject Offline_Commissioning20_629313975_1237899744_1 = new EDDMenuDataObject(Offline_Commissioning20_629313975_1237899744_1_Attrs);
+		public EDDMenuDataObject Offline_HARTOutputSettings_HelpArea_633097613_629313975_1 = new EDDMenuDataObject(Offline_HARTOutputSettings_HelpArea_633097613_629313975_1_Attrs);
+		public EDDMenuDataObject Offline_HARTOutputSettings_633097613_629313975_1 = new EDDMenuDataObject(Offline_HARTOutputSettings_633097613_629313975_1_Attrs);
+		public EDDMenuDataObject Offline_DeviceManagement20_645215853_737722215_1 = new EDDMenuDataObject(Offline_DeviceManagement20_645215853_737722215_1_Attrs);
+		public EDDMenuDataObject Offline_UserManagement20_649476455_737722215_1 = new EDDMenuDataObject(Offline_UserManagement20_649476455_737722215_1_Attrs);
+		public EDDMenuDataObject Offline_Information20_HelpArea_674510383_1418248079_1 = new EDDMenuDataObject(Offline_Information20_HelpArea_674510383_1418248079_1_Attrs);
+		public EDDMenuDataObject Offline_Information20_674510383_1418248079_1 = new EDDMenuDataObject(Offline_Information20_674510383_1418248079_1_Attrs);
+		public EDDMenuDataObject Offline_Record_ENPDeviceOrderCodeAPS_301573719_674510383_1 = new EDDMenuDataObject(Offline_Record_ENPDeviceOrderCodeAPS_301573719_674510383_1_Attrs);
+		public EDDMenuDataObject Offline_System20_737722215_0_1 = new EDDMenuDataObject(Offline_System20_737722215_0_1_Attrs);
+		public EDDMenuDataObject Offline_OutputSettingsTransferFunc_HelpArea_795170071_629313975_1 = new EDDMenuDataObject(Offline_OutputSettingsTransferFunc_HelpArea_795170071_629313975_1_Attrs);
+		public EDDMenuDataObject Offline_OutputSettingsTransferFunc_795170071_629313975_1 = new EDDMenuDataObject(Offline_OutputSettingsTransferFunc_795170071_629313975_1_Attrs);
+		public EDDMenuDataObject Offline_MeasurementAdjustmentsUnitScaledVariable_HelpArea_853181712_629313975_1 = new EDDMenuDataObject(Offline_MeasurementAdjustmentsUnitScaledVariable_HelpArea_853181712_629313975_1_Attrs);
+		public EDDMenuDataObject Offline_MeasurementAdjustmentsUnitScaledVariable_853181712_629313975_1 = new EDDMenuDataObject(Offline_MeasurementAdjustmentsUnitScaledVariable_853181712_629313975_1_Attrs);
+		public EDDMenuDataObject Offline_Geolocation_HelpArea_875727535_1679859841_1 = new EDDMenuDataObject(Offline_Geolocation_HelpArea_875727535_1679859841_1_Attrs);
+		public EDDMenuDataObject Offline_Geolocation_875727535_1679859841_1 = new EDDMenuDataObject(Offline_Geolocation_875727535_1679859841_1_Attrs);
+		public EDDMenuDataObject Offline_HARTBurstConfiguration1_20_880785581_569440606_1 = new EDDMenuDataObject(Offline_HARTBurstConfiguration1_20_880785581_569440606_1_Attrs);
+		public EDDMenuDataObject Offline_HARTInformationLP_HelpArea_932073167_629313975_1 = new EDDMenuDataObject(Offline_HARTInformationLP_HelpArea_932073167_629313975_1_Attrs);
+		public EDDMenuDataObject Offline_HARTInformationLP_932073167_629313975_1 = new EDDMenuDataObject(Offline_HARTInformationLP_932073167_629313975_1_Attrs);
+		public EDDMenuDataObject Offline_HartConfiguration20Page_HelpArea_947664895_1578686814_1 = new EDDMenuDataObject(Offline_HartConfiguration20Page_HelpArea_947664895_1578686814_1_Attrs);
+		public EDDMenuDataObject Offline_HartConfiguration20Page_947664895_1578686814_1 = new EDDMenuDataObject(Offline_HartConfiguration20Page_947664895_1578686814_1_Attrs);
+		public EDDMenuDataObject Offline_SensorConfiguration20_HelpArea_1087869798_2066203198_1 = new EDDMenuDataObject(Offline_SensorConfiguration20_HelpArea_1087869798_2066203198_1_Attrs);
+		public EDDMenuDataObject Offline_SensorConfiguration20_1087869798_2066203198_1 = new EDDMenuDataObject(Offline_SensorConfiguration20_1087869798_2066203198_1_Attrs);
+		public EDDMenuDataObject Offline_EndOfCommisioning_HelpArea_1104758934_629313975_1 = new EDDMenuDataObject(Offline_EndOfCommisioning_HelpArea_1104758934_629313975_1_Attrs);
+		public EDDMenuDataObject Offline_EndOfCommisioning_1104758934_629313975_1 = new EDDMenuDataObject(Offline_EndOfCommisioning_1104758934_629313975_1_Attrs);
+		public EDDMenuDataObject Offline_Hartinformation20Page_HelpArea_1190941359_260463833_1 = new EDDMenuDataObject(Offline_Hartinformation20Page_HelpArea_1190941359_260463833_1_Attrs);
+		public EDDMenuDataObject Offline_Hartinformation20Page_1190941359_260463833_1 = new EDDMenuDataObject(Offline_Hartinformation20Page_1190941359_260463833_1_Attrs);
+		public EDDMenuDataObject Offline_CurrrentOutputPage20_HelpArea_1217489246_1783049538_1 = new EDDMenuDataObject(Offline_CurrrentOutputPage20_HelpArea_1217489246_1783049538_1_Attrs);
+		public EDDMenuDataObject Offline_CurrrentOutputPage20_1217489246_1783049538_1 = new EDDMenuDataObject(Offline_CurrrentOutputPage20_1217489246_1783049538_1_Attrs);
+		/// <summary>
+		/// Offline_Guidance20, Offline_Diagnostics20, Offline_OfflinePreselection, Offline_System20
+		/// and Offline_Application20 carry 0 as their second number. Other entries link to them
+		/// through recurring numbers. For example,
+		/// Offline_SensorCalibration_1279473785_1630706222_1 shares 1630706222 with
+		/// Offline_Sensor20_1630706222_2093856723_1, which shares 2093856723 with
+		/// Offline_Application20_2093856723_0_1.
+		/// </summary>
+		public EDDMenuDataObject Offline_Guidance20_1237899744_0_1 = new EDDMenuDataObject(Offline_Guidance20_1237899744_0_1_Attrs);
+		public EDDMenuDataObject Offline_SensorCalibration_1279473785_1630706222_1 = new EDDMenuDataObject(Offline_SensorCalibration_1279473785_1630706222_1_Attrs);
+		public EDDMenuDataObject Offline_MeasAdjustZeroAdjust_HelpArea_1383115030_629313975_1 = new EDDMenuDataObject(Offline_MeasAdjustZeroAdjust_HelpArea_1383115030_629313975_1_Attrs);
+		public EDDMenuDataObject Offline_MeasAdjustZeroAdjust_1383115030_629313975_1 = new EDDMenuDataObject(Offline_MeasAdjustZeroAdjust_1383115030_629313975_1_Attrs);
+		public EDDMenuDataObject Offline_OfflinePreselectionPage_1397440385_1710024421_1 = new EDDMenuDataObject(Offline_OfflinePreselectionPage_1397440385_1710024421_1_Attrs);
+		public EDDMenuDataObject Offline_Information20_1418248079_737722215_1 = new EDDMenuDataObject(Offline_Information20_1418248079_737722215_1_Attrs);
+		public EDDMenuDataObject Offline_Display20_1512360532_737722215_1 = new EDDMenuDataObject(Offline_Display20_1512360532_737722215_1_Attrs);
+		public EDDMenuDataObject Offline_Display20Page_HelpArea_1542393751_1512360532_1 = new EDDMenuDataObject(Offline_Display20Page_HelpArea_1542393751_1512360532_1_Attrs);
+		public EDDMenuDataObject Offline_Display20Page_1542393751_1512360532_1 = new EDDMenuDataObject(Offline_Display20Page_1542393751_1512360532_1_Attrs);
+		public EDDMenuDataObject Offline_ScaledVariable20_1543978567_1630706222_1 = new EDDMenuDataObject(Offline_ScaledVariable20_1543978567_1630706222_1_Attrs);
+		public EDDMenuDataObject Offline_OutputSettingsScaledVariableTransFuncTable_HelpArea_1567865580_629313975_1 = new EDDMenuDataObject(Offline_OutputSettingsScaledVariableTransFuncTable_HelpArea_1567865580_629313975_1_Attrs);
+		public EDDMenuDataObject Offline_OutputSettingsScaledVariableTransFuncTable_1567865580_629313975_1 = new EDDMenuDataObject(Offline_OutputSettingsScaledVariableTransFuncTable_1567865580_629313975_1_Attrs);
+		public EDDMenuDataObject Offline_HARTConfiguration20_1578686814_569440606_1 = new EDDMenuDataObject(Offline_HARTConfiguration20_1578686814_569440606_1_Attrs);
+		public EDDMenuDataObject Offline_Sensor20_1630706222_2093856723_1 = new EDDMenuDataObject(Offline_Sensor20_1630706222_2093856723_1_Attrs);
+		public EDDMenuDataObject Offline_Diagnostics20_1641701637_0_1 = new EDDMenuDataObject(Offline_Diagnostics20_1641701637_0_1_Attrs);
+		public EDDMenuDataObject Offline_Geolocation_1679859841_737722215_1 = new EDDMenuDataObject(Offline_Geolocation_1679859841_737722215_1_Attrs);
+		public EDDMenuDataObject Offline_OfflinePreselection_1710024421_0_1 = new EDDMenuDataObject(Offline_OfflinePreselection_1710024421_0_1_Attrs);
+		public EDDMenuDataObject Offline_Properties20_1752820351_2035162744_1 = new EDDMenuDataObject(Offline_Properties20_1752820351_2035162744_1_Attrs);
+		public EDDMenuDataObject Offline_MeasuringUnits_1769361996_2093856723_1 = new EDDMenuDataObject(Offline_MeasuringUnits_1769361996_2093856723_1_Attrs);
+		public EDDMenuDataObject Offline_CurrentOutput20_1783049538_2093856723_1 = new EDDMenuDataObject(Offline_CurrentOutput20_1783049538_2093856723_1_Attrs);
+		public EDDMenuDataObject Offline_ScaledVariable20_HelpArea_1853207976_1543978567_1 = new EDDMenuDataObject(Offline_ScaledVariable20_HelpArea_1853207976_1543978567_1_Attrs);
+		public EDDMenuDataObject Offline_ScaledVariable20_1853207976_1543978567_1 = new EDDMenuDataObject(Offline_ScaledVariable20_1853207976_1543978567_1_Attrs);
+		public EDDMenuDataObject Offline_Record_ScaledVariablePoint_1_XY_290728490_1853207976_1 = new EDDMenuDataObject(Offline_Record_ScaledVariablePoint_1_XY_290728490_1853207976_1_Attrs);
+		public EDDMenuDataObject Offline_Record_ScaledVariablePoint_2_XY_62199433_1853207976_1 = new EDDMenuDataObject(Offline_Record_ScaledVariablePoint_2_XY_62199433_1853207976_1_Attrs);
+		public EDDMenuDataObject Offline_DiagnosticSettingsPage20_HelpArea_1890846178_1752820351_1 = new EDDMenuDataObject(Offline_DiagnosticSettingsPage20_HelpArea_1890846178_1752820351_1_Attrs);
+		public EDDMenuDataObject Offline_DiagnosticSettingsPage20_1890846178_1752820351_1 = new EDDMenuDataObject(Offline_DiagnosticSettingsPage20_1890846178_1752820351_1_Attrs);
+		public EDDMenuDataObject Offline_ImportExport_1926171425_543711749_1 = new EDDMenuDataObject(Offline_ImportExport_1926171425_543711749_1_Attrs);
+		public EDDMenuDataObject Offline_ActualDiagnosticPage20_HelpArea_1947254181_718114383_1 = new EDDMenuDataObject(Offline_ActualDiagnosticPage20_HelpArea_1947254181_718114383_1_Attrs);
+		public EDDMenuDataObject Offline_ActualDiagnosticPage20_1947254181_718114383_1 = new EDDMenuDataObject(Offline_ActualDiagnosticPage20_1947254181_718114383_1_Attrs);
+		public EDDMenuDataObject Offline_CompareModulPage_1956050862_1976713766_1 = new EDDMenuDataObject(Offline_CompareModulPage_1956050862_1976713766_1_Attrs);
+		public EDDMenuDataObject Offline_Compare_1976713766_1237899744_1 = new EDDMenuDataObject(Offline_Compare_1976713766_1237899744_1_Attrs);
+		public EDDMenuDataObject Offline_OutputSettingLP_HelpArea_1980785742_629313975_1 = new EDDMenuDataObject(Offline_OutputSettingLP_HelpArea_1980785742_629313975_1_Attrs);
+		public EDDMenuDataObject Offline_OutputSettingLP_1980785742_629313975_1 = new EDDMenuDataObject(Offline_OutputSettingLP_1980785742_629313975_1_Attrs);
+		public EDDMenuDataObject Offline_SensorLimitsPressure20_HelpArea_1981024026_508158201_1 = new EDDMenuDataObject(Offline_SensorLimitsPressure20_HelpArea_1981024026_508158201_1_Attrs);
+		public EDDMenuDataObject Offline_SensorLimitsPressure20_1981024026_508158201_1 = new EDDMenuDataObject(Offline_SensorLimitsPressure20_1981024026_508158201_1_Attrs);
+		public EDDMenuDataObject Offline_HARTBurstConfig1Page_HelpArea_2031524689_880785581_1 = new EDDMenuDataObject(Offline_HARTBurstConfig1Page_HelpArea_2031524689_880785581_1_Attrs);
+		public EDDMenuDataObject Offline_HARTBurstConfig1Page_2031524689_880785581_1 = new EDDMenuDataObject(Offline_HARTBurstConfig1Page_2031524689_880785581_1_Attrs);
+		/// <summary>
+		/// The burst-message record has second number 2031524689, which matches the first number of
+		/// Offline_HARTBurstConfig1Page just above.
+		/// </summary>
+		public EDDMenuDataObject Offline_Record_BurstMessage_1777551536_2031524689_1 = new EDDMenuDataObject(Offline_Record_BurstMessage_1777551536_2031524689_1_Attrs);
+		public EDDMenuDataObject Offline_DiagnosticSettings20_2035162744_1641701637_1 = new EDDMenuDataObject(Offline_DiagnosticSettings20_2035162744_1641701637_1_Attrs);
+		public EDDMenuDataObject Offline_SensorConfiguration20_2066203198_1630706222_1 = new EDDMenuDataObject(Offline_SensorConfiguration20_2066203198_1630706222_1_Attrs);
+		public EDDMenuDataObject Offline_Application20_2093856723_0_1 = new EDDMenuDataObject(Offline_Application20_2093856723_0_1_Attrs);
+		public EDDMenuDataObject Offline_OutputSettingScaledVarriable2_HelpArea_2093974950_629313975_1 = new EDDMenuDataObject(Offline_OutputSettingScaledVarriable2_HelpArea_2093974950_629313975_1_Attrs);
+		public EDDMenuDataObject Offline_OutputSettingScaledVarriable2_2093974950_629313975_1 = new EDDMenuDataObject(Offline_OutputSettingScaledVarriable2_2093974950_629313975_1_Attrs);
+
+		/// <summary>
+		/// These menu objects are not under the numbered page scheme. Root_Image is the single
+		/// picture for the root page.
+		/// </summary>
+		public EDDMenuDataObject DoNotShowAgainGroup = new EDDMenuDataObject(DoNotShowAgainGroup_Attrs);
+		public EDDMenuDataObject Offline_Compare_MENU = new EDDMenuDataObject(Offline_Compare_MENU_Attrs);
+		public EDDMenuDataObject Offline_Additional_Function = new EDDMenuDataObject(Offline_Additional_Function_Attrs);
+		public EDDImageDataObject Root_Image = new EDDImageDataObject(Root_Image_Attrs);
+
+		/// <summary>
+		/// Image names drop the Offline_ prefix but keep the page's numbers. _Image is the page
+		/// picture and _Progress_Image a progress picture.
+		/// _&lt;Variable&gt;_Instance_1_&lt;Option&gt;_Image gives one picture per option, here
+		/// CustomTable, Linear and Square.
+		/// </summary>
+		public EDDImageDataObject OutputSettingsTransferFuncScaledVariable_28574114_629313975_1_Image = new EDDImageDataObject(OutputSettingsTransferFuncScaledVariable_28574114_629313975_1_Image_Attrs);
+
+		public EDDImageDataObject OutputSettingsTransferFuncScaledVariable_28574114_629313975_1_Progress_Image = new EDDImageDataObject(OutputSettingsTransferFuncScaledVariable_28574114_629313975_1_Progress_Image_Attrs);
+
+		public EDDImageDataObject OutputSettingsTransferFuncScaledVariable_28574114_629313975_1_ScaledVariableTrfFunction_Instance_1_CustomTable_Image = new EDDImageDataObject(OutputSettingsTransferFuncScaledVariable_28574114_629313975_1_ScaledVariableTrfFunction_Instance_1_CustomTable_Image_Attrs);
+
+		public EDDImageDataObject OutputSettingsTransferFuncScaledVariable_28574114_629313975_1_ScaledVariableTrfFunction_Instance_1_Linear_Image = new EDDImageDataObject(OutputSettingsTransferFuncScaledVariable_28574114_629313975_1_ScaledVariableTrfFunction_Instance_1_Linear_Image_Attrs);
+
+		public EDDImageDataObject OutputSettingsTransferFuncScaledVariable_28574114_629313975_1_ScaledVariableTrfFunction_Instance_1_Square_Image = new EDDImageDataObject(OutputSettingsTransferFuncScaledVariable_28574114_629313975_1_ScaledVariableTrfFunction_Instance_1_Square_Image_Attrs);
+
+		/// <summary>
+		/// The device information page carries one image per shown item: device name, order code
+		/// parts 1 to 3, serial number and long tag. Each image also has its own _Attrs member.
+		/// </summary>
+		public EDDImageDataObject DeviceInformationPS1_224973818_629313975_1_Progress_Image = new EDDImageDataObject(DeviceInformationPS1_224973818_629313975_1_Progress_Image_Attrs);
+
+		public EDDImageDataObject DeviceInformationPS1_224973818_629313975_1_ENPDeviceName_Instance_1_Image = new EDDImageDataObject(DeviceInformationPS1_224973818_629313975_1_ENPDeviceName_Instance_1_Image_Attrs);
+
+		public EDDImageDataObject DeviceInformationPS1_224973818_629313975_1_ENPDeviceOrderCodeAPS1_Instance_1_Image = new EDDImageDataObject(DeviceInformationPS1_224973818_629313975_1_ENPDeviceOrderCodeAPS1_Instance_1_Image_Attrs);
+
+		public EDDImageDataObject DeviceInformationPS1_224973818_629313975_1_ENPDeviceOrderCodeAPS2_Instance_1_Image = new EDDImageDataObject(DeviceInformationPS1_224973818_629313975_1_ENPDeviceOrderCodeAPS2_Instance_1_Image_Attrs);
+
+		public EDDImageDataObject DeviceInformationPS1_224973818_629313975_1_ENPDeviceOrderCodeAPS3_Instance_1_Image = new EDDImageDataObject(DeviceInformationPS1_224973818_629313975_1_ENPDeviceOrderCodeAPS3_Instance_1_Image_Attrs);
+
+		public EDDImageDataObject DeviceInformationPS1_224973818_629313975_1_ENPDeviceSerialNumber_Instance_1_Image = new EDDImageDataObject(DeviceInformationPS1_224973818_629313975_1_ENPDeviceSerialNumber_Instance_1_Image_Attrs);
+
+		public EDDImageDataObject DeviceInformationPS1_224973818_629313975_1_LongTag_Instance_1_Image = new EDDImageDataObject(DeviceInformationPS1_224973818_629313975_1_LongTag_Instance_1_Image_Attrs);
+
+		/// <summary>
+		/// Each guided page has its own progress image, named after the page and its numbers. A new
+		/// page needs its own image field and _Attrs member.
+		/// </summary>
+		public EDDImageDataObject OfflinePreselectionMode_231147403_1710024421_1_Progress_Image = new EDDImageDataObject(OfflinePreselectionMode_231147403_1710024421_1_Progress_Image_Attrs);
+
+		public EDDImageDataObject OutputSettingPressure_274616159_629313975_1_Progress_Image = new EDDImageDataObject(OutputSettingPressure_274616159_629313975_1_Progress_Image_Attrs);
+
+		public EDDImageDataObject OutputSettingPressure_274616159_629313975_1_LowerRangeValueOutput_Instance_1_Image = new EDDImageDataObject(OutputSettingPressure_274616159_629313975_1_LowerRangeValueOutput_Instance_1_Image_Attrs);
+
+		public EDDImageDataObject OutputSettingPressure_274616159_629313975_1_UpperRangeValueOutput_Instance_1_Image = new EDDImageDataObject(OutputSettingPressure_274616159_629313975_1_UpperRangeValueOutput_Instance_1_Image_Attrs);
+
+		public EDDImageDataObject EndOfPreselection_293968833_1710024421_1_Image = new EDDImageDataObject(EndOfPreselection_293968833_1710024421_1_Image_Attrs);
+
+		public EDDImageDataObject EndOfPreselection_293968833_1710024421_1_Progress_Image = new EDDImageDataObject(EndOfPreselection_293968833_1710024421_1_Progress_Image_Attrs);
+
+		public EDDImageDataObject MeasAdjustsPV_308491557_629313975_1_Image = new EDDImageDataObject(MeasAdjustsPV_308491557_629313975_1_Image_Attrs);
+
+		public EDDImageDataObject MeasAdjustsPV_308491557_629313975_1_Progress_Image = new EDDImageDataObject(MeasAdjustsPV_308491557_629313975_1_Progress_Image_Attrs);
+
+		public EDDImageDataObject OutputSettingsScaledVariable1_437898368_629313975_1_Progress_Image = new EDDImageDataObject(OutputSettingsScaledVariable1_437898368_629313975_1_Progress_Image_Attrs);
+
+		public EDDImageDataObject MeasurementAdjustmentUnits_540419233_629313975_1_Progress_Image = new EDDImageDataObject(MeasurementAdjustmentUnits_540419233_629313975_1_Progress_Image_Attrs);
+
+		public EDDImageDataObject HARTOutputSettings_633097613_629313975_1_Image = new EDDImageDataObject(HARTOutputSettings_633097613_629313975_1_Image_Attrs);
+
+		public EDDImageDataObject HARTOutputSettings_633097613_629313975_1_Progress_Image = new EDDImageDataObject(HARTOutputSettings_633097613_629313975_1_Progress_Image_Attrs);
+
+		public EDDImageDataObject OutputSettingsTransferFunc_795170071_629313975_1_Image = new EDDImageDataObject(OutputSettingsTransferFunc_795170071_629313975_1_Image_Attrs);
+
+		public EDDImageDataObject OutputSettingsTransferFunc_795170071_629313975_1_Progress_Image = new EDDImageDataObject(OutputSettingsTransferFunc_795170071_629313975_1_Progress_Image_Attrs);
+
+		/// <summary>
+		/// The pressure transfer-function options come as Linear and Square only. The
+		/// scaled-variable transfer function above also has CustomTable, so the two option sets are
+		/// kept apart.
+		/// </summary>
+		public EDDImageDataObject OutputSettingsTransferFunc_795170071_629313975_1_PressureTrfFunction_Instance_1_Linear_Image = new EDDImageDataObject(OutputSettingsTransferFunc_795170071_629313975_1_PressureTrfFunction_Instance_1_Linear_Image_Attrs);
+
+		public EDDImageDataObject OutputSettingsTransferFunc_795170071_629313975_1_PressureTrfFunction_Instance_1_Square_Image = new EDDImageDataObject(OutputSettingsTransferFunc_795170071_629313975_1_PressureTrfFunction_Instance_1_Square_Image_Attrs);
+
+		public EDDImageDataObject MeasurementAdjustmentsUnitScaledVariable_853181712_629313975_1_Progress_Image = new EDDImageDataObject(MeasurementAdjustmentsUnitScaledVariable_853181712_629313975_1_Progress_Image_Attrs);
+
+		public EDDImageDataObject HARTInformationLP_932073167_629313975_1_Image = new EDDImageDataObject(HARTInformationLP_932073167_629313975_1_Image_Attrs);
+
+		public EDDImageDataObject HARTInformationLP_932073167_629313975_1_Progress_Image = new EDDImageDataObject(HARTInformationLP_932073167_629313975_1_Progress_Image_Attrs);
+
+		public EDDImageDataObject EndOfCommisioning_1104758934_629313975_1_Image = new EDDImageDataObject(EndOfCommisioning_1104758934_629313975_1_Image_Attrs);
+
+		public EDDImageDataObject EndOfCommisioning_1104758934_629313975_1_Progress_Image = new EDDImageDataObject(EndOfCommisioning_1104758934_629313975_1_Progress_Image_Attrs);
+
+		public EDDImageDataObject Hartinformation20Page_1190941359_260463833_1_Image = new EDDImageDataObject(Hartinformation20Page_1190941359_260463833_1_Image_Attrs);
+
+		public EDDImageDataObject CurrrentOutputPage20_1217489246_1783049538_1_CurrentRangeOutput_Instance_1_Image = new EDDImageDataObject(CurrrentOutputPage20_1217489246_1783049538_1_CurrentRangeOutput_Instance_1_Image_Attrs);
+
+		public EDDImageDataObject CurrrentOutputPage20_1217489246_1783049538_1_UpperRangeValueOutput_Instance_1_Image = new EDDImageDataObject(CurrrentOutputPage20_1217489246_1783049538_1_UpperRangeValueOutput_Instance_1_Image_Attrs);
+
+		/// <summary>
+		/// There is one image per current-output measuring mode: BiDirection, Invers and Standard.
+		/// The spellings stay as written so each name still matches its _Attrs member.
+		/// </summary>
+		public EDDImageDataObject CurrrentOutputPage20_1217489246_1783049538_1_MeasuringModeCurrentOutput_Instance_1_BiDirection_Image = new EDDImageDataObject(CurrrentOutputPage20_1217489246_1783049538_1_MeasuringModeCurrentOutput_Instance_1_BiDirection_Image_Attrs);
+
+		public EDDImageDataObject CurrrentOutputPage20_1217489246_1783049538_1_MeasuringModeCurrentOutput_Instance_1_Invers_Image = new EDDImageDataObject(CurrrentOutputPage20_1217489246_1783049538_1_MeasuringModeCurrentOutput_Instance_1_Invers_Image_Attrs);
+
+		public EDDImageDataObject CurrrentOutputPage20_1217489246_1783049538_1_MeasuringModeCurrentOutput_Instance_1_Standard_Image = new EDDImageDataObject(CurrrentOutputPage20_1217489246_1783049538_1_MeasuringModeCurrentOutput_Instance_1_Standard_Image_Attrs);
+
+		public EDDImageDataObject MeasAdjustZeroAdjust_1383115030_629313975_1_Progress_Image = new EDDImageDataObject(MeasAdjustZeroAdjust_1383115030_629313975_1_Progress_Image_Attrs);
+
+		public EDDImageDataObject OfflinePreselectionPage_1397440385_1710024421_1_Progress_Image = new EDDImageDataObject(OfflinePreselectionPage_1397440385_1710024421_1_Progress_Image_Attrs);
+
+		public EDDImageDataObject OutputSettingsScaledVariableTransFuncTable_1567865580_629313975_1_Progress_Image = new EDDImageDataObject(OutputSettingsScaledVariableTransFuncTable_1567865580_629313975_1_Progress_Image_Attrs);
+
+		public EDDImageDataObject OutputSettingLP_1980785742_629313975_1_Image = new EDDImageDataObject(OutputSettingLP_1980785742_629313975_1_Image_Attrs);
+
+		public EDDImageDataObject OutputSettingLP_1980785742_629313975_1_Progress_Image = new EDDImageDataObject(OutputSettingLP_1980785742_629313975_1_Progress_Image_Attrs);
+
+		public EDDImageDataObject OutputSettingLP_1980785742_629313975_1_AssignHartVariables_Instance_1_Image = new EDDImageDataObject(OutputSettingLP_1980785742_629313975_1_AssignHartVariables_Instance_1_Image_Attrs);
+
+		public EDDImageDataObject OutputSettingLP_1980785742_629313975_1_CurrentRangeOutput_Instance_1_Image = new EDDImageDataObject(OutputSettingLP_1980785742_629313975_1_CurrentRangeOutput_Instance_1_Image_Attrs);
+
+		public EDDImageDataObject OutputSettingLP_1980785742_629313975_1_FailureBehaviorCurrentOut_Instance_1_Image = new EDDImageDataObject(OutputSettingLP_1980785742_629313975_1_FailureBehaviorCurrentOut_Instance_1_Image_Attrs);
+
+		public EDDImageDataObject OutputSettingLP_1980785742_629313975_1_FailureCurrent_Instance_1_Image = new EDDImageDataObject(OutputSettingLP_1980785742_629313975_1_FailureCurrent_Instance_1_Image_Attrs);
+
+		public EDDImageDataObject OutputSettingLP_1980785742_629313975_1_LoopCurrentMode_Instance_1_Image = new EDDImageDataObject(OutputSettingLP_1980785742_629313975_1_LoopCurrentMode_Instance_1_Image_Attrs);
+
+		public EDDImageDataObject OutputSettingScaledVarriable2_2093974950_629313975_1_Progress_Image = new EDDImageDataObject(OutputSettingScaledVarriable2_2093974950_629313975_1_Progress_Image_Attrs);
+
+		public EDDImageDataObject OutputSettingScaledVarriable2_2093974950_629313975_1_CurrentRangeOutput_Instance_1_Image = new EDDImageDataObject(OutputSettingScaledVarriable2_2093974950_629313975_1_CurrentRangeOutput_Instance_1_Image_Attrs);
+
+		public EDDImageDataObject OutputSettingScaledVarriable2_2093974950_629313975_1_FailureBehaviorCurrentOut_Instance_1_Image = new EDDImageDataObject(OutputSettingScaledVarriable2_2093974950_629313975_1_FailureBehaviorCurrentOut_Instance_1_Image_Attrs);
+
+		public EDDImageDataObject OutputSettingScaledVarriable2_2093974950_629313975_1_LowerRangeValueOutput_Instance_1_Image = new EDDImageDataObject(OutputSettingScaledVarriable2_2093974950_629313975_1_LowerRangeValueOutput_Instance_1_Image_Attrs);
+
+		public EDDImageDataObject OutputSettingScaledVarriable2_2093974950_629313975_1_UpperRangeValueOutput_Instance_1_Image = new EDDImageDataObject(OutputSettingScaledVarriable2_2093974950_629313975_1_UpperRangeValueOutput_Instance_1_Image_Attrs);
+
+		/// <summary>
+		/// These are the root of the download menu and two restore menus. The NotSameDevice restore
+		/// is its own object with its own attributes, so the two restore paths are configured
+		/// independently.
+		/// </summary>
+		public EDDMenuDataObject Download_Root = new EDDMenuDataObject(Download_Root_Attrs);
+		public EDDMenuDataObject Download_Dataset_Restore = new EDDMenuDataObject(Download_Dataset_Restore_Attrs);
+		public EDDMenuDataObject Download_Dataset_Restore_NotSameDevice = new EDDMenuDataObject(Download_Dataset_Restore_NotSameDevice_Attrs);
+		public EDDMenuDataObject Upload_Root = new EDDMenuDataObject(Upload_Root_Attrs);
+		/// <summary>
+		/// Menus named *_Menu_Instance_N are numbered instances of one menu kind: four ModuleInfo
+		/// and three HARTBurstMessage, each a separate object. A further instance needs both a new
+		/// field and a matching _Instance_N_Attrs member.
+		/// </summary>
+		public EDDMenuDataObject SensorPressure_Menu_Instance_1 = new EDDMenuDataObject(SensorPressure_Menu_Instance_1_Attrs);
+		public EDDMenuDataObject StatisticalSensorDiagnosticsPressure_Menu_Instance_1 = new EDDMenuDataObject(StatisticalSensorDiagnosticsPressure_Menu_Instance_1_Attrs);
+		public EDDMenuDataObject Display_Menu_Instance_1 = new EDDMenuDataObject(Display_Menu_Instance_1_Attrs);
+		public EDDMenuDataObject HARTOutput_Menu_Instance_1 = new EDDMenuDataObject(HARTOutput_Menu_Instance_1_Attrs);
+		public EDDMenuDataObject StandardCurrentOutput_Menu_Instance_1 = new EDDMenuDataObject(StandardCurrentOutput_Menu_Instance_1_Attrs);
+		public EDDMenuDataObject Supervision_Menu_Instance_1 = new EDDMenuDataObject(Supervision_Menu_Instance_1_Attrs);
+		public EDDMenuDataObject SIL_Menu_Instance_1 = new EDDMenuDataObject(SIL_Menu_Instance_1_Attrs);
+		public EDDMenuDataObject Pressure_Menu_Instance_1 = new EDDMenuDataObject(Pressure_Menu_Instance_1_Attrs);
+		public EDDMenuDataObject SystemUnit_Menu_Instance_1 = new EDDMenuDataObject(SystemUnit_Menu_Instance_1_Attrs);
+		public EDDMenuDataObject ModuleInfo_Menu_Instance_1 = new EDDMenuDataObject(ModuleInfo_Menu_Instance_1_Attrs);
+		public EDDMenuDataObject ModuleInfo_Menu_Instance_2 = new EDDMenuDataObject(ModuleInfo_Menu_Instance_2_Attrs);
+		public EDDMenuDataObject ModuleInfo_Menu_Instance_3 = new EDDMenuDataObject(ModuleInfo_Menu_Instance_3_Attrs);
+		public EDDMenuDataObject ModuleInfo_Menu_Instance_4 = new EDDMenuDataObject(ModuleInfo_Menu_Instance_4_Attrs);
+		public EDDMenuDataObject HARTBurstMessage_Menu_Instance_1 = new EDDMenuDataObject(HARTBurstMessage_Menu_Instance_1_Attrs);
+		public EDDMenuDataObject HARTBurstMessage_Menu_Instance_2 = new EDDMenuDataObject(HARTBurstMessage_Menu_Instance_2_Attrs);
+		public EDDMenuDataObject HARTBurstMessage_Menu_Instance_3 = new EDDMenuDataObject(HARTBurstMessage_Menu_Instance_3_Attrs);
+		public EDDMenuDataObject Standard_Menu_Instance_1 = new EDDMenuDataObject(Standard_Menu_Instance_1_Attrs);
+		public EDDMenuDataObject Offline_NE107_EmbeddedModule_Menu_AutoGenerated = new EDDMenuDataObject(Offline_NE107_EmbeddedModule_Menu_AutoGenerated_Attrs);
+		/// <summary>
+		/// This field does not follow the name-plus-_Attrs pattern. It is built from
+		/// Offline_NE107Configuration_425496673_2035162744_1_MenuItemsList_Attrs, so a search keyed
+		/// on the field name alone will not find its attributes.
+		/// </summary>
+		public EDDMenuDataObject Offline_NE107Configuration_425496673_2035162744_1  = new EDDMenuDataObject(Offline_NE107Configuration_425496673_2035162744_1_MenuItemsList_Attrs);
+		/// <summary>
+		/// These event and alert records carry a leading number and are named
+		/// Offline_&lt;number&gt;_Record_.... Unlike the _HelpArea fields above, each companion
+		/// here is spelled Helparea and comes after its record rather than before it.
+		/// </summary>
+		public EDDMenuDataObject Offline_500_Record_PRES_AdjEventAlertPressureDetected_1 = new EDDMenuDataObject(Offline_500_Record_PRES_AdjEventAlertPressureDetected_1_Attrs);
+		public EDDMenuDataObject Offline_500_Record_PRES_AdjEventAlertPressureDetected_Helparea_1 = new EDDMenuDataObject(Offline_500_Record_PRES_AdjEventAlertPressureDetected_Helparea_1_Attrs);
+		public EDDMenuDataObject Offline_501_Record_PRES_AdjEventAlertSVDetected_1 = new EDDMenuDataObject(Offline_501_Record_PRES_AdjEventAlertSVDetected_1_Attrs);
+		public EDDMenuDataObject Offline_501_Record_PRES_AdjEventAlertSVDetected_Helparea_1 = new EDDMenuDataObject(Offline_501_Record_PRES_AdjEventAlertSVDetected_Helparea_1_Attrs);
+		public EDDMenuDataObject Offline_502_Record_SP_AdjEventAlertTemperatureDetected_1 = new EDDMenuDataObject(Offline_502_Record_SP_AdjEventAlertTemperatureDetected_1_Attrs);
+		public EDDMenuDataObject Offline_502_Record_SP_AdjEventAlertTemperatureDetected_Helparea_1 = new EDDMenuDataObject(Offline_502_Record_SP_AdjEventAlertTemperatureDetected_Helparea_1_Attrs);
+		public EDDMenuDataObject Offline_822_Record_SP_AdjEventProcessTemperature_1 = new EDDMenuDataObject(Offline_822_Record_SP_AdjEventProcessTemperature_1_Attrs);
+		public EDDMenuDataObject Offline_841_Record_SP_AdjEventSensorRange_1 = new EDDMenuDataObject(Offline_841_Record_SP_AdjEventSensorRange_1_Attrs);
+		public EDDMenuDataObject Offline_841_Record_SP_AdjEventSensorRange_Helparea_1 = new EDDMenuDataObject(Offline_841_Record_SP_AdjEventSensorRange_Helparea_1_Attrs);
+
+
+		/// <summary>
+		/// There is one wizard start page each for ImportExport, Commissioning20 and Compare. They
+		/// end in _0_1 and carry none of the paired numbers used by the page fields.
+		/// </summary>
+		public EDDMenuDataObject Offline_ImportExport_WizardStartPage_0_1 = new EDDMenuDataObject(Offline_ImportExport_WizardStartPage_0_1_Attrs);
+		public EDDMenuDataObject Offline_Commissioning20_WizardStartPage_0_1 = new EDDMenuDataObject(Offline_Commissioning20_WizardStartPage_0_1_Attrs);
+		public EDDMenuDataObject Offline_Compare_WizardStartPage_0_1 = new EDDMenuDataObject(Offline_Compare_WizardStartPage_0_1_Attrs);
+
+		/// <summary>
+		/// The body is empty because every menu and image object comes from the field initializers.
+		/// C# runs those in declaration order before the base() call, so the
+		/// HARTOfflineDeviceModelBase constructor already sees every field assigned. Code added
+		/// here runs after both.
+		/// </summary>
+		public DatasetMasterOfflineMenuContainer()
+		: base()
+		{ 
+
+		}
+	}
+
+}

@@ -1,0 +1,27 @@
+using CoDIA.Extension.EDDDataTypes;
+using CoDIA.Extension.EDDDataTypes.EDDDataTypes;
+using CoDIA.Extension.EDDDataTypes.ListItem;
+using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
+using CoDIA.Infrastructure.Localization;
+
+namespace ZenbeFen.Components.CoDIA.DeviceModel
+{
+    /// <summary>
+    /// This class defines the menu model for the Online_Information20_1418248079_737722215_1_MenuItemsList
+    /// </summary>
+    internal class Online_Information20_1418248079_737722215_1_MenuItemsList : IEDDMenuItemsListProvider
+    {
+        /// <summary>
+        /// This menu only forwards to the information submenu.
+        /// </summary>
+        public MenuListItem[] GetList()
+        {
+            MenuListItem[] menuItems = new MenuListItem[1];
+
+            // The submenu name must exactly match the provider that supplies that submenu's items.
+            menuItems[0] = new MenuMenuListItem("Online_Information20_674510383_1418248079_1");
+
+            return menuItems;
+        }
+    }
+}
