@@ -15,7 +15,6 @@ using CoDIA.Extension.EDDDataTypes.DataTypes;
 using CoDIA.Extension.EDDDataTypes.ItemSystem;
 using CoDIA.Extension.EDDDataTypes.List;
 using CoDIA.Extension.EDDDataTypes.ListItem;
-using ZenbeFen.Components.CoDIA.DeviceModel.Enums;
 
 namespace ZenbeFen.Components.CoDIA.DeviceModel
 {
