@@ -1,6 +1,8 @@
 using System;
+using System.Globalization;
 using System.Linq;
 using System.Text;
+using CoDIA.Extension.Frameworks.DataObjects.Framework;
 using CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
 
 namespace ZenbeFen.Components.CoDIA.DeviceModel.Example
@@ -10,9 +12,27 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.Example
     /// </summary>
     public class Host
     {
+        /// <summary>The model that the commands work on.</summary>
+        DataObjectContainerBase _model;
+
+        /// <summary>The parameters, as the host holds them inside a dataset.</summary>
+        DataObjectContainerBase Model
+        {
+            get
+            {
+                if (_model == null)
+                {
+                    _model = new DatasetParameterContainer(CommonContainerAttrProviders.NoAttribute);
+                    _model.Open();
+                }
+                return _model;
+            }
+        }
+
         public string Run(string command)
         {
             string[] words = command.Trim().Split((char[])null, StringSplitOptions.RemoveEmptyEntries);
+            string rest = words.Length > 2 ? string.Join(" ", words.Skip(2)) : "";
             if (words.Length == 0) return "";
             try
             {
@@ -20,6 +40,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.Example
                 {
                     case "info": return Info();
                     case "enum": return words.Length == 2 ? Enum(words[1]) : "usage: enum <provider class>";
+                    case "get": return words.Length == 2 ? Get(words[1]) : "usage: get <path>";
+                    case "set": return words.Length > 2 ? Set(words[1], rest, true) : "usage: set <path> <value>";
+                    case "device": return words.Length > 2 ? Set(words[1], rest, false) : "usage: device <path> <value>";
                     default: return "unknown command: " + words[0];
                 }
             }
@@ -27,6 +50,46 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.Example
             {
                 return "error: " + ex.Message;
             }
+        }
+
+        /// <summary>A data object by its path as the menus write it ("Parameters.X", "Parameters.A[3].B").</summary>
+        DataObjectBase Find(string path)
+        {
+            string inside = path.StartsWith("Parameters.") ? path.Substring("Parameters.".Length) : path;
+            return Model.Resolve(inside);
+        }
+
+        string Get(string path)
+        {
+            DataObjectBase item = Find(path);
+            if (item == null) return "no such parameter: " + path;
+            var text = new StringBuilder();
+            text.AppendLine(path + " = " + item.DisplayValue);
+            text.AppendLine("  label: " + item.Label);
+            if (item.Unit != null) text.AppendLine("  unit: " + item.Unit);
+            if (item.EditDisplayFormat != null) text.AppendLine("  format: " + item.EditDisplayFormat);
+            foreach (var range in item.Ranges)
+                text.AppendLine("  range: " + range.Min.ToString(CultureInfo.InvariantCulture) + " .. " + range.Max.ToString(CultureInfo.InvariantCulture));
+            if (item.Help != null) text.AppendLine("  help: " + item.Help);
+            text.Append("  read-only: " + (item.ReadOnly || !item.IsDeviceWritable ? "yes" : "no") + ", valid: " + (item.Valid ? "yes" : "no"));
+            return text.ToString();
+        }
+
+        /// <summary>A user's write through the rules, or a value that the device reports (stored as read).</summary>
+        string Set(string path, string value, bool user)
+        {
+            DataObjectBase item = Find(path);
+            if (item == null) return "no such parameter: " + path;
+            if (user)
+            {
+                string refused = item.Write(value);
+                if (refused != null) return "refused: " + refused;
+            }
+            else if (!item.SetFromText(value))
+            {
+                return "not a value of " + path + ": " + value;
+            }
+            return path + " = " + item.DisplayValue;
         }
 
         static string Info()

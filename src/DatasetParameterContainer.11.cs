@@ -13,7 +13,6 @@ using CoDIA.Services.UIPublic.ContextMenu;
 using CoDIA.Services.UIPublic.RibbonBar;
 using CoDIA.Services.UIPublic.RibbonBar.SubMenu;
 using CoDIA.Services.UIPublic.RibbonBar.Tabs;
-using ZenbeFen.Components.CoDIA.DeviceModel.Common.DatasetControllers;
 using CoDIA.Extension.DataTypes.V0;
 using CoDIA.Extension.DataTypes.V0.UOM;
 using CoDIA.Extension.DataTypes.V0.Messages;

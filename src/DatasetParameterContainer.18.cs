@@ -1,20 +1,20 @@
 #pragma warning disable 1591
 
+using CoDIA.Extension.EDDDataTypes;
+using CoDIA.Extension.Frameworks.DataObjects.Attributes;
+using CoDIA.Extension.Frameworks.DataObjects.DataObjects.Attributes;
+using CoDIA.Extension.Frameworks.DataObjects.Framework;
+using CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.HART.Attributes;
+using CoDIA.Extension.Frameworks.DataObjects.Rules;
+using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
+using CoDIA.Extension.Frameworks.EDDDataObjects;
+using CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
+using CoDIA.Extension.Frameworks.EDDDataObjects.RulesAndDependencies;
+using CoDIA.Extension.Services.CommunicationInterface;
+using CoDIA.Extension.Services.CommunicationInterface.BackwardCompatibility;
+using CoDIA.Extension.Services.CommunicationInterface.ForwardCompatibility;
+using CoDIA.Framework.Services.CommunicationInterface;
 namespace ZenbeFen.Components.CoDIA.DeviceModel {
-    using CoDIA.Extension.EDDDataTypes;
-    using CoDIA.Extension.Frameworks.DataObjects.Attributes;
-    using CoDIA.Extension.Frameworks.DataObjects.DataObjects.Attributes;
-    using CoDIA.Extension.Frameworks.DataObjects.Framework;
-    using CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.HART.Attributes;
-    using CoDIA.Extension.Frameworks.DataObjects.Rules;
-    using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
-    using CoDIA.Extension.Frameworks.EDDDataObjects;
-    using CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
-    using CoDIA.Extension.Frameworks.EDDDataObjects.RulesAndDependencies;
-    using CoDIA.Extension.Services.CommunicationInterface;
-    using CoDIA.Extension.Services.CommunicationInterface.BackwardCompatibility;
-    using CoDIA.Extension.Services.CommunicationInterface.ForwardCompatibility;
-    using CoDIA.Framework.Services.CommunicationInterface;
     using System;
     using System.CodeDom.Compiler;
 

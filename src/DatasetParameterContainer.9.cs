@@ -1,22 +1,22 @@
+using CoDIA.Extension.Frameworks.DataObjects.Framework;
+using CoDIA.Extension.Frameworks.DataObjects;
+using CoDIA.Extension.Frameworks.EDDDataObjects;
+using CoDIA.Extension.Frameworks.EDDDataObjects.RulesAndDependencies;
+using CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
+using CoDIA.Extension.Frameworks.DataObjects.Constraints;
+using CoDIA.Extension.Frameworks.DataObjects.Attributes;
+using CoDIA.Extension.Frameworks.DataObjects.DataObjects.Attributes;
+using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
+using CoDIA.Extension.Frameworks.DataObjects.Rules;
+using CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.EnhancedEIP.Attributes;
+using CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.HART.Attributes;
+using CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.PROFIBUS.Attributes;
+using CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.PROFINET.Attributes;
+using CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.FOUNDATION.Attributes.Manufacturer.RosemountEmerson.AMS;
 namespace ZenbeFen.Components.CoDIA.DeviceModel
 {
     using System;
     
-    using CoDIA.Extension.Frameworks.DataObjects.Framework;
-    using CoDIA.Extension.Frameworks.DataObjects;
-    using CoDIA.Extension.Frameworks.EDDDataObjects;
-    using CoDIA.Extension.Frameworks.EDDDataObjects.RulesAndDependencies;
-    using CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
-    using CoDIA.Extension.Frameworks.DataObjects.Constraints;
-    using CoDIA.Extension.Frameworks.DataObjects.Attributes;
-    using CoDIA.Extension.Frameworks.DataObjects.DataObjects.Attributes;
-    using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
-    using CoDIA.Extension.Frameworks.DataObjects.Rules;
-    using CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.EnhancedEIP.Attributes;
-    using CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.HART.Attributes;
-    using CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.PROFIBUS.Attributes;
-    using CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.PROFINET.Attributes;
-    using CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.FOUNDATION.Attributes.Manufacturer.RosemountEmerson.AMS;
     
     public partial class DatasetParameterContainer : DataObjectContainerBase
     {

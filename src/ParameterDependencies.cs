@@ -1,0 +1,338 @@
+using System;
+using System.Collections.Generic;
+using System.Globalization;
+using System.Linq;
+using CoDIA.Extension.Frameworks.DataObjects.DataObjects.Attributes;
+using CoDIA.Extension.Frameworks.DataObjects.Framework;
+using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
+using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.RuleParameters;
+using CoDIA.Infrastructure.Logging;
+
+namespace ZenbeFen.Components.CoDIA.DeviceModel
+{
+    /// <summary>
+    /// The value tests that the dependency classes share, exactly as the defined menu and wizard rules compare.
+    /// </summary>
+    internal static class DependencyValues
+    {
+        /// <summary>
+        /// "IsAnyLockingState": the exact values of the defined rules (LockingStates_BIT_ENUM16 bits and the
+        /// combinations they list); no bit mask.
+        /// </summary>
+        public static bool IsAnyLockingState(ulong value)
+        {
+            return value == 256 || value == 1024 || value == 4096 || value == 1280 || value == 4352 || value == 5120 || value == 5376 || value == 512;
+        }
+
+        /// <summary>"IsModule…Available": the module flag reads exactly 1.</summary>
+        public static bool IsModuleAvailable(ulong value)
+        {
+            return value == 1;
+        }
+
+        /// <summary>The number of decimal places that a DecimalPlaces*_ENUM16 code selects; 3346 is Auto.</summary>
+        public static int DecimalPlaces(ulong code, ulong auto)
+        {
+            return code == 3346 ? (int)auto : (int)code - 33132;
+        }
+
+        public static ulong Number(DataObjectBase argument)
+        {
+            return Convert.ToUInt64(argument.RawValue, CultureInfo.InvariantCulture);
+        }
+
+        public static double Real(DataObjectBase argument)
+        {
+            return Convert.ToDouble(argument.RawValue, CultureInfo.InvariantCulture);
+        }
+
+        /// <summary>The label of the entry of a selector's list that its value selects.</summary>
+        public static string SelectedLabel(DataObjectBase selector)
+        {
+            ulong code = Number(selector);
+            var item = selector.EnumeratedList == null ? null : selector.EnumeratedList.FirstOrDefault(i => i.Value == code);
+            return item == null ? null : item.Label.ToString();
+        }
+    }
+
+    /// <summary>
+    /// The rule of a parameter, recomputed when one of its arguments changes. Each argument is read for what its name
+    /// stands for: the locking state makes the parameter read-only while any lock is active; a module flag makes it
+    /// valid only while that module is available; the unit selector gives its unit, the decimal-place selector its
+    /// display format; a pair of "…Min_1"/"…Max_1" parameters bounds its range where the range is dynamic. A class
+    /// whose comments or lists name a mode adds it through <see cref="IsActive"/>.
+    /// </summary>
+    public class ParameterDependency : AttributeDependency
+    {
+        static readonly string[] UnitSelectors = { "SU_Pressure_1", "SU_ScaledVariableUnit_1", "SU_Temperature_1" };
+
+        public override void DoCalculate(CalcInfo calcInfo)
+        {
+            foreach (DataObjectBase argument in _arguments)
+            {
+                calcInfo.CheckArgument(argument);
+            }
+            if (!calcInfo.available)
+            {
+                return;
+            }
+            DataObjectBase parameter = DataObject;
+            Log.Debug(this, "Dependency:" + GetType().Name + " started to change " + parameter.Name);
+
+            DataObjectBase locking = Argument("STD_LockingState_1");
+            if (locking != null)
+            {
+                parameter.ReadOnly = DependencyValues.IsAnyLockingState(DependencyValues.Number(locking));
+                calcInfo.CheckAttribute(parameter, "ReadOnly");
+            }
+
+            bool? active = IsActive();
+            foreach (DataObjectBase module in _arguments.Where(a => a.Name.StartsWith("MDI_ModuleAvailable_")))
+            {
+                active = (active ?? true) && DependencyValues.IsModuleAvailable(DependencyValues.Number(module));
+            }
+            if (active.HasValue)
+            {
+                parameter.Valid = active.Value;
+                calcInfo.CheckAttribute(parameter, "Valid");
+            }
+
+            DataObjectBase unit = UnitSelector();
+            if (unit != null && DependencyValues.SelectedLabel(unit) != null)
+            {
+                parameter.Unit = unit.EnumeratedList.First(i => i.Value == DependencyValues.Number(unit)).Label;
+                calcInfo.CheckAttribute(parameter, "Unit");
+            }
+
+            DataObjectBase decimals = unit != null && unit.Name == "SU_ScaledVariableUnit_1" ? Argument("SU_DecimalPlacesScaledVariable_1") : Argument("SU_DecimalPlacesPressure_1") ?? Argument("SU_DecimalPlacesScaledVariable_1");
+            if (decimals != null)
+            {
+                DataObjectBase auto = Argument("SU_DecimalPlacesPressureAuto_1");
+                int places = DependencyValues.DecimalPlaces(DependencyValues.Number(decimals), auto == null ? 0 : DependencyValues.Number(auto));
+                parameter.EditDisplayFormat = "6." + places + "f";
+                calcInfo.CheckAttribute(parameter, "EDDEditDisplayFormat");
+            }
+
+            if (parameter.Attributes.OfType<DynamicRangeAttribute>().Any())
+            {
+                double min = double.MinValue, max = double.MaxValue;
+                bool bounded = false;
+                foreach (DataObjectBase limit in _arguments)
+                {
+                    if (limit.Name.EndsWith("Min_1") && limit.RawValue is float)
+                    {
+                        min = Math.Max(min, DependencyValues.Real(limit));
+                        bounded = true;
+                    }
+                    else if (limit.Name.EndsWith("Max_1") && limit.RawValue is float)
+                    {
+                        max = Math.Min(max, DependencyValues.Real(limit));
+                        bounded = true;
+                    }
+                }
+                if (bounded)
+                {
+                    parameter.Ranges.Clear();
+                    parameter.Ranges.Add((min, max));
+                    calcInfo.CheckAttribute(parameter, "Range");
+                }
+            }
+        }
+
+        /// <summary>Whether the mode that the parameter is meant for is active; null where the class names no mode.</summary>
+        protected virtual bool? IsActive()
+        {
+            return null;
+        }
+
+        /// <summary>The argument of that name, or null.</summary>
+        protected DataObjectBase Argument(string name)
+        {
+            return _arguments.FirstOrDefault(a => a != null && a.Name == name);
+        }
+
+        /// <summary>The value of the argument of that name as a number (0 where it is missing).</summary>
+        protected ulong Value(string name)
+        {
+            DataObjectBase argument = Argument(name);
+            return argument == null ? 0 : DependencyValues.Number(argument);
+        }
+
+        /// <summary>
+        /// The unit selector among the arguments; with several, the one that the variable selector (HO_PVSelector_1
+        /// and the like) points at, by the label of its entry.
+        /// </summary>
+        DataObjectBase UnitSelector()
+        {
+            var units = UnitSelectors.Select(Argument).Where(a => a != null).ToList();
+            if (units.Count < 2)
+            {
+                return units.FirstOrDefault();
+            }
+            DataObjectBase selector = _arguments.FirstOrDefault(a => a.Name.StartsWith("HO_") && a.Name.EndsWith("Selector_1"));
+            string selected = selector == null ? null : DependencyValues.SelectedLabel(selector);
+            if (selected == null)
+            {
+                return units[0];
+            }
+            if (selected.Contains("emperature")) return Argument("SU_Temperature_1");
+            if (selected.Contains("Scaled")) return Argument("SU_ScaledVariableUnit_1");
+            return Argument("SU_Pressure_1");
+        }
+    }
+
+    /// <summary>
+    /// Carries the owner's value into its arguments of the same kind, as SPV_DiagListItem1Union_1_DiagnoseWizard does:
+    /// into a lone argument, or, where several are named, into the local copies among them ("Local" in the name).
+    /// The other arguments of a longer list are the inputs that the comments name; no formula for them is given.
+    /// </summary>
+    public class MirrorFarValueDependency : FarValueDependency
+    {
+        public override void DoCalculate(CalcInfo calcInfo)
+        {
+            DataObjectBase owner = DataObject;
+            calcInfo.CheckArgument(owner);
+            foreach (DataObjectBase argument in _arguments)
+            {
+                calcInfo.CheckArgument(argument);
+                if (argument != null && argument.GetType() == owner.GetType() && (_arguments.Length == 1 || argument.Name.Contains("Local")))
+                {
+                    argument.SetFromText(Convert.ToString(owner.RawValue, CultureInfo.InvariantCulture));
+                }
+            }
+        }
+    }
+}
+
+namespace ZenbeFen.Components.CoDIA.DeviceModel
+{
+    /// <summary>
+    /// Keeps a SIL-precondition copy aligned with its source parameter: a number is copied; a bit enumeration gets
+    /// the bit of the source's entry (its *_SILPrecondition_BIT_ENUM16 list has one bit per entry of the source list).
+    /// </summary>
+    public class SILPreconditionDependency : ParameterDependency
+    {
+        public override void DoCalculate(CalcInfo calcInfo)
+        {
+            DataObjectBase source = _arguments.Length > 0 ? _arguments[0] : null;
+            calcInfo.CheckArgument(source);
+            if (!calcInfo.available)
+            {
+                return;
+            }
+            if (source.EnumeratedList == null)
+            {
+                DataObject.SetFromText(Convert.ToString(source.RawValue, CultureInfo.InvariantCulture));
+            }
+            else
+            {
+                int position = source.EnumeratedList.FindIndex(i => i.Value == DependencyValues.Number(source));
+                DataObject.SetFromText(position < 0 ? "0" : (1UL << position).ToString(CultureInfo.InvariantCulture));
+            }
+            calcInfo.CheckAttribute(DataObject, "Value");
+        }
+    }
+
+    /// <summary>
+    /// Converts the listed values into a new unit when the unit selector changes without a device: the first argument
+    /// is the local copy of the unit the values are in, the others are the values. Pressure and temperature units
+    /// convert by their physical factors (found by the label of the unit entry); a scaled variable unit is the user's
+    /// own and its values stay as they are. The local copy then follows the selector.
+    /// </summary>
+    public class UnitConversionDependency : AttributeDependency
+    {
+        static readonly Dictionary<string, double> Pascal = new Dictionary<string, double>
+        {
+            { "MPa", 1e6 }, { "kPa", 1e3 }, { "Pa", 1 }, { "bar", 1e5 }, { "mbar", 100 }, { "torr", 133.322368 }, { "atm", 101325 },
+            { "psi", 6894.757293 }, { "kgf/cm²", 98066.5 }, { "gf/cm²", 98.0665 }, { "inH2O", 248.84 }, { "inH2O (4°C)", 249.08891 },
+            { "mmH2O", 9.7970 }, { "mmH2O (4°C)", 9.80665 }, { "mH2O", 9797.0 }, { "mH2O (4°C)", 9806.65 }, { "ftH2O", 2986.08 },
+            { "inHg", 3386.389 }, { "mmHg", 133.322387 },
+        };
+
+        /// <summary>The conversion runs when the unit selector (its owner) changes, too.</summary>
+        public override void Attach(DataObjectBase owner, DataObjectBase[] arguments)
+        {
+            base.Attach(owner, arguments);
+            owner.Changed += Run;
+        }
+
+        public override void DoCalculate(CalcInfo calcInfo)
+        {
+            DataObjectBase selector = DataObject;
+            DataObjectBase local = _arguments.Length > 0 ? _arguments[0] : null;
+            calcInfo.CheckArgument(local);
+            if (local == null || DependencyValues.Number(local) == DependencyValues.Number(selector))
+            {
+                return;
+            }
+            Log.Debug(this, "Dependency:" + GetType().Name + " started to convert the values of " + selector.Name);
+            string from = DependencyValues.SelectedLabel(local), to = DependencyValues.SelectedLabel(selector);
+            foreach (DataObjectBase value in _arguments.Skip(1).Where(a => a != null && a.RawValue is float))
+            {
+                double converted = Convert(DependencyValues.Real(value), from, to);
+                value.SetFromText(((float)converted).ToString("R", CultureInfo.InvariantCulture));
+                calcInfo.CheckAttribute(value, "Value");
+            }
+            local.SetFromText(DependencyValues.Number(selector).ToString(CultureInfo.InvariantCulture));
+        }
+
+        /// <summary>A value from one unit into another; unchanged where either unit is not a known physical unit.</summary>
+        public static double Convert(double value, string from, string to)
+        {
+            if (from != null && to != null && Pascal.ContainsKey(from) && Pascal.ContainsKey(to))
+            {
+                return value * Pascal[from] / Pascal[to];
+            }
+            double? kelvin = from == "°C" ? value + 273.15 : from == "°F" ? (value - 32) * 5 / 9 + 273.15 : from == "K" ? value : (double?)null;
+            if (kelvin == null) return value;
+            return to == "°C" ? kelvin.Value - 273.15 : to == "°F" ? (kelvin.Value - 273.15) * 9 / 5 + 32 : to == "K" ? kelvin.Value : value;
+        }
+    }
+
+    /// <summary>The offline conversion of the values in the pressure unit.</summary>
+    public class SU_Pressure_1_OfflineUnitDep : UnitConversionDependency { }
+
+    /// <summary>The offline conversion of the values in the scaled variable unit.</summary>
+    public class SU_ScaledVariableUnit_1_OfflineUnitDep : UnitConversionDependency { }
+
+    /// <summary>The offline conversion of the values in the temperature unit.</summary>
+    public class SU_Temperature_1_OfflineUnitDep : UnitConversionDependency { }
+
+    /// <summary>The conversion of the local copies ("$.Parameters." paths) in the pressure unit.</summary>
+    public class SU_Pressure_1_LocalParametersUnitDep : UnitConversionDependency { }
+
+    /// <summary>The conversion of the local copies ("$.Parameters." paths) in the scaled variable unit.</summary>
+    public class SU_ScaledVariableUnit_1_LocalParametersUnitDep : UnitConversionDependency { }
+
+    /// <summary>
+    /// Counts the parameters that travel in the up/download dataset (DatasetAffinityAttribute naming the dataset
+    /// parameter) whenever the dataset selection changes.
+    /// </summary>
+    public class CountDownloadParameterRule : AttributeDependency
+    {
+        public override void DoCalculate(CalcInfo calcInfo)
+        {
+            DataObjectBase dataset = _arguments.Length > 0 ? _arguments[0] : null;
+            calcInfo.CheckArgument(dataset);
+            if (!calcInfo.available)
+            {
+                return;
+            }
+            int count = DataObject.Owner.AllDataObjects().Count(o => o.Attributes.OfType<global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.DatasetAffinityAttribute>().Any(a => a.DatasetName == dataset.Name));
+            DataObject.SetFromText(count.ToString(CultureInfo.InvariantCulture));
+            calcInfo.CheckAttribute(DataObject, "Value");
+        }
+    }
+
+    /// <summary>
+    /// The rule of LocalUserLevel. Its inputs beyond STD_UserLevel_1 and STD_AccessCode_1 are the host's user and
+    /// dataset state ("^." paths); the code gives no mapping, so it checks its arguments and reports.
+    /// </summary>
+    public class UserLevelRule : ParameterDependency { }
+
+    /// <summary>The rule of the diagnostic-simulation list; it names no inputs, so it reports only.</summary>
+    public class SimulationDiagnosisListDependency : ParameterDependency { }
+
+    /// <summary>The refresh of STD_AccessCode_1 when the software options or the user level change.</summary>
+    public class STD_AccessCode_1_Refresh : ParameterDependency { }
+}
