@@ -1,17 +1,17 @@
+using CoDIA.Infrastructure;
+using CoDIA.Infrastructure.Localization;
+using CoDIA.BasicDataTypes;
+using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
+using CoDIA.Extension.Frameworks.EDDDataObjects.EDDDataObjects;
+using CoDIA.Extension.EDDDataTypes;
+using CoDIA.Extension.EDDDataTypes.EDDDataTypes;
+using CoDIA.Extension.EDDDataTypes.ListItem;
 namespace ZenbeFen.Components.CoDIA.DeviceModel
 {
 	using System;
 
-	using CoDIA.Infrastructure;
-	using CoDIA.Infrastructure.Localization;
-	using CoDIA.BasicDataTypes;
 
-	using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
-	using CoDIA.Extension.Frameworks.EDDDataObjects.EDDDataObjects;
 
-	using CoDIA.Extension.EDDDataTypes;
-	using CoDIA.Extension.EDDDataTypes.EDDDataTypes;
-	using CoDIA.Extension.EDDDataTypes.ListItem;
 
     using System.Drawing;
 

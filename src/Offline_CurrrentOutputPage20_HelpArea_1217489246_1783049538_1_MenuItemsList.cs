@@ -1,12 +1,12 @@
+using CoDIA.Extension.EDDDataTypes.EDDDataTypes;
+using CoDIA.Extension.EDDDataTypes.ListItem;
+using CoDIA.Extension.EDDDataTypes.CustomAttributes;
+using CoDIA.BasicDataTypes;
+using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
+using CoDIA.Infrastructure.Localization;
 namespace ZenbeFen.Components.CoDIA.DeviceModel
 {
    using System.Diagnostics;
-   using CoDIA.Extension.EDDDataTypes.EDDDataTypes;
-   using CoDIA.Extension.EDDDataTypes.ListItem;
-   using CoDIA.Extension.EDDDataTypes.CustomAttributes;
-   using CoDIA.BasicDataTypes;
-   using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
-   using CoDIA.Infrastructure.Localization;
    /// <summary>
    /// Help area for the current output page. Images come first, then one group of three strings per
    /// parameter: a bold title, the help text and a star separator line.

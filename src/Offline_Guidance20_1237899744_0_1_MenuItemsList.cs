@@ -1,11 +1,11 @@
+using CoDIA.Extension.EDDDataTypes.EDDDataTypes;
+using CoDIA.Extension.EDDDataTypes.ListItem;
+using CoDIA.Extension.EDDDataTypes.CustomAttributes;
+using CoDIA.BasicDataTypes;
+using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
+using CoDIA.Infrastructure.Localization;
 namespace ZenbeFen.Components.CoDIA.DeviceModel
 {
-   using CoDIA.Extension.EDDDataTypes.EDDDataTypes;
-   using CoDIA.Extension.EDDDataTypes.ListItem;
-   using CoDIA.Extension.EDDDataTypes.CustomAttributes;
-   using CoDIA.BasicDataTypes;
-   using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
-   using CoDIA.Infrastructure.Localization;
    /// <summary>
    /// Guidance menu listing the three wizard start pages, in the order shown to the user.
    /// </summary>

@@ -1,11 +1,11 @@
+using CoDIA.Extension.EDDDataTypes.EDDDataTypes;
+using CoDIA.Extension.EDDDataTypes.ListItem;
+using CoDIA.Extension.EDDDataTypes.CustomAttributes;
+using CoDIA.BasicDataTypes;
+using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
+using CoDIA.Infrastructure.Localization;
 namespace ZenbeFen.Components.CoDIA.DeviceModel
 {
-   using CoDIA.Extension.EDDDataTypes.EDDDataTypes;
-   using CoDIA.Extension.EDDDataTypes.ListItem;
-   using CoDIA.Extension.EDDDataTypes.CustomAttributes;
-   using CoDIA.BasicDataTypes;
-   using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
-   using CoDIA.Infrastructure.Localization;
    /// <summary>
    /// Import/export start page: a save/restore button, the module-replacement parameter with its
    /// help text, a blank spacer and a report button.

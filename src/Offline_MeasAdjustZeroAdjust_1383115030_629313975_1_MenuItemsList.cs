@@ -1,11 +1,11 @@
+using CoDIA.Extension.EDDDataTypes.EDDDataTypes;
+using CoDIA.Extension.EDDDataTypes.ListItem;
+using CoDIA.Extension.EDDDataTypes.CustomAttributes;
+using CoDIA.BasicDataTypes;
+using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
+using CoDIA.Infrastructure.Localization;
 namespace ZenbeFen.Components.CoDIA.DeviceModel
 {
-   using CoDIA.Extension.EDDDataTypes.EDDDataTypes;
-   using CoDIA.Extension.EDDDataTypes.ListItem;
-   using CoDIA.Extension.EDDDataTypes.CustomAttributes;
-   using CoDIA.BasicDataTypes;
-   using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
-   using CoDIA.Infrastructure.Localization;
    /// <summary>
    /// Zero adjustment page: the offset to edit, the damped pressure beside it so the user can judge
    /// the shift, and then the help area.

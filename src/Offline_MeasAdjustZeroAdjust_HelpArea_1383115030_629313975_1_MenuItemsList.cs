@@ -1,11 +1,11 @@
+using CoDIA.Extension.EDDDataTypes.EDDDataTypes;
+using CoDIA.Extension.EDDDataTypes.ListItem;
+using CoDIA.Extension.EDDDataTypes.CustomAttributes;
+using CoDIA.BasicDataTypes;
+using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
+using CoDIA.Infrastructure.Localization;
 namespace ZenbeFen.Components.CoDIA.DeviceModel
 {
-   using CoDIA.Extension.EDDDataTypes.EDDDataTypes;
-   using CoDIA.Extension.EDDDataTypes.ListItem;
-   using CoDIA.Extension.EDDDataTypes.CustomAttributes;
-   using CoDIA.BasicDataTypes;
-   using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
-   using CoDIA.Infrastructure.Localization;
    /// <summary>
    /// Help area for zero adjustment. It has a title, help text and a separator line, each bound to
    /// the zero offset parameter.

@@ -1,24 +1,23 @@
 /// <summary>
 /// This class contains the list of Online_OutputSettingLP_HelpArea_1980785742_629313975_1_MenuItemsList referenced items (also if used several times)
 /// </summary>
+using CoDIA.BasicDataTypes;
+using CoDIA.Extension.EDDDataTypes.Values;
+using CoDIA.Extension.EDDDataTypes.EDDDataTypes;
+using CoDIA.Extension.EDDDataTypes.ListItem;
+using CoDIA.Extension.EDDDataTypes.AbstractDataTypes;
+using CoDIA.Extension.Services;
+using CoDIA.Extension.Services.Enum;
+using CoDIA.Services;
+using CoDIA.Services.DataTypeEnums;
+using CoDIA.Extension.Interfaces;
+using CoDIA.Extension.Interfaces.ApplicationExtensions;
+using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
+using CoDIA.Infrastructure.Localization;
 namespace ZenbeFen.Components.CoDIA.DeviceModel {
 	using System;
 	using System.Drawing;
 
-	using CoDIA.BasicDataTypes;
-	using CoDIA.Extension.EDDDataTypes.Values;
-	using CoDIA.Extension.EDDDataTypes.EDDDataTypes;
-	using CoDIA.Extension.EDDDataTypes.ListItem;
-	using CoDIA.Extension.EDDDataTypes.AbstractDataTypes;
-	using CoDIA.Extension.Services;
-	using CoDIA.Extension.Services.Enum;
-	using CoDIA.Services;
-	using CoDIA.Services.DataTypeEnums;
-	using CoDIA.Extension.Interfaces;
-	using CoDIA.Extension.Interfaces.ApplicationExtensions;
-	using SCT400.Components.CoDIA.Model;
-	using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
-	using CoDIA.Infrastructure.Localization;
 
 	/// <summary>
 	/// Help panel shown beside the output-settings menu. Items are rendered in array order, so the

@@ -15,7 +15,6 @@ using CoDIA.Infrastructure.Services;
 using CoDIA.Infrastructure.DeviceApplicationModules;
 using CoDIA.Infrastructure.FilterEngine;
 using CoDIA.Infrastructure.BusinessLayerTransactions;
-using Framework.DataObjects.Core;
 using CoDIA.Rodon.Server.EDDServices;
 using CoDIA.Rodon.Common.Contracts.EDDSchemaLiteV1_6;
 using CoDIA.Rodon.Server.EDDSupport.Frameworks.CommunicationProtocolPackage.EventsArgs;

@@ -1,21 +1,20 @@
 /// <summary>
 /// This class contains the list of Online_SensorLimitsPressure20_1981024026_508158201_1_MenuItemsList referenced items (also if used several times)
 /// </summary>
+using CoDIA.BasicDataTypes;
+using CoDIA.Extension.EDDDataTypes.Values;
+using CoDIA.Extension.EDDDataTypes.EDDDataTypes;
+using CoDIA.Extension.EDDDataTypes.ListItem;
+using CoDIA.Extension.EDDDataTypes.AbstractDataTypes;
+using CoDIA.Extension.Services;
+using CoDIA.Extension.Services.Enum;
+using CoDIA.Services;
+using CoDIA.Services.DataTypeEnums;
+using CoDIA.Extension.Interfaces;
+using CoDIA.Extension.Interfaces.ApplicationExtensions;
+using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
+using CoDIA.Infrastructure.Localization;
 namespace ZenbeFen.Components.CoDIA.DeviceModel {
-	using CoDIA.BasicDataTypes;
-	using CoDIA.Extension.EDDDataTypes.Values;
-	using CoDIA.Extension.EDDDataTypes.EDDDataTypes;
-	using CoDIA.Extension.EDDDataTypes.ListItem;
-	using CoDIA.Extension.EDDDataTypes.AbstractDataTypes;
-	using CoDIA.Extension.Services;
-	using CoDIA.Extension.Services.Enum;
-	using CoDIA.Services;
-	using CoDIA.Services.DataTypeEnums;
-	using CoDIA.Extension.Interfaces;
-	using CoDIA.Extension.Interfaces.ApplicationExtensions;
-	using SCT400.Components.CoDIA.Model;
-	using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
-	using CoDIA.Infrastructure.Localization;
 
 	/// <summary>
 	/// Sensor-limits menu with pressure and temperature limits. The order sets the display order,

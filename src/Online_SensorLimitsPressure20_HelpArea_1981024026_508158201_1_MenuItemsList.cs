@@ -1,24 +1,23 @@
 /// <summary>
 /// This class contains the list of Online_SensorLimitsPressure20_HelpArea_1981024026_508158201_1_MenuItemsList referenced items (also if used several times)
 /// </summary>
+using CoDIA.BasicDataTypes;
+using CoDIA.Extension.EDDDataTypes.Values;
+using CoDIA.Extension.EDDDataTypes.EDDDataTypes;
+using CoDIA.Extension.EDDDataTypes.ListItem;
+using CoDIA.Extension.EDDDataTypes.AbstractDataTypes;
+using CoDIA.Extension.Services;
+using CoDIA.Extension.Services.Enum;
+using CoDIA.Services;
+using CoDIA.Services.DataTypeEnums;
+using CoDIA.Extension.Interfaces;
+using CoDIA.Extension.Interfaces.ApplicationExtensions;
+using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
+using CoDIA.Infrastructure.Localization;
 namespace ZenbeFen.Components.CoDIA.DeviceModel {
 	using System;
 	using System.Drawing;
 
-	using CoDIA.BasicDataTypes;
-	using CoDIA.Extension.EDDDataTypes.Values;
-	using CoDIA.Extension.EDDDataTypes.EDDDataTypes;
-	using CoDIA.Extension.EDDDataTypes.ListItem;
-	using CoDIA.Extension.EDDDataTypes.AbstractDataTypes;
-	using CoDIA.Extension.Services;
-	using CoDIA.Extension.Services.Enum;
-	using CoDIA.Services;
-	using CoDIA.Services.DataTypeEnums;
-	using CoDIA.Extension.Interfaces;
-	using CoDIA.Extension.Interfaces.ApplicationExtensions;
-	using SCT400.Components.CoDIA.Model;
-	using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
-	using CoDIA.Infrastructure.Localization;
 
 	/// <summary>
 	/// Help panel for the sensor-limits menu: heading, explanation and separator for each pressure

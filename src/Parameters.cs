@@ -1,10 +1,10 @@
+using CoDIA.Extension.EDDDataTypes.ListItem;
+using CoDIA.Extension.EDDDataTypes.EDDDataTypes;
+using CoDIA.Infrastructure.Localization;
+using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
 namespace ZenbeFen.Components.CoDIA.DeviceModel {
     using System;
     using System.Drawing;
-    using CoDIA.Extension.EDDDataTypes.ListItem;
-    using CoDIA.Extension.EDDDataTypes.EDDDataTypes;
-    using CoDIA.Infrastructure.Localization;
-    using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
     /// <summary>
     /// Builds the help area of the sensor calibration menu as fixed, index-addressed items. The
     /// array slots map one to one to display order.

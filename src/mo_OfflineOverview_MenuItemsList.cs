@@ -14,7 +14,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         /// Returns the menu list items for Offline_HARTBurstConfig1Page_HelpArea_2031524689_880785581_1.
         /// </summary>
         /// <returns>The menu list items.</returns>
-        public CoDIA.Extension.EDDDataTypes.ListItem.MenuListItem[] GetList()
+        public global::CoDIA.Extension.EDDDataTypes.ListItem.MenuListItem[] GetList()
         {
             // The help area holds 14 parameters, each as three consecutive entries: a bold
             // heading, a plain help sentence, then a separator line, so the array size is 14 × 3 =
@@ -99,7 +99,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         /// Returns the menu list items for Offline_HARTBurstConfig1Page_2031524689_880785581_1.
         /// </summary>
         /// <returns>The menu list items.</returns>
-        public CoDIA.Extension.EDDDataTypes.ListItem.MenuListItem[] GetList()
+        public global::CoDIA.Extension.EDDDataTypes.ListItem.MenuListItem[] GetList()
         {
             // The parameter record comes first and the help area after it, so the page shows the
             // editable settings ahead of their help text; both names must match the menus their
@@ -120,7 +120,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         /// Returns the menu list items for Offline_Record_BurstMessage_1777551536_2031524689_1.
         /// </summary>
         /// <returns>The menu list items.</returns>
-        public CoDIA.Extension.EDDDataTypes.ListItem.MenuListItem[] GetList()
+        public global::CoDIA.Extension.EDDDataTypes.ListItem.MenuListItem[] GetList()
         {
             // These 14 parameters match, in the same order, the parameters the help area refers
             // to, so adding or removing one here also calls for the matching three help entries.
@@ -152,7 +152,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         /// Returns the menu list items for Offline_DiagnosticSettings20_2035162744_1641701637_1.
         /// </summary>
         /// <returns>The menu list items.</returns>
-        public CoDIA.Extension.EDDDataTypes.ListItem.MenuListItem[] GetList()
+        public global::CoDIA.Extension.EDDDataTypes.ListItem.MenuListItem[] GetList()
         {
             // The diagnostic settings page has two sub-pages, the properties page and the NE107
             // configuration page, listed in this display order.
@@ -172,7 +172,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         /// Returns the menu list items for Offline_SensorConfiguration20_2066203198_1630706222_1.
         /// </summary>
         /// <returns>The menu list items.</returns>
-        public CoDIA.Extension.EDDDataTypes.ListItem.MenuListItem[] GetList()
+        public global::CoDIA.Extension.EDDDataTypes.ListItem.MenuListItem[] GetList()
         {
             // This page holds a single nested menu; the nested name reuses the number 2066203198
             // of this page's own name.
@@ -191,7 +191,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         /// Returns the menu list items for Offline_Application20_2093856723_0_1.
         /// </summary>
         /// <returns>The menu list items.</returns>
-        public CoDIA.Extension.EDDDataTypes.ListItem.MenuListItem[] GetList()
+        public global::CoDIA.Extension.EDDDataTypes.ListItem.MenuListItem[] GetList()
         {
             // The application overview lists its four sub-pages in this display order: measuring
             // units, sensor, current output and HART.

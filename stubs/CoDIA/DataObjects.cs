@@ -16,6 +16,9 @@ namespace CoDIA.Extension.Interfaces.Frameworks.DataObjects.Framework
     public interface IDataObjectBase
     {
         string Name { get; }
+
+        /// <summary>Whether the value lives in a device; this stand-in has no device.</summary>
+        bool IsDeviceParameter { get; }
     }
 
     public interface IPublishingReasons { }
@@ -44,7 +47,7 @@ namespace CoDIA.Extension.Frameworks.DataObjects.Framework
         public virtual void Apply(DataObjectBase target) { }
     }
 
-    public class DataObjectBase : IDataObjectBase
+    public class DataObjectBase : IDataObjectBase, global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.SubDataObjects.IDataObjectFlagsWritable
     {
         public delegate DataObjectDecoratorAttributeBase[] AttributesProvider();
 
@@ -66,6 +69,23 @@ namespace CoDIA.Extension.Frameworks.DataObjects.Framework
         public bool ReadOnly { get; set; }
         public bool Valid { get; set; } = true;
         public bool Visible { get; set; } = true;
+        public bool IsDeviceParameter => false;
+
+        /// <summary>Whether the last write failed; without a device, a write is stored and succeeds.</summary>
+        public bool WriteError { get; set; }
+        public WriteAddress DeviceParameterWriteAddress => new WriteAddress(this);
+
+        public class WriteAddress
+        {
+            readonly DataObjectBase _owner;
+            public WriteAddress(DataObjectBase owner) { _owner = owner; }
+            public CommunicationStatus GetCommunicationStatus() => new CommunicationStatus { LastResponseSucceeded = !_owner.WriteError };
+        }
+
+        public class CommunicationStatus
+        {
+            public bool LastResponseSucceeded { get; set; }
+        }
 
         /// <summary>Raised when the value changes.</summary>
         public event Action<DataObjectBase> Changed;

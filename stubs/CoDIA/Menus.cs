@@ -1,6 +1,8 @@
 // Stand-in for the host framework (CoDIA.*), which is not available.
 // Menus and images: a menu holds the validity and printability of its items, an image its current path.
+using System;
 using System.Collections.Generic;
+using CoDIA.Extension.EDDDataTypes.ListItem;
 using CoDIA.BasicDataTypes;
 using CoDIA.Extension.Frameworks.DataObjects.Framework;
 
@@ -23,6 +25,14 @@ namespace CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects
         readonly Dictionary<int, bool> _printability = new Dictionary<int, bool>();
 
         public EDDMenuDataObject(AttributesProvider attrs) : base(attrs) { }
+
+        /// <summary>The provider of the menu's items, from its value-list attribute.</summary>
+        public Type ItemsProvider { get; set; }
+
+        public object Style { get; set; }
+
+        /// <summary>The items, as the provider lists them now.</summary>
+        public MenuListItem[] Items => ItemsProvider == null ? new MenuListItem[0] : ((IEDDMenuItemsListProvider)Activator.CreateInstance(ItemsProvider, true)).GetList();
 
         public void SetItemValidity(int index, bool boolValue = true) => _validity[index] = boolValue;
         public void SetItemPrintability(int index, bool boolValue = true) => _printability[index] = boolValue;

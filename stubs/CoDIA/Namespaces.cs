@@ -668,3 +668,4 @@ namespace CoDIA.Services.UIPublic.RibbonBar.SubMenu { }
 namespace CoDIA.Services.UIPublic.RibbonBar.Tabs { }
 namespace CoDIA.Shared.Annotations { }
 namespace CoDIA.Utils { }
+namespace CoDIA.Services.ProxySubstitute.Extension.Frameworks.EDDDataObjects { }
