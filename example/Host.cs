@@ -1,48 +1,56 @@
 using System;
+using System.Collections.Generic;
 using System.Globalization;
 using System.Linq;
 using System.Text;
+using CoDIA.Extension.EDDDataTypes.ListItem;
 using CoDIA.Extension.Frameworks.DataObjects.Framework;
+using CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.HART;
+using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
 using CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
+using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
 
 namespace ZenbeFen.Components.CoDIA.DeviceModel.Example
 {
     /// <summary>
-    /// The host's part: reads a command and answers it in plain text.
+    /// The host's part: it opens the device model's containers and answers each command in plain text.
     /// </summary>
     public class Host
     {
-        /// <summary>The model that the commands work on.</summary>
+        /// <summary>The offline device model, once opened (the offline session is opened on it).</summary>
+        DataObjectContainerBase _offline;
+
+        /// <summary>The online device model, once opened (the online session is opened on it).</summary>
+        DataObjectContainerBase _online;
+
+        /// <summary>The model or session that the commands work on.</summary>
         DataObjectContainerBase _model;
 
-        /// <summary>The parameters, as the host holds them inside a dataset.</summary>
-        DataObjectContainerBase Model
-        {
-            get
-            {
-                if (_model == null)
-                {
-                    _model = new DatasetParameterContainer(CommonContainerAttrProviders.NoAttribute);
-                    _model.Open();
-                }
-                return _model;
-            }
-        }
+        /// <summary>The wizard that runs, if any.</summary>
+        SequenceRule _wizard;
+
+        DataObjectContainerBase Model => _model ?? Open("offline");
 
         public string Run(string command)
         {
             string[] words = command.Trim().Split((char[])null, StringSplitOptions.RemoveEmptyEntries);
-            string rest = words.Length > 2 ? string.Join(" ", words.Skip(2)) : "";
             if (words.Length == 0) return "";
+            string rest = words.Length > 2 ? string.Join(" ", words.Skip(2)) : "";
             try
             {
                 switch (words[0])
                 {
                     case "info": return Info();
                     case "enum": return words.Length == 2 ? Enum(words[1]) : "usage: enum <provider class>";
+                    case "open": return words.Length == 2 ? (Open(words[1]) == null ? "unknown model: " + words[1] : "opened " + words[1]) : "usage: open offline|offline-session|online|online-session";
                     case "get": return words.Length == 2 ? Get(words[1]) : "usage: get <path>";
                     case "set": return words.Length > 2 ? Set(words[1], rest, true) : "usage: set <path> <value>";
                     case "device": return words.Length > 2 ? Set(words[1], rest, false) : "usage: device <path> <value>";
+                    case "menu": return words.Length <= 2 ? Menu(words.Length == 2 ? words[1] : null) : "usage: menu [<menu>]";
+                    case "wizard": return words.Length == 2 ? Wizard(words[1]) : "usage: wizard <menu>";
+                    case "next": return Press(EButtonType.Next);
+                    case "previous": return Press(EButtonType.Previous);
+                    case "abort": return Press(EButtonType.Abort);
                     default: return "unknown command: " + words[0];
                 }
             }
@@ -52,11 +60,42 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.Example
             }
         }
 
-        /// <summary>A data object by its path as the menus write it ("Parameters.X", "Parameters.A[3].B").</summary>
+        /// <summary>Opens a model as the host does: the offline dataset, or a session on the device model.</summary>
+        DataObjectContainerBase Open(string which)
+        {
+            switch (which)
+            {
+                case "offline":
+                    _offline = new Dataset().Content;
+                    _offline.Open();
+                    _model = _offline;
+                    break;
+                case "offline-session":
+                    var session = new DatasetSessionOfflineMenuContainer();
+                    session.OpenOn(_offline ?? Open("offline"));
+                    _model = session;
+                    break;
+                case "online":
+                    _online = new OnlineDeviceModel();
+                    _online.Open();
+                    _model = _online;
+                    break;
+                case "online-session":
+                    var onlineSession = new DatasetSessionOnlineMenuContainer();
+                    onlineSession.OpenOn(_online ?? Open("online"));
+                    _model = onlineSession;
+                    break;
+                default:
+                    return null;
+            }
+            _wizard = null;
+            return _model;
+        }
+
+        /// <summary>A data object by its path as the menus write it ("Parameters.X", "Parameters.A[3].B", a menu name).</summary>
         DataObjectBase Find(string path)
         {
-            string inside = path.StartsWith("Parameters.") ? path.Substring("Parameters.".Length) : path;
-            return Model.Resolve(inside);
+            return Model.Resolve(path) ?? Model.Resolve("Parameters." + path);
         }
 
         string Get(string path)
@@ -71,7 +110,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.Example
             foreach (var range in item.Ranges)
                 text.AppendLine("  range: " + range.Min.ToString(CultureInfo.InvariantCulture) + " .. " + range.Max.ToString(CultureInfo.InvariantCulture));
             if (item.Help != null) text.AppendLine("  help: " + item.Help);
-            text.Append("  read-only: " + (item.ReadOnly || !item.IsDeviceWritable ? "yes" : "no") + ", valid: " + (item.Valid ? "yes" : "no"));
+            text.Append("  read-only: " + (item.ReadOnly || !item.IsDeviceWritable ? "yes" : "no") + ", valid: " + (item.IsValid ? "yes" : "no"));
             return text.ToString();
         }
 
@@ -79,7 +118,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.Example
         string Set(string path, string value, bool user)
         {
             DataObjectBase item = Find(path);
-            if (item == null) return "no such parameter: " + path;
+            if (item == null || item.RawValue == null) return "no such parameter: " + path;
             if (user)
             {
                 string refused = item.Write(value);
@@ -90,6 +129,109 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.Example
                 return "not a value of " + path + ": " + value;
             }
             return path + " = " + item.DisplayValue;
+        }
+
+        /// <summary>The menu tree from the entry root, or from one menu.</summary>
+        string Menu(string name)
+        {
+            EDDMenuDataObject menu = name == null
+                ? Model.AllDataObjects().OfType<EDDMenuDataObject>().FirstOrDefault(m => m.Attributes.OfType<ConstantEDDMenuEntryRootAttribute>().Any())
+                : Find(name) as EDDMenuDataObject;
+            if (menu == null) return name == null ? "no entry root" : "no such menu: " + name;
+            var text = new StringBuilder();
+            Print(menu, "", text, new HashSet<EDDMenuDataObject>());
+            return text.ToString().TrimEnd();
+        }
+
+        void Print(EDDMenuDataObject menu, string indent, StringBuilder text, HashSet<EDDMenuDataObject> open, string prefix = "")
+        {
+            text.AppendLine(indent + prefix + "[" + menu.Name + "] " + menu.Label + " (" + menu.Style + ")");
+            if (!open.Add(menu)) return;
+            MenuListItem[] items = menu.Items;
+            for (int i = 0; i < items.Length; i++)
+            {
+                string line = Item(items[i], out DataObjectBase target);
+                if (line == null) continue;
+                bool valid = menu.IsItemValid(i) && (target == null || target.IsValid);
+                if (target is EDDMenuDataObject submenu && valid) Print(submenu, indent + "  ", text, open, i + ": ");
+                else text.AppendLine(indent + "  " + i + ": " + line + (valid ? "" : " (not valid)"));
+            }
+            open.Remove(menu);
+        }
+
+        /// <summary>One item as a line; the data object it stands for, where it has one.</summary>
+        string Item(MenuListItem item, out DataObjectBase target)
+        {
+            target = null;
+            switch (item)
+            {
+                case MenuMenuListItem m:
+                    target = Find(m.Menu);
+                    return "menu " + m.Menu + (target == null ? " (missing)" : ": " + target.Label);
+                case ParameterMenuListItem p:
+                    target = Find(p.Path);
+                    if (target == null) return "parameter " + p.Path + " (missing)";
+                    if (target.RawValue == null) return "button " + target.Label;
+                    return target.Label + " = " + target.DisplayValue + (target.Unit != null ? " " + target.Unit : "");
+                case MethodMenuListItem b:
+                    target = Find(b.Method);
+                    return "button " + (target == null ? b.Method + " (missing)" : target.Label.ToString());
+                case StringMenuListItem s:
+                    return "text: " + s.Text.ToString().Replace("\n", " ");
+                case ImageMenuListItem img:
+                    target = Find(img.Image.Name);
+                    return "image " + img.Image.Name + (target is EDDImageDataObject image && image.Path != null ? ": " + image.Path : "");
+                default:
+                    return null;
+            }
+        }
+
+        /// <summary>Starts the wizard of a menu: its sequence rule, from the first page.</summary>
+        string Wizard(string name)
+        {
+            var menu = Find(name) as EDDMenuDataObject;
+            if (menu == null) return "no such menu: " + name;
+            _wizard = Model.Dependencies.OfType<SequenceRule>().FirstOrDefault(d => d.DataObject == menu);
+            if (_wizard == null) return name + " is no wizard";
+            _wizard.JumpTo(0);
+            _wizard.Run(null);
+            return Page();
+        }
+
+        string Press(EButtonType button)
+        {
+            if (_wizard == null) return "no wizard runs";
+            string refused = _wizard.Press(button);
+            if (refused != null) return "refused: " + refused;
+            if (button == EButtonType.Abort)
+            {
+                _wizard = null;
+                return "wizard ended";
+            }
+            return Page();
+        }
+
+        /// <summary>The current page of the wizard: number, label, items, and the three buttons.</summary>
+        string Page()
+        {
+            var menu = (EDDMenuDataObject)_wizard.DataObject;
+            var text = new StringBuilder();
+            int page = _wizard.CurrentPage;
+            MenuListItem[] pages = menu.Items;
+            Item(pages[page], out DataObjectBase target);
+            text.AppendLine("page " + page + " of " + pages.Length + ": " + (target?.Label?.ToString() ?? "?"));
+            if (target is EDDMenuDataObject pageMenu)
+            {
+                MenuListItem[] items = pageMenu.Items;
+                for (int i = 0; i < items.Length; i++)
+                {
+                    string line = Item(items[i], out DataObjectBase item);
+                    if (line != null) text.AppendLine("  " + i + ": " + line + (pageMenu.IsItemValid(i) && (item == null || item.IsValid) ? "" : " (not valid)"));
+                }
+            }
+            foreach (var button in new[] { _wizard.Previous, _wizard.Next, _wizard.Abort })
+                text.Append("[" + button.Type + ": " + (button.Label?.ToString() ?? button.Type.ToString()) + (button.Visible ? "" : ", hidden") + (button.Enabled ? "" : ", disabled") + "] ");
+            return text.ToString().TrimEnd();
         }
 
         static string Info()
@@ -121,7 +263,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.Example
             return text.ToString().TrimEnd();
         }
 
-        static string Entry(global::CoDIA.Extension.EDDDataTypes.ListItem.IEnumListItem item)
+        static string Entry(IEnumListItem item)
         {
             return item.Position + "  " + item.Value + "  " + item.Label + (item.Image != null ? "  [" + item.Image + "]" : "");
         }

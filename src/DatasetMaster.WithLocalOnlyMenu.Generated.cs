@@ -13,12 +13,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 {
     public partial class DatasetMasterOnlineMenuContainer : global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.HART.HARTOnlineDeviceModelBase 
     {
-		/// <summary>
-		/// Every UserLevelValidityAttribute in this class reads the user level from this one
-		/// parameter path, so renaming or retargeting it changes the level check on all of these
-		/// menus at once.
-		/// </summary>
-		private static readonly string _String_Parameters_LocalUserLevel = "&$Online$%Parameters%LocalUserLevel";
         private static  DataObjectDecoratorAttributeBase [] Online_HARTOutputSettings_HelpArea_633097613_629313975_1_Attrs ()
 		{
 			// Each method here builds a new attribute array on every call. The array always starts

@@ -81,12 +81,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
     public partial class DatasetMasterOfflineMenuContainer : HARTOfflineDeviceModelBase
     {
         /// <summary>
-        /// Every factory below passes this field to UserLevelValidityAttribute. It is static
-        /// readonly and is not assigned in this file, so each page's level check reads whatever
-        /// value it has when the factory runs.
-        /// </summary>
-        private static readonly String _String_Parameters_LocalUserLevel;
-        /// <summary>
         /// Each *_Attrs factory returns a new array on every call, so callers never share one
         /// attribute instance. The members follow the same order throughout: menu constraint,
         /// style, access, value list, then an optional dependency, label and user level. Keep a new

@@ -9,12 +9,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 {
 	public partial class DatasetMasterOfflineMenuContainer : HARTOfflineDeviceModelBase
 	{
-		/// <summary>
-		/// Read by every UserLevelValidityAttribute in this file, so each menu's visibility is
-		/// checked against the value this field holds; none of the methods shown assign it, and a
-		/// null or wrong value here affects every menu gated below at once.
-		/// </summary>
-		private static readonly string _String_Parameters_LocalUserLevel;
 		
 		private static global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] Offline_Record_ENPDeviceOrderCodeAPS_301573719_674510383_1_Attrs()
 		{

@@ -1,15 +1,15 @@
+using CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.HART;
+using CoDIA.Extension.Frameworks.DataObjects.Framework;
+using CoDIA.Extension.Frameworks.EDDDataObjects.ProtocolSpecific.HART;
+using CoDIA.Extension.EDDDataTypes;
+using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
+using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints;
+using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.DataTypes;
+using CoDIA.Extension.Frameworks.DataObjects.TypeConverters;
+using CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
+using CoDIA.Extension.Frameworks.DataObjects.Attributes;
 namespace ZenbeFen.Components.CoDIA.DeviceModel
 {
-	using CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.HART;
-	using CoDIA.Extension.Frameworks.DataObjects.Framework;
-	using CoDIA.Extension.Frameworks.EDDDataObjects.ProtocolSpecific.HART;
-	using CoDIA.Extension.EDDDataTypes;
-	using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
-	using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints;
-	using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.DataTypes;
-	using CoDIA.Extension.Frameworks.DataObjects.TypeConverters;
-	using CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
-	using CoDIA.Extension.Frameworks.DataObjects.Attributes;
 	
 
 	public partial class DatasetMasterOfflineMenuContainer : HARTOfflineDeviceModelBase
@@ -17,12 +17,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 		
 		#region Destrange attributes
 
-		/// <summary>
-		/// Read once, when the type is initialised, and passed to every UserLevelValidityAttribute
-		/// in this region. Each menu is therefore checked against the same user-level parameter.
-		/// The number given with it is the minimum level needed to see that menu.
-		/// </summary>
-		private static readonly string _String_Parameters_LocalUserLevel = Parameters_LocalUserLevel;
 		
 		/// <summary>
 		/// In these method names, the second number matches the first number of the menu that

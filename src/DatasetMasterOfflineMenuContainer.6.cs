@@ -20,7 +20,6 @@ using CoDIA.Services.Infrastructure;
 using CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.HART.DataObjects.Communication.Framework;
 using CoDIA.Extension.Frameworks.DataObjects.Framework.Attributes;
 using CoDIA.Services;
-using ZenbeFen.Components.CoDIA.Components.DevicesCommon.HARTOffline.Editors;
 using CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.HART.DataObjects.FDI;
 #region Reference
 using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Tags;
@@ -31,11 +30,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 {
     public partial class DatasetMasterOfflineMenuContainer : HARTOfflineDeviceModelBase
     {
-    /// <summary>
-    /// Both menus below carry user level 1, checked against this parameter name. Renaming the
-    /// parameter means changing it here, or both menus lose their user-level check.
-    /// </summary>
-    private static readonly string _String_Parameters_LocalUserLevel = "Parameters.LocalUserLevel";
     /// <summary>
     /// Unlike the other menus, this item list is dynamic. A dependency links it to
     /// Parameters.STD_MessageFlag_1, so its contents can follow that flag. A constant list would

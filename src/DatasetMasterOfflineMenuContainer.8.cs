@@ -23,12 +23,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
    using global::CoDIA.Extension.DataTypes.Protocols;
    public partial class DatasetMasterOfflineMenuContainer : HARTOfflineDeviceModelBase
       {
-      /// <summary>
-      /// This field is the user level source handed to every UserLevelValidityAttribute in this
-      /// class. It is static readonly, so all menus compare against the same value, set once per
-      /// type.
-      /// </summary>
-      private static readonly String _String_Parameters_LocalUserLevel;
 
       #region HARTBurstMessage_Menu_Instance_1_Method - Execution Code
       /// <summary>

@@ -8,7 +8,6 @@ using CoDIA.Extension.Frameworks.DataObjects.DataTypes;
 using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
 using CoDIA.Extension.Frameworks.EDDDataObjects.DataTypes;
 using CoDIA.Extension.Frameworks.EDDDataObjects.Extensions.EventAndAlert;
-using ZenbeFen.Components.CoDIA.DeviceModel.Enums;
 
 namespace ZenbeFen.Components.CoDIA.DeviceModel
 {

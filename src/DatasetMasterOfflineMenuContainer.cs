@@ -30,26 +30,6 @@ using CoDIA.Extension.Frameworks.DataObjects.Core.Infrastructure.NamingService;
 using CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.HART.ImplementationExtensions;
 using CoDIA.Extension.EDDDataTypes;
 using CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.RangeAndTitleMissing.DataTypes;
-using ZenbeFen.Components.CoDIA.DeviceModel.DataTypes;
-using ZenbeFen.Components.CoDIA.DeviceModel.HeaderFile_Status;
-using ZenbeFen.Components.CoDIA.DeviceModel.HeaderFile_WatchDog;
-using ZenbeFen.Components.CoDIA.DeviceModel.HeaderFile_OutputFailure;
-using ZenbeFen.Components.CoDIA.DeviceModel.HeaderFile_MiscFlags;
-using ZenbeFen.Components.CoDIA.DeviceModel.HeaderFile_LRV;
-using ZenbeFen.Components.CoDIA.DeviceModel.HeaderFile_URV;
-using ZenbeFen.Components.CoDIA.DeviceModel.HeaderFile_LSL;
-using ZenbeFen.Components.CoDIA.DeviceModel.HeaderFile_USL;
-using ZenbeFen.Components.CoDIA.DeviceModel.HeaderFile_MinSpan;
-using ZenbeFen.Components.CoDIA.DeviceModel.HeaderFile_Upperrangelimit;
-using ZenbeFen.Components.CoDIA.DeviceModel.HeaderFile_P9200Integration;
-using ZenbeFen.Components.CoDIA.DeviceModel.HeaderFile_ReadWriteAmount;
-using ZenbeFen.Components.CoDIA.DeviceModel.HeaderFile_Postest;
-using ZenbeFen.Components.CoDIA.DeviceModel.HeaderFile_OPBondAdjust;
-using ZenbeFen.Components.CoDIA.DeviceModel.HeaderFile_DensitometerOptions;
-using ZenbeFen.Components.CoDIA.DeviceModel.HeaderFile_Preselection_Const;
-using ZenbeFen.Components.CoDIA.DeviceModel.HeaderFile_Preselect;
-using ZenbeFen.Components.CoDIA.DeviceModel.HeaderFile_MasterReset;
-using ZenbeFen.Components.CoDIA.DeviceModel.HeaderFile_SecuritySwitch;
 using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjectFactories;
 using CoDIA.Extension.Frameworks.EDDDataObjects.Managers;
 using CoDIA.Extension.Frameworks.DataObjects.Framework.Core.Infrastructure;
@@ -64,12 +44,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 		HARTOfflineDeviceModelBase
     {
 		#region "Common references"
-		/// <summary>
-		/// This is the key under which the local user level is looked up. Every
-		/// UserLevelValidityAttribute in this class compares its number against the value stored
-		/// under this key, so the pages only differ in the number they pass.
-		/// </summary>
-		static readonly string _String_Parameters_LocalUserLevel = global::CoDIA.Extension.Frameworks.DataObjects.Protocols.HARTPhysicalLayer.BaseVariableImpl._LocalUserLevelKey;
 		#endregion
 		#region "Dataset OfflineRootPageWithDeviceImage"
 		/// <summary>

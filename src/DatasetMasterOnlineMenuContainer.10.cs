@@ -1,6 +1,5 @@
 using CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.HART;
 using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
-using CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectBase;
 
 namespace ZenbeFen.Components.CoDIA.DeviceModel
 {

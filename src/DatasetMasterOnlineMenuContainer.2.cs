@@ -11,12 +11,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 {
 	public partial class DatasetMasterOnlineMenuContainer : HARTOnlineDeviceModelBase
 	{
-		/// <summary>
-		/// This string names the parameter that every UserLevelValidityAttribute in this file
-		/// checks against. All pages share this one field, so changing it changes access for every
-		/// page at once.
-		/// </summary>
-		private static readonly String _String_Parameters_LocalUserLevel;
 
 		/// <summary>
 		/// Sensor calibration is shown as a parameter viewer at user level 1.

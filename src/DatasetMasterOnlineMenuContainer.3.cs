@@ -24,13 +24,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 		
 	public partial class DatasetMasterOnlineMenuContainer : HARTOnlineDeviceModelBase{
 		#region String definition of the local user level
-		/// <summary>
-		/// Parameter path that every UserLevelValidityAttribute in this container compares its
-		/// level against. The value is 1 for most pages, 2 for safety mode, confirmation and output
-		/// settings, and 3 for electronics. Renaming the parameter means changing only this string,
-		/// but it must match a real parameter path, or no visibility rule here can resolve.
-		/// </summary>
-		static private readonly String _String_Parameters_LocalUserLevel = "Parameters.LocalUserLevel_1"; 
 		#endregion
 
 		#region Attribute definitions

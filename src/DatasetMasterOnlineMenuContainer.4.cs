@@ -20,11 +20,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
     public partial class DatasetMasterOnlineMenuContainer : HARTOnlineDeviceModelBase
     {
 		/// <summary>
-		/// Passed as the second argument to every UserLevelValidityAttribute in this file, so all
-		/// gated pages check their minimum level against the same source.
-		/// </summary>
-		private static readonly System.String _String_Parameters_LocalUserLevel;
-		/// <summary>
 		/// Attributes for the first SIL locking "Preparation" page. It uses the Edit style and
 		/// needs at least ExpertUser, like the other SIL locking steps (locking code, disclaimer,
 		/// result print, confirmation). Each call builds a new array, so callers never share

@@ -17,13 +17,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
     /// </summary>
     public partial class DatasetMasterOnlineMenuContainer : HARTOnlineDeviceModelBase
     {
-        /// <summary>
-        /// Every menu in this container passes this field to UserLevelValidityAttribute together
-        /// with its required level. It is static readonly and never assigned in the code shown, so
-        /// its value is whatever the rest of the partial class supplies, or null. All menus
-        /// therefore depend on one shared source for the local user level.
-        /// </summary>
-        private static readonly string _String_Parameters_LocalUserLevel;
 
         /// <summary>
         /// Help areas use the string style "HELPPAGE" instead of an EnumMenuStyle value. Each one

@@ -22,13 +22,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 {
     public partial class DatasetMasterOnlineMenuContainer : HARTOnlineDeviceModelBase
     {
-        /// <summary>
-        /// Every menu that carries a UserLevelValidityAttribute passes this same field as its
-        /// parameter reference. Because it is static readonly, it can only be set by a static
-        /// initializer or a static constructor of this class, and that runs before any of these
-        /// static builders reads it.
-        /// </summary>
-        static readonly string _String_Parameters_LocalUserLevel;
         
         private static DataObjectDecoratorAttributeBase[] Online_Application20_2093856723_0_1_Attrs()
         {

@@ -46,13 +46,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 	public partial class DatasetMasterOnlineMenuContainer : HARTOnlineDeviceModelBase
 	{
 		/// <summary>
-		/// Because the field is static readonly, it is fixed when the type initializes, before any
-		/// builder here can read it. The NE107 window, the NE107 menu and the pressure event page
-		/// all pass it with level 1 to UserLevelValidityAttribute, so changing it changes who sees
-		/// all three.
-		/// </summary>
-		private static readonly string _String_Parameters_LocalUserLevel;
-		/// <summary>
 		/// The SIL logo is the only picture here with a dynamic path. Its dependency names the two
 		/// software-option overview parameters, and those strings must match the parameter paths
 		/// exactly.

@@ -47,12 +47,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         
 		#region placeholder members
 
-        /// <summary>
-        /// Passed as the second argument to every UserLevelValidityAttribute in this class. Nothing
-        /// shown here ever assigns it, so every menu that carries a user-level rule gets this same
-        /// shared field's value.
-        /// </summary>
-        private static readonly string _String_Parameters_LocalUserLevel;
 
 
 
@@ -80,7 +74,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 				new EDDMenuConstraintAttribute(), 
 				new ConstantEDDMenuStyleAttribute(EnumMenuStyle.kVariableValueList), 
 				new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.kRead), 
-				new ConstantEDDMenuValueListAttribute(typeof(DatasetMasterOnlineMenuContainer.Online_501_Record_PRES_AdjEventAlertSVDetected_1_MenuItemsList)), 
+				new ConstantEDDMenuValueListAttribute(typeof(Online_501_Record_PRES_AdjEventAlertSVDetected_1_MenuItemsList)), 
 				new ConstantLabelAttribute("DeviceModelResources", "501XProcessAlertScaledVariable", "24d5d7c7-f415-07f6-f208-0d34eb1a1dc6", "501@1 Process alert scaled variable", "Event"), 
 				new UserLevelValidityAttribute(1, _String_Parameters_LocalUserLevel)
 			};
@@ -105,7 +99,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 				new EDDMenuConstraintAttribute(), 
 				new ConstantEDDMenuStyleAttribute("HELPPAGE"), 
 				new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.kRead), 
-				new ConstantEDDMenuValueListAttribute(typeof(DatasetMasterOnlineMenuContainer.Online_501_Record_PRES_AdjEventAlertSVDetected_Helparea_1_MenuItemsList))
+				new ConstantEDDMenuValueListAttribute(typeof(Online_501_Record_PRES_AdjEventAlertSVDetected_Helparea_1_MenuItemsList))
 			};
 		}
 		#endregion
@@ -122,7 +116,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 				new EDDMenuConstraintAttribute(), 
 				new ConstantEDDMenuStyleAttribute(EnumMenuStyle.kVariableValueList), 
 				new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.kRead), 
-				new ConstantEDDMenuValueListAttribute(typeof(DatasetMasterOnlineMenuContainer.Online_502_Record_SP_AdjEventAlertTemperatureDetected_1_MenuItemsList)), 
+				new ConstantEDDMenuValueListAttribute(typeof(Online_502_Record_SP_AdjEventAlertTemperatureDetected_1_MenuItemsList)), 
 				new ConstantLabelAttribute("DeviceModelResources", "502XProcessAlertTemperature", "24d6d9d4-f815-1502-060b-163889adb7c6", "502@1 Process alert temperature", "Event"), 
 				new UserLevelValidityAttribute(1, _String_Parameters_LocalUserLevel)
 			};
@@ -141,7 +135,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 				new EDDMenuConstraintAttribute(), 
 				new ConstantEDDMenuStyleAttribute("HELPPAGE"), 
 				new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.kRead), 
-				new ConstantEDDMenuValueListAttribute(typeof(DatasetMasterOnlineMenuContainer.Online_502_Record_SP_AdjEventAlertTemperatureDetected_Helparea_1_MenuItemsList))
+				new ConstantEDDMenuValueListAttribute(typeof(Online_502_Record_SP_AdjEventAlertTemperatureDetected_Helparea_1_MenuItemsList))
 			};
 		}
 		#endregion
@@ -162,7 +156,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 				new EDDMenuConstraintAttribute(), 
 				new ConstantEDDMenuStyleAttribute(EnumMenuStyle.kVariableValueList), 
 				new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.kRead), 
-				new ConstantEDDMenuValueListAttribute(typeof(DatasetMasterOnlineMenuContainer.Online_822_Record_SP_AdjEventProcessTemperature_1_MenuItemsList)), 
+				new ConstantEDDMenuValueListAttribute(typeof(Online_822_Record_SP_AdjEventProcessTemperature_1_MenuItemsList)), 
 				new ConstantLabelAttribute("DeviceModelResources", "822SensorTemperatureOutOfRange", "11f9ebd9-e814-1419-ec09-d62624191dc6", "822Sensor temperature out of range", "Event"), 
 				new UserLevelValidityAttribute(1, _String_Parameters_LocalUserLevel)
 			};
@@ -185,7 +179,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 				new EDDMenuConstraintAttribute(), 
 				new ConstantEDDMenuStyleAttribute(EnumMenuStyle.kVariableValueList), 
 				new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.kRead), 
-				new ConstantEDDMenuValueListAttribute(typeof(DatasetMasterOnlineMenuContainer.Online_841_Record_SP_AdjEventSensorRange_1_MenuItemsList)), 
+				new ConstantEDDMenuValueListAttribute(typeof(Online_841_Record_SP_AdjEventSensorRange_1_MenuItemsList)), 
 				new ConstantLabelAttribute("DeviceModelResources", "841OperatingRange", "17ea7866-7fcf-95a3-8fa4-99cdaf93b3c2", "841Operating range", "Event"), 
 				new UserLevelValidityAttribute(1, _String_Parameters_LocalUserLevel)
 			};
@@ -204,7 +198,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 				new EDDMenuConstraintAttribute(), 
 				new ConstantEDDMenuStyleAttribute("HELPPAGE"), 
 				new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.kRead), 
-				new ConstantEDDMenuValueListAttribute(typeof(DatasetMasterOnlineMenuContainer.Online_841_Record_SP_AdjEventSensorRange_Helparea_1_MenuItemsList))
+				new ConstantEDDMenuValueListAttribute(typeof(Online_841_Record_SP_AdjEventSensorRange_Helparea_1_MenuItemsList))
 			};
 		}
 		#endregion
@@ -228,8 +222,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 				new EDDMenuConstraintAttribute(), 
 				new ConstantEDDMenuStyleAttribute(EnumMenuStyle.kReference), 
 				new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.kRead), 
-				new DynamicEDDMenuValueListAttribute(typeof(DatasetMasterOnlineMenuContainer.Online_ImportExport_WizardStartPage_0_1_MenuItemsList), new[] { true, true, true, true, true }, new[] { true, true, true, true, true }), 
-				new DependencyAttribute(typeof(DatasetMasterOnlineMenuContainer.Online_ImportExport_1926171425_543711749_1_MenuItemsList_MenuTextDep), new[] {"Parameters.LocalUserLevel"}), 
+				new DynamicEDDMenuValueListAttribute(typeof(Online_ImportExport_WizardStartPage_0_1_MenuItemsList), new[] { true, true, true, true, true }, new[] { true, true, true, true, true }), 
+				new DependencyAttribute(typeof(Online_ImportExport_1926171425_543711749_1_MenuItemsList_MenuTextDep), new[] {"Parameters.LocalUserLevel"}), 
 				new ConstantLabelAttribute("DeviceModelResources", "ImportExport", "", "Import/Export", "wizard start page"), 
 				new UserLevelValidityAttribute(1, _String_Parameters_LocalUserLevel)
 			};
@@ -253,7 +247,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 				new EDDMenuConstraintAttribute(), 
 				new ConstantEDDMenuStyleAttribute("WizardStartPage"), 
 				new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.kRead), 
-				new ConstantEDDMenuValueListAttribute(typeof(DatasetMasterOnlineMenuContainer.Online_Commissioning20_WizardStartPage_0_1_MenuItemsList)), 
+				new ConstantEDDMenuValueListAttribute(typeof(Online_Commissioning20_WizardStartPage_0_1_MenuItemsList)), 
 				new ConstantLabelAttribute("DeviceModelResources", "Commissioning", "", "Commissioning", "wizard start page"), 
 				new UserLevelValidityAttribute(2, _String_Parameters_LocalUserLevel)
 			};
@@ -277,7 +271,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 				new EDDMenuConstraintAttribute(), 
 				new ConstantEDDMenuStyleAttribute("WizardStartPage"), 
 				new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.kRead), 
-				new ConstantEDDMenuValueListAttribute(typeof(DatasetMasterOnlineMenuContainer.Online_SILLocking_WizardStartPage_0_1_MenuItemsList)), 
+				new ConstantEDDMenuValueListAttribute(typeof(Online_SILLocking_WizardStartPage_0_1_MenuItemsList)), 
 				new ConstantLabelAttribute("DeviceModelResources", "SILWHGSafetyMode", "", "Safety mode", "wizard start page"), 
 				new UserLevelValidityAttribute(2, _String_Parameters_LocalUserLevel)
 			};
@@ -300,7 +294,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 				new EDDMenuConstraintAttribute(), 
 				new ConstantEDDMenuStyleAttribute(EnumMenuStyle.kReference), 
 				new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.kRead), 
-				new ConstantEDDMenuValueListAttribute(typeof(DatasetMasterOnlineMenuContainer.Online_Compare_WizardStartPage_0_1_MenuItemsList)), 
+				new ConstantEDDMenuValueListAttribute(typeof(Online_Compare_WizardStartPage_0_1_MenuItemsList)), 
 				new ConstantLabelAttribute("DeviceModelResources", "Compare", "", "Compare", "wizard start page"), 
 				new UserLevelValidityAttribute(1, _String_Parameters_LocalUserLevel)
 			};
@@ -324,7 +318,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 				new EDDMenuConstraintAttribute(), 
 				new ConstantEDDMenuStyleAttribute(EnumMenuStyle.kDynamicMenu), 
 				new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.kRead), 
-				new DynamicEDDMenuValueListAttribute(typeof(DatasetMasterOnlineMenuContainer.Online_AdditionalMenusDTM_MenuItemsList)), 
+				new DynamicEDDMenuValueListAttribute(typeof(Online_AdditionalMenusDTM_MenuItemsList)), 
 				new ConstantLabelAttribute("DeviceModelResources", "AdditionalMenusDTM_Menu", "", "AdditionalMenusDTM", "no description available")
 			};
 		}

@@ -4,11 +4,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 
     public partial class DatasetMasterOnlineMenuContainer : global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.HART.HARTOnlineDeviceModelBase
     {
-        /// <summary>
-        /// Every UserLevelValidityAttribute in this class reads its current level from this one
-        /// static string. Pages differ only in the number passed with it, 1 or 2.
-        /// </summary>
-        private static readonly string _String_Parameters_LocalUserLevel;
 
         /// <summary>
         /// This root page lists its children through OnlineRootPageWithDeviceImage_MenuItemsList.

@@ -19,12 +19,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
     
 	public partial class DatasetMasterOnlineMenuContainer : HARTOnlineDeviceModelBase
 	{
-        /// <summary>
-        /// Name of the parameter that UserLevelValidityAttribute checks against. Every entry here
-        /// that is gated by user level passes this field, so one change applies to all of them. It
-        /// is only declared here and gets no value in this part of the class.
-        /// </summary>
-        private static readonly string _String_Parameters_LocalUserLevel;
 
         /// <summary>
         /// Builds the attributes for the "Finish" page of SIL locking. This page and the Sensor

@@ -40,11 +40,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
     {
     
 #region Associated `+1> Metadata Attributes
-/// <summary>
-/// Every UserLevelValidityAttribute in this class receives this one field. A change to it affects
-/// the visibility or writability of all offline pages at once.
-/// </summary>
-private static readonly string _String_Parameters_LocalUserLevel;
 #endregion
 /// <summary>
 /// This is the only Aggregate style page in the class. It has no user level attribute, so no level

@@ -31,15 +31,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 public partial class DatasetSessionOfflineMenuContainer : HARTOfflineSessionBase
 {
            
-            /// <summary>
-            /// This (not very nice looking) part of the code is a workaround to a
-            /// limitation with the constructors of attributes. Those constructors
-            /// accept only primitive types and arrays thereof as the parameters.
-            /// Therefore, it is for instance not possible to pass a double value as a
-            /// parameter to an attribute constructor. The workaround is that we pass a string
-            /// and parse the value again at runtime.
-            /// </summary>
-            private static readonly string _String_Parameters_LocalUserLevel;
         
             //[DataObject]
             //[Sequence]

@@ -1,30 +1,24 @@
+using CoDIA.Framework.LinkedDataRepository.ControlledVocabularies;
+using CoDIA.Frameworks.DeviceApplicationModulesBuilder.EDDServicesLib.EDD;
+using CoDIA.Infrastructure.Utilities.Diagnostics.Logging;
+using CoDIA.Services.Interfaces.Connection;
+using CoDIA.Extension.Frameworks.DataObjects.Framework;
+using CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.HART;
+using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
+using CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
+using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints;
+using CoDIA.Extension.EDDDataTypes;
+using CoDIA.Extension.Frameworks.DataObjects.Attributes;
 namespace ZenbeFen.Components.CoDIA.DeviceModel
 {
     using System;
-    using CoDIA.Framework.LinkedDataRepository.ControlledVocabularies;
-    using CoDIA.Frameworks.DeviceApplicationModulesBuilder.EDDServicesLib.EDD;
-    using CoDIA.Infrastructure.Utilities.Diagnostics.Logging;
-    using CoDIA.Services.Interfaces.Connection;
-    using CoDIA.Extension.Frameworks.DataObjects.Framework;
-    using CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.HART;
-    using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
-    using CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
-    using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints;
-    using CoDIA.Extension.EDDDataTypes;
 	using System.Drawing;
-    using CoDIA.Extension.Frameworks.DataObjects.Attributes;
     
     /// <summary>
     /// This class contains all menus grouped in menu containers associated to each datasets from the offline datasets group on transmitter
     /// </summary>
     public partial class DatasetSessionOfflineMenuContainer : HARTOfflineSessionBase
     {
-        /// <summary>
-        /// Passed as the second argument to every UserLevelValidityAttribute in this file, so all
-        /// the user-level rules below read the same parameter. Its value must be set before any of
-        /// these attribute arrays is built.
-        /// </summary>
-        private static readonly String _String_Parameters_LocalUserLevel;
         
         #region Offline_Record_ScaledVariablePoint_1_XY_290728490_1853207976_1_Attrs()
         

@@ -11,12 +11,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel {
 
 public partial class DatasetSessionOfflineMenuContainer  : HARTOfflineSessionBase {
     
-    /// <summary>
-    /// Shared by both UserLevelValidityAttribute entries below. Being static readonly, it can only
-    /// be assigned by a field initializer or a static constructor of this class, and its value is
-    /// read each time one of those attribute arrays is built.
-    /// </summary>
-    static readonly string _String_Parameters_LocalUserLevel;
     
     /// <summary>
     /// Every *_Attrs method here builds a new array on each call, so a caller that changes the

@@ -10,13 +10,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 {
     public partial class DatasetSessionOfflineMenuContainer : HARTOfflineSessionBase
     {
-        /// <summary>
-        /// Shared user-level key passed to every UserLevelValidityAttribute below. It is static
-        /// readonly with no initializer here, so whatever value it holds must be assigned in a
-        /// static constructor in another part of this partial class, before any of the attribute
-        /// factories run.
-        /// </summary>
-        private static readonly string _String_Parameters_LocalUserLevel;
 
         /// <summary>
         /// Burst-message and standard tabbed menus share a fixed pattern: no constraints, tabbed

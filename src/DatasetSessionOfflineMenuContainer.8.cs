@@ -3,7 +3,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
     #region Using Directives
 
 
-    using global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectBase;
 
     using global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
 

@@ -370,7 +370,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         /// so renaming it or assigning another parameter name changes visibility for every page
         /// that carries one.
         /// </summary>
-        private static readonly string _String_Parameters_LocalUserLevel;
+        private static readonly string _String_Parameters_LocalUserLevel = "Parameters.LocalUserLevel";
     }
 }
 #pragma warning restore 167

@@ -59,7 +59,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 		/// unlike the parameter strings.
 		/// </summary>
 		private static DataObjectDecoratorAttributeBase[] SILLockEnd_749737805_1313184040_1_Image_Attrs()
-		{ return new DataObjectDecoratorAttributeBase[] { new NoConstraintsAttribute(),new DynamicEDDImagePathAttribute("ImageResources", "Medium_SIL_Logo.svg"),new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(SILLockEnd_749737805_1313184040_1_Image_GlobalDep),new string[] { "Parameters.STD_SWOptionActiveOverview_1", "Parameters.STD_SWOptionEnabledOverview_1" } )}; }
+		{ return new DataObjectDecoratorAttributeBase[] { new NoConstraintsAttribute(),new DynamicEDDImagePathAttribute("ImageResources", "Medium_SIL_Logo.svg"),new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.SILLockEnd_749737805_1313184040_1_Image_GlobalDep),new string[] { "Parameters.STD_SWOptionActiveOverview_1", "Parameters.STD_SWOptionEnabledOverview_1" } )}; }
 		//SILLockEnd.749737805.1313184040.1.ImageProgress//Constrained by: NoConstraintsAttribute, ConstantEDDImagePathAttribute//onClosingAction: EMPTY//onPreClosingAction: EMPTY//onClosedAction: EMPTY
 		private static DataObjectDecoratorAttributeBase[] SILLockEnd_749737805_1313184040_1_Progress_Image_Attrs()
 		{ return new DataObjectDecoratorAttributeBase[] { new NoConstraintsAttribute(),new ConstantEDDImagePathAttribute("ImageResources", "ProgressBar3Small.png")}; }
@@ -118,7 +118,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 		/// kind, while the matching progress image below uses a constant path.
 		/// </summary>
 		private static DataObjectDecoratorAttributeBase[] SILChecksumComparison_1186267081_1313184040_1_Image_Attrs()
-		{ return new DataObjectDecoratorAttributeBase[] { new NoConstraintsAttribute(),new DynamicEDDImagePathAttribute("ImageResources", "Medium_SIL_Logo.svg"),new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(SILChecksumComparison_1186267081_1313184040_1_Image_GlobalDep),new string[] { "Parameters.STD_SWOptionActiveOverview_1", "Parameters.STD_SWOptionEnabledOverview_1" } ),new global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Attributes.ParameterSelectedForVisibilityAttribute(new string[] { "Parameters.HO_ConfigChangedCounter_1","Parameters.SIL_CRCOperatorCurrent_1","Parameters.SIL_CRCOperatorStored_1","Parameters.SIL_CRCOperatorStoredTimeStamp_1","Parameters.SPV_OperationHours_1" }) }; }
+		{ return new DataObjectDecoratorAttributeBase[] { new NoConstraintsAttribute(),new DynamicEDDImagePathAttribute("ImageResources", "Medium_SIL_Logo.svg"),new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.SILChecksumComparison_1186267081_1313184040_1_Image_GlobalDep),new string[] { "Parameters.STD_SWOptionActiveOverview_1", "Parameters.STD_SWOptionEnabledOverview_1" } ),new global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Attributes.ParameterSelectedForVisibilityAttribute(new string[] { "Parameters.HO_ConfigChangedCounter_1","Parameters.SIL_CRCOperatorCurrent_1","Parameters.SIL_CRCOperatorStored_1","Parameters.SIL_CRCOperatorStoredTimeStamp_1","Parameters.SPV_OperationHours_1" }) }; }
 		//SILChecksumComparison.1186267081.1313184040.1.ImageProgress//Constrained by: NoConstraintsAttribute, ConstantEDDImagePathAttribute//onClosingAction: EMPTY//onPreClosingAction: EMPTY//onClosedAction: EMPTY
 		private static DataObjectDecoratorAttributeBase[] SILChecksumComparison_1186267081_1313184040_1_Progress_Image_Attrs()
 		{ return new DataObjectDecoratorAttributeBase[] { new NoConstraintsAttribute(),new ConstantEDDImagePathAttribute("ImageResources", "ProgressBar3Small.png")}; }
@@ -151,7 +151,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 		/// that resource affects each of them.
 		/// </summary>
 		private static DataObjectDecoratorAttributeBase[] SILLockCommon_1205092020_1313184040_1_Image_Attrs()
-		{ return new DataObjectDecoratorAttributeBase[] { new NoConstraintsAttribute(),new DynamicEDDImagePathAttribute("ImageResources", "Medium_SIL_Logo.svg"),new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(SILLockCommon_1205092020_1313184040_1_Image_GlobalDep),new string[] { "Parameters.STD_SWOptionActiveOverview_1", "Parameters.STD_SWOptionEnabledOverview_1" } )}; }
+		{ return new DataObjectDecoratorAttributeBase[] { new NoConstraintsAttribute(),new DynamicEDDImagePathAttribute("ImageResources", "Medium_SIL_Logo.svg"),new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.SILLockCommon_1205092020_1313184040_1_Image_GlobalDep),new string[] { "Parameters.STD_SWOptionActiveOverview_1", "Parameters.STD_SWOptionEnabledOverview_1" } )}; }
 		//SILLockCommon.1205092020.1313184040.1.ImageProgress//Constrained by: NoConstraintsAttribute, ConstantEDDImagePathAttribute//onClosingAction: EMPTY//onPreClosingAction: EMPTY//onClosedAction: EMPTY
 		private static DataObjectDecoratorAttributeBase[] SILLockCommon_1205092020_1313184040_1_Progress_Image_Attrs()
 		{ return new DataObjectDecoratorAttributeBase[] { new NoConstraintsAttribute(),new ConstantEDDImagePathAttribute("ImageResources", "ProgressBar3Small.png")}; }
@@ -202,7 +202,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 		/// class named in typeof, which keeps each pair easy to match when editing.
 		/// </summary>
 		private static DataObjectDecoratorAttributeBase[] SILLocked_1644253322_1313184040_1_Image_Attrs()
-		{ return new DataObjectDecoratorAttributeBase[] { new NoConstraintsAttribute(),new DynamicEDDImagePathAttribute("ImageResources", "Medium_SIL_Logo.svg"),new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(SILLocked_1644253322_1313184040_1_Image_GlobalDep),new string[] { "Parameters.STD_SWOptionActiveOverview_1", "Parameters.STD_SWOptionEnabledOverview_1" } )}; }
+		{ return new DataObjectDecoratorAttributeBase[] { new NoConstraintsAttribute(),new DynamicEDDImagePathAttribute("ImageResources", "Medium_SIL_Logo.svg"),new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.SILLocked_1644253322_1313184040_1_Image_GlobalDep),new string[] { "Parameters.STD_SWOptionActiveOverview_1", "Parameters.STD_SWOptionEnabledOverview_1" } )}; }
 		//SILLocked.1644253322.1313184040.1.ImageProgress//Constrained by: NoConstraintsAttribute, ConstantEDDImagePathAttribute//onClosingAction: EMPTY//onPreClosingAction: EMPTY//onClosedAction: EMPTY
 		private static DataObjectDecoratorAttributeBase[] SILLocked_1644253322_1313184040_1_Progress_Image_Attrs()
 		{ return new DataObjectDecoratorAttributeBase[] { new NoConstraintsAttribute(),new ConstantEDDImagePathAttribute("ImageResources", "ProgressBarSmall.png")}; }
@@ -232,7 +232,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 		/// from the other.
 		/// </summary>
 		private static DataObjectDecoratorAttributeBase[] SILLockingCode_1683327306_1313184040_1_Image_Attrs()
-		{ return new DataObjectDecoratorAttributeBase[] { new NoConstraintsAttribute(),new DynamicEDDImagePathAttribute("ImageResources", "Medium_SIL_Logo.svg"),new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(SILLockingCode_1683327306_1313184040_1_Image_GlobalDep),new string[] { "Parameters.STD_SWOptionActiveOverview_1", "Parameters.STD_SWOptionEnabledOverview_1" } ),new global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Attributes.ParameterSelectedForVisibilityAttribute(new string[] { "Parameters.STD_LockingState_1","Parameters.STD_SetWriteProtection_1" }) }; }
+		{ return new DataObjectDecoratorAttributeBase[] { new NoConstraintsAttribute(),new DynamicEDDImagePathAttribute("ImageResources", "Medium_SIL_Logo.svg"),new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.SILLockingCode_1683327306_1313184040_1_Image_GlobalDep),new string[] { "Parameters.STD_SWOptionActiveOverview_1", "Parameters.STD_SWOptionEnabledOverview_1" } ),new global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Attributes.ParameterSelectedForVisibilityAttribute(new string[] { "Parameters.STD_LockingState_1","Parameters.STD_SetWriteProtection_1" }) }; }
 		//SILLockingCode.1683327306.1313184040.1.ImageProgress//Constrained by: NoConstraintsAttribute, ConstantEDDImagePathAttribute//onClosingAction: EMPTY//onPreClosingAction: EMPTY//onClosedAction: EMPTY
 		private static DataObjectDecoratorAttributeBase[] SILLockingCode_1683327306_1313184040_1_Progress_Image_Attrs()
 		{ return new DataObjectDecoratorAttributeBase[] { new NoConstraintsAttribute(),new ConstantEDDImagePathAttribute("ImageResources", "ProgressBar1Small.png")}; }
@@ -270,7 +270,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 		/// equal but separate arrays.
 		/// </summary>
 		private static DataObjectDecoratorAttributeBase[] SILLockPressure_1923803287_1313184040_1_Image_Attrs()
-		{ return new DataObjectDecoratorAttributeBase[] { new NoConstraintsAttribute(),new DynamicEDDImagePathAttribute("ImageResources", "Medium_SIL_Logo.svg"),new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(SILLockPressure_1923803287_1313184040_1_Image_GlobalDep),new string[] { "Parameters.STD_SWOptionActiveOverview_1", "Parameters.STD_SWOptionEnabledOverview_1" } )}; }
+		{ return new DataObjectDecoratorAttributeBase[] { new NoConstraintsAttribute(),new DynamicEDDImagePathAttribute("ImageResources", "Medium_SIL_Logo.svg"),new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.SILLockPressure_1923803287_1313184040_1_Image_GlobalDep),new string[] { "Parameters.STD_SWOptionActiveOverview_1", "Parameters.STD_SWOptionEnabledOverview_1" } )}; }
 		//SILLockPressure.1923803287.1313184040.1.ImageProgress//Constrained by: NoConstraintsAttribute, ConstantEDDImagePathAttribute//onClosingAction: EMPTY//onPreClosingAction: EMPTY//onClosedAction: EMPTY
 		private static DataObjectDecoratorAttributeBase[] SILLockPressure_1923803287_1313184040_1_Progress_Image_Attrs()
 		{ return new DataObjectDecoratorAttributeBase[] { new NoConstraintsAttribute(),new ConstantEDDImagePathAttribute("ImageResources", "ProgressBar3Small.png")}; }

@@ -1,8 +1,4 @@
 namespace ZenbeFen.Components.CoDIA.DeviceModel {
-    using System.Windows.Controls;
-    using System.Windows.Controls.Ribbon;
-    using System.Windows.Ink;
-    using System.Windows.Automation;
     using global::CoDIA.Extension.Frameworks.DataObjects;
     using global::CoDIA.Extension.Frameworks.DataObjects.Framework;
     using global::CoDIA.Extension.Frameworks.DataObjects.Constraints;

@@ -71,86 +71,248 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
     /// <summary>The rule of HBM_BurstControl_3 (STD_LockingState_1).</summary>
     public class HBM_BurstControl_3_GlobalDep : ParameterDependency { }
 
-    /// <summary>The rule of HBM_BurstDeviceVariableCode1_1 (HBM_BurstCommand_1, LocalUserLevel, STD_LockingState_1, STD_SWOptionActiveOverview_1).</summary>
-    public class HBM_BurstDeviceVariableCode1_1_GlobalDep : ParameterDependency { }
+    /// <summary>The rule of HBM_BurstDeviceVariableCode1_1 (HBM_BurstCommand_1, LocalUserLevel, STD_LockingState_1, STD_SWOptionActiveOverview_1): its help text names HART commands 9 and 33, so it applies only while the burst command is 9 or 33.</summary>
+    public class HBM_BurstDeviceVariableCode1_1_GlobalDep : ParameterDependency
+    {
+        protected override bool? IsActive()
+        {
+            return Value("HBM_BurstCommand_1") == 9 || Value("HBM_BurstCommand_1") == 33;
+        }
+    }
 
-    /// <summary>The rule of HBM_BurstDeviceVariableCode1_2 (HBM_BurstCommand_2, LocalUserLevel, STD_LockingState_1, STD_SWOptionActiveOverview_1).</summary>
-    public class HBM_BurstDeviceVariableCode1_2_GlobalDep : ParameterDependency { }
+    /// <summary>The rule of HBM_BurstDeviceVariableCode1_2 (HBM_BurstCommand_2, LocalUserLevel, STD_LockingState_1, STD_SWOptionActiveOverview_1): its help text names HART commands 9 and 33, so it applies only while the burst command is 9 or 33.</summary>
+    public class HBM_BurstDeviceVariableCode1_2_GlobalDep : ParameterDependency
+    {
+        protected override bool? IsActive()
+        {
+            return Value("HBM_BurstCommand_2") == 9 || Value("HBM_BurstCommand_2") == 33;
+        }
+    }
 
-    /// <summary>The rule of HBM_BurstDeviceVariableCode1_3 (HBM_BurstCommand_3, LocalUserLevel, STD_LockingState_1, STD_SWOptionActiveOverview_1).</summary>
-    public class HBM_BurstDeviceVariableCode1_3_GlobalDep : ParameterDependency { }
+    /// <summary>The rule of HBM_BurstDeviceVariableCode1_3 (HBM_BurstCommand_3, LocalUserLevel, STD_LockingState_1, STD_SWOptionActiveOverview_1): its help text names HART commands 9 and 33, so it applies only while the burst command is 9 or 33.</summary>
+    public class HBM_BurstDeviceVariableCode1_3_GlobalDep : ParameterDependency
+    {
+        protected override bool? IsActive()
+        {
+            return Value("HBM_BurstCommand_3") == 9 || Value("HBM_BurstCommand_3") == 33;
+        }
+    }
 
-    /// <summary>The rule of HBM_BurstDeviceVariableCode2_1 (HBM_BurstCommand_1, LocalUserLevel, STD_LockingState_1, STD_SWOptionActiveOverview_1).</summary>
-    public class HBM_BurstDeviceVariableCode2_1_GlobalDep : ParameterDependency { }
+    /// <summary>The rule of HBM_BurstDeviceVariableCode2_1 (HBM_BurstCommand_1, LocalUserLevel, STD_LockingState_1, STD_SWOptionActiveOverview_1): its help text names HART commands 9 and 33, so it applies only while the burst command is 9 or 33.</summary>
+    public class HBM_BurstDeviceVariableCode2_1_GlobalDep : ParameterDependency
+    {
+        protected override bool? IsActive()
+        {
+            return Value("HBM_BurstCommand_1") == 9 || Value("HBM_BurstCommand_1") == 33;
+        }
+    }
 
-    /// <summary>The rule of HBM_BurstDeviceVariableCode2_2 (HBM_BurstCommand_2, LocalUserLevel, STD_LockingState_1, STD_SWOptionActiveOverview_1).</summary>
-    public class HBM_BurstDeviceVariableCode2_2_GlobalDep : ParameterDependency { }
+    /// <summary>The rule of HBM_BurstDeviceVariableCode2_2 (HBM_BurstCommand_2, LocalUserLevel, STD_LockingState_1, STD_SWOptionActiveOverview_1): its help text names HART commands 9 and 33, so it applies only while the burst command is 9 or 33.</summary>
+    public class HBM_BurstDeviceVariableCode2_2_GlobalDep : ParameterDependency
+    {
+        protected override bool? IsActive()
+        {
+            return Value("HBM_BurstCommand_2") == 9 || Value("HBM_BurstCommand_2") == 33;
+        }
+    }
 
-    /// <summary>The rule of HBM_BurstDeviceVariableCode2_3 (HBM_BurstCommand_3, LocalUserLevel, STD_LockingState_1, STD_SWOptionActiveOverview_1).</summary>
-    public class HBM_BurstDeviceVariableCode2_3_GlobalDep : ParameterDependency { }
+    /// <summary>The rule of HBM_BurstDeviceVariableCode2_3 (HBM_BurstCommand_3, LocalUserLevel, STD_LockingState_1, STD_SWOptionActiveOverview_1): its help text names HART commands 9 and 33, so it applies only while the burst command is 9 or 33.</summary>
+    public class HBM_BurstDeviceVariableCode2_3_GlobalDep : ParameterDependency
+    {
+        protected override bool? IsActive()
+        {
+            return Value("HBM_BurstCommand_3") == 9 || Value("HBM_BurstCommand_3") == 33;
+        }
+    }
 
-    /// <summary>The rule of HBM_BurstDeviceVariableCode3_1 (HBM_BurstCommand_1, LocalUserLevel, STD_LockingState_1, STD_SWOptionActiveOverview_1).</summary>
-    public class HBM_BurstDeviceVariableCode3_1_GlobalDep : ParameterDependency { }
+    /// <summary>The rule of HBM_BurstDeviceVariableCode3_1 (HBM_BurstCommand_1, LocalUserLevel, STD_LockingState_1, STD_SWOptionActiveOverview_1): its help text names HART commands 9 and 33, so it applies only while the burst command is 9 or 33.</summary>
+    public class HBM_BurstDeviceVariableCode3_1_GlobalDep : ParameterDependency
+    {
+        protected override bool? IsActive()
+        {
+            return Value("HBM_BurstCommand_1") == 9 || Value("HBM_BurstCommand_1") == 33;
+        }
+    }
 
-    /// <summary>The rule of HBM_BurstDeviceVariableCode3_2 (HBM_BurstCommand_2, LocalUserLevel, STD_LockingState_1, STD_SWOptionActiveOverview_1).</summary>
-    public class HBM_BurstDeviceVariableCode3_2_GlobalDep : ParameterDependency { }
+    /// <summary>The rule of HBM_BurstDeviceVariableCode3_2 (HBM_BurstCommand_2, LocalUserLevel, STD_LockingState_1, STD_SWOptionActiveOverview_1): its help text names HART commands 9 and 33, so it applies only while the burst command is 9 or 33.</summary>
+    public class HBM_BurstDeviceVariableCode3_2_GlobalDep : ParameterDependency
+    {
+        protected override bool? IsActive()
+        {
+            return Value("HBM_BurstCommand_2") == 9 || Value("HBM_BurstCommand_2") == 33;
+        }
+    }
 
-    /// <summary>The rule of HBM_BurstDeviceVariableCode3_3 (HBM_BurstCommand_3, LocalUserLevel, STD_LockingState_1, STD_SWOptionActiveOverview_1).</summary>
-    public class HBM_BurstDeviceVariableCode3_3_GlobalDep : ParameterDependency { }
+    /// <summary>The rule of HBM_BurstDeviceVariableCode3_3 (HBM_BurstCommand_3, LocalUserLevel, STD_LockingState_1, STD_SWOptionActiveOverview_1): its help text names HART commands 9 and 33, so it applies only while the burst command is 9 or 33.</summary>
+    public class HBM_BurstDeviceVariableCode3_3_GlobalDep : ParameterDependency
+    {
+        protected override bool? IsActive()
+        {
+            return Value("HBM_BurstCommand_3") == 9 || Value("HBM_BurstCommand_3") == 33;
+        }
+    }
 
-    /// <summary>The rule of HBM_BurstDeviceVariableCode4_1 (HBM_BurstCommand_1, LocalUserLevel, STD_LockingState_1, STD_SWOptionActiveOverview_1).</summary>
-    public class HBM_BurstDeviceVariableCode4_1_GlobalDep : ParameterDependency { }
+    /// <summary>The rule of HBM_BurstDeviceVariableCode4_1 (HBM_BurstCommand_1, LocalUserLevel, STD_LockingState_1, STD_SWOptionActiveOverview_1): its help text names HART commands 9 and 33, so it applies only while the burst command is 9 or 33.</summary>
+    public class HBM_BurstDeviceVariableCode4_1_GlobalDep : ParameterDependency
+    {
+        protected override bool? IsActive()
+        {
+            return Value("HBM_BurstCommand_1") == 9 || Value("HBM_BurstCommand_1") == 33;
+        }
+    }
 
-    /// <summary>The rule of HBM_BurstDeviceVariableCode4_2 (HBM_BurstCommand_2, LocalUserLevel, STD_LockingState_1, STD_SWOptionActiveOverview_1).</summary>
-    public class HBM_BurstDeviceVariableCode4_2_GlobalDep : ParameterDependency { }
+    /// <summary>The rule of HBM_BurstDeviceVariableCode4_2 (HBM_BurstCommand_2, LocalUserLevel, STD_LockingState_1, STD_SWOptionActiveOverview_1): its help text names HART commands 9 and 33, so it applies only while the burst command is 9 or 33.</summary>
+    public class HBM_BurstDeviceVariableCode4_2_GlobalDep : ParameterDependency
+    {
+        protected override bool? IsActive()
+        {
+            return Value("HBM_BurstCommand_2") == 9 || Value("HBM_BurstCommand_2") == 33;
+        }
+    }
 
-    /// <summary>The rule of HBM_BurstDeviceVariableCode4_3 (HBM_BurstCommand_3, LocalUserLevel, STD_LockingState_1, STD_SWOptionActiveOverview_1).</summary>
-    public class HBM_BurstDeviceVariableCode4_3_GlobalDep : ParameterDependency { }
+    /// <summary>The rule of HBM_BurstDeviceVariableCode4_3 (HBM_BurstCommand_3, LocalUserLevel, STD_LockingState_1, STD_SWOptionActiveOverview_1): its help text names HART commands 9 and 33, so it applies only while the burst command is 9 or 33.</summary>
+    public class HBM_BurstDeviceVariableCode4_3_GlobalDep : ParameterDependency
+    {
+        protected override bool? IsActive()
+        {
+            return Value("HBM_BurstCommand_3") == 9 || Value("HBM_BurstCommand_3") == 33;
+        }
+    }
 
-    /// <summary>The rule of HBM_BurstDeviceVariableCode5_1 (HBM_BurstCommand_1, LocalUserLevel, STD_LockingState_1, STD_SWOptionActiveOverview_1).</summary>
-    public class HBM_BurstDeviceVariableCode5_1_GlobalDep : ParameterDependency { }
+    /// <summary>The rule of HBM_BurstDeviceVariableCode5_1 (HBM_BurstCommand_1, LocalUserLevel, STD_LockingState_1, STD_SWOptionActiveOverview_1): its help text names HART command 33 only, so it applies only while the burst command is 33.</summary>
+    public class HBM_BurstDeviceVariableCode5_1_GlobalDep : ParameterDependency
+    {
+        protected override bool? IsActive()
+        {
+            return Value("HBM_BurstCommand_1") == 33;
+        }
+    }
 
-    /// <summary>The rule of HBM_BurstDeviceVariableCode5_2 (HBM_BurstCommand_2, LocalUserLevel, STD_LockingState_1, STD_SWOptionActiveOverview_1).</summary>
-    public class HBM_BurstDeviceVariableCode5_2_GlobalDep : ParameterDependency { }
+    /// <summary>The rule of HBM_BurstDeviceVariableCode5_2 (HBM_BurstCommand_2, LocalUserLevel, STD_LockingState_1, STD_SWOptionActiveOverview_1): its help text names HART command 33 only, so it applies only while the burst command is 33.</summary>
+    public class HBM_BurstDeviceVariableCode5_2_GlobalDep : ParameterDependency
+    {
+        protected override bool? IsActive()
+        {
+            return Value("HBM_BurstCommand_2") == 33;
+        }
+    }
 
-    /// <summary>The rule of HBM_BurstDeviceVariableCode5_3 (HBM_BurstCommand_3, LocalUserLevel, STD_LockingState_1, STD_SWOptionActiveOverview_1).</summary>
-    public class HBM_BurstDeviceVariableCode5_3_GlobalDep : ParameterDependency { }
+    /// <summary>The rule of HBM_BurstDeviceVariableCode5_3 (HBM_BurstCommand_3, LocalUserLevel, STD_LockingState_1, STD_SWOptionActiveOverview_1): its help text names HART command 33 only, so it applies only while the burst command is 33.</summary>
+    public class HBM_BurstDeviceVariableCode5_3_GlobalDep : ParameterDependency
+    {
+        protected override bool? IsActive()
+        {
+            return Value("HBM_BurstCommand_3") == 33;
+        }
+    }
 
-    /// <summary>The rule of HBM_BurstDeviceVariableCode6_1 (HBM_BurstCommand_1, LocalUserLevel, STD_LockingState_1, STD_SWOptionActiveOverview_1).</summary>
-    public class HBM_BurstDeviceVariableCode6_1_GlobalDep : ParameterDependency { }
+    /// <summary>The rule of HBM_BurstDeviceVariableCode6_1 (HBM_BurstCommand_1, LocalUserLevel, STD_LockingState_1, STD_SWOptionActiveOverview_1): its help text names HART command 33 only, so it applies only while the burst command is 33.</summary>
+    public class HBM_BurstDeviceVariableCode6_1_GlobalDep : ParameterDependency
+    {
+        protected override bool? IsActive()
+        {
+            return Value("HBM_BurstCommand_1") == 33;
+        }
+    }
 
-    /// <summary>The rule of HBM_BurstDeviceVariableCode6_2 (HBM_BurstCommand_2, LocalUserLevel, STD_LockingState_1, STD_SWOptionActiveOverview_1).</summary>
-    public class HBM_BurstDeviceVariableCode6_2_GlobalDep : ParameterDependency { }
+    /// <summary>The rule of HBM_BurstDeviceVariableCode6_2 (HBM_BurstCommand_2, LocalUserLevel, STD_LockingState_1, STD_SWOptionActiveOverview_1): its help text names HART command 33 only, so it applies only while the burst command is 33.</summary>
+    public class HBM_BurstDeviceVariableCode6_2_GlobalDep : ParameterDependency
+    {
+        protected override bool? IsActive()
+        {
+            return Value("HBM_BurstCommand_2") == 33;
+        }
+    }
 
-    /// <summary>The rule of HBM_BurstDeviceVariableCode6_3 (HBM_BurstCommand_3, LocalUserLevel, STD_LockingState_1, STD_SWOptionActiveOverview_1).</summary>
-    public class HBM_BurstDeviceVariableCode6_3_GlobalDep : ParameterDependency { }
+    /// <summary>The rule of HBM_BurstDeviceVariableCode6_3 (HBM_BurstCommand_3, LocalUserLevel, STD_LockingState_1, STD_SWOptionActiveOverview_1): its help text names HART command 33 only, so it applies only while the burst command is 33.</summary>
+    public class HBM_BurstDeviceVariableCode6_3_GlobalDep : ParameterDependency
+    {
+        protected override bool? IsActive()
+        {
+            return Value("HBM_BurstCommand_3") == 33;
+        }
+    }
 
-    /// <summary>The rule of HBM_BurstDeviceVariableCode7_1 (HBM_BurstCommand_1, LocalUserLevel, STD_LockingState_1, STD_SWOptionActiveOverview_1).</summary>
-    public class HBM_BurstDeviceVariableCode7_1_GlobalDep : ParameterDependency { }
+    /// <summary>The rule of HBM_BurstDeviceVariableCode7_1 (HBM_BurstCommand_1, LocalUserLevel, STD_LockingState_1, STD_SWOptionActiveOverview_1): its help text names HART command 33 only, so it applies only while the burst command is 33.</summary>
+    public class HBM_BurstDeviceVariableCode7_1_GlobalDep : ParameterDependency
+    {
+        protected override bool? IsActive()
+        {
+            return Value("HBM_BurstCommand_1") == 33;
+        }
+    }
 
-    /// <summary>The rule of HBM_BurstDeviceVariableCode7_2 (HBM_BurstCommand_2, LocalUserLevel, STD_LockingState_1, STD_SWOptionActiveOverview_1).</summary>
-    public class HBM_BurstDeviceVariableCode7_2_GlobalDep : ParameterDependency { }
+    /// <summary>The rule of HBM_BurstDeviceVariableCode7_2 (HBM_BurstCommand_2, LocalUserLevel, STD_LockingState_1, STD_SWOptionActiveOverview_1): its help text names HART command 33 only, so it applies only while the burst command is 33.</summary>
+    public class HBM_BurstDeviceVariableCode7_2_GlobalDep : ParameterDependency
+    {
+        protected override bool? IsActive()
+        {
+            return Value("HBM_BurstCommand_2") == 33;
+        }
+    }
 
-    /// <summary>The rule of HBM_BurstDeviceVariableCode7_3 (HBM_BurstCommand_3, LocalUserLevel, STD_LockingState_1, STD_SWOptionActiveOverview_1).</summary>
-    public class HBM_BurstDeviceVariableCode7_3_GlobalDep : ParameterDependency { }
+    /// <summary>The rule of HBM_BurstDeviceVariableCode7_3 (HBM_BurstCommand_3, LocalUserLevel, STD_LockingState_1, STD_SWOptionActiveOverview_1): its help text names HART command 33 only, so it applies only while the burst command is 33.</summary>
+    public class HBM_BurstDeviceVariableCode7_3_GlobalDep : ParameterDependency
+    {
+        protected override bool? IsActive()
+        {
+            return Value("HBM_BurstCommand_3") == 33;
+        }
+    }
 
-    /// <summary>The rule of HBM_BurstDeviceVariableCode8_1 (HBM_BurstCommand_1, LocalUserLevel, STD_LockingState_1, STD_SWOptionActiveOverview_1).</summary>
-    public class HBM_BurstDeviceVariableCode8_1_GlobalDep : ParameterDependency { }
+    /// <summary>The rule of HBM_BurstDeviceVariableCode8_1 (HBM_BurstCommand_1, LocalUserLevel, STD_LockingState_1, STD_SWOptionActiveOverview_1): its help text names HART command 33 only, so it applies only while the burst command is 33.</summary>
+    public class HBM_BurstDeviceVariableCode8_1_GlobalDep : ParameterDependency
+    {
+        protected override bool? IsActive()
+        {
+            return Value("HBM_BurstCommand_1") == 33;
+        }
+    }
 
-    /// <summary>The rule of HBM_BurstDeviceVariableCode8_2 (HBM_BurstCommand_2, LocalUserLevel, STD_LockingState_1, STD_SWOptionActiveOverview_1).</summary>
-    public class HBM_BurstDeviceVariableCode8_2_GlobalDep : ParameterDependency { }
+    /// <summary>The rule of HBM_BurstDeviceVariableCode8_2 (HBM_BurstCommand_2, LocalUserLevel, STD_LockingState_1, STD_SWOptionActiveOverview_1): its help text names HART command 33 only, so it applies only while the burst command is 33.</summary>
+    public class HBM_BurstDeviceVariableCode8_2_GlobalDep : ParameterDependency
+    {
+        protected override bool? IsActive()
+        {
+            return Value("HBM_BurstCommand_2") == 33;
+        }
+    }
 
-    /// <summary>The rule of HBM_BurstDeviceVariableCode8_3 (HBM_BurstCommand_3, LocalUserLevel, STD_LockingState_1, STD_SWOptionActiveOverview_1).</summary>
-    public class HBM_BurstDeviceVariableCode8_3_GlobalDep : ParameterDependency { }
+    /// <summary>The rule of HBM_BurstDeviceVariableCode8_3 (HBM_BurstCommand_3, LocalUserLevel, STD_LockingState_1, STD_SWOptionActiveOverview_1): its help text names HART command 33 only, so it applies only while the burst command is 33.</summary>
+    public class HBM_BurstDeviceVariableCode8_3_GlobalDep : ParameterDependency
+    {
+        protected override bool? IsActive()
+        {
+            return Value("HBM_BurstCommand_3") == 33;
+        }
+    }
 
-    /// <summary>The rule of HBM_BurstMaxPeriod_1 (HBM_BurstTriggerMode_1, STD_LockingState_1).</summary>
-    public class HBM_BurstMaxPeriod_1_GlobalDep : ParameterDependency { }
+    /// <summary>The rule of HBM_BurstMaxPeriod_1 (HBM_BurstTriggerMode_1, STD_LockingState_1): the trigger mode drives its state; the max period applies only to trigger modes other than Continuous (BurstTriggerMode 0).</summary>
+    public class HBM_BurstMaxPeriod_1_GlobalDep : ParameterDependency
+    {
+        protected override bool? IsActive()
+        {
+            return Value("HBM_BurstTriggerMode_1") != 0;
+        }
+    }
 
-    /// <summary>The rule of HBM_BurstMaxPeriod_2 (HBM_BurstTriggerMode_2, STD_LockingState_1).</summary>
-    public class HBM_BurstMaxPeriod_2_GlobalDep : ParameterDependency { }
+    /// <summary>The rule of HBM_BurstMaxPeriod_2 (HBM_BurstTriggerMode_2, STD_LockingState_1): the trigger mode drives its state; the max period applies only to trigger modes other than Continuous (BurstTriggerMode 0).</summary>
+    public class HBM_BurstMaxPeriod_2_GlobalDep : ParameterDependency
+    {
+        protected override bool? IsActive()
+        {
+            return Value("HBM_BurstTriggerMode_2") != 0;
+        }
+    }
 
-    /// <summary>The rule of HBM_BurstMaxPeriod_3 (HBM_BurstTriggerMode_3, STD_LockingState_1).</summary>
-    public class HBM_BurstMaxPeriod_3_GlobalDep : ParameterDependency { }
+    /// <summary>The rule of HBM_BurstMaxPeriod_3 (HBM_BurstTriggerMode_3, STD_LockingState_1): the trigger mode drives its state; the max period applies only to trigger modes other than Continuous (BurstTriggerMode 0).</summary>
+    public class HBM_BurstMaxPeriod_3_GlobalDep : ParameterDependency
+    {
+        protected override bool? IsActive()
+        {
+            return Value("HBM_BurstTriggerMode_3") != 0;
+        }
+    }
 
     /// <summary>The rule of HBM_BurstMinPeriod_1 (STD_LockingState_1).</summary>
     public class HBM_BurstMinPeriod_1_GlobalDep : ParameterDependency { }
@@ -161,14 +323,32 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
     /// <summary>The rule of HBM_BurstMinPeriod_3 (STD_LockingState_1).</summary>
     public class HBM_BurstMinPeriod_3_GlobalDep : ParameterDependency { }
 
-    /// <summary>The rule of HBM_BurstTriggerLevel_1 (HBM_BurstCommand_1, HBM_BurstTriggerMode_1, STD_LockingState_1).</summary>
-    public class HBM_BurstTriggerLevel_1_GlobalDep : ParameterDependency { }
+    /// <summary>The rule of HBM_BurstTriggerLevel_1 (HBM_BurstCommand_1, HBM_BurstTriggerMode_1, STD_LockingState_1): its help says the level sets the burst time together with the trigger mode, so it applies only to trigger modes other than Continuous (BurstTriggerMode 0).</summary>
+    public class HBM_BurstTriggerLevel_1_GlobalDep : ParameterDependency
+    {
+        protected override bool? IsActive()
+        {
+            return Value("HBM_BurstTriggerMode_1") != 0;
+        }
+    }
 
-    /// <summary>The rule of HBM_BurstTriggerLevel_2 (HBM_BurstCommand_2, HBM_BurstTriggerMode_2, STD_LockingState_1).</summary>
-    public class HBM_BurstTriggerLevel_2_GlobalDep : ParameterDependency { }
+    /// <summary>The rule of HBM_BurstTriggerLevel_2 (HBM_BurstCommand_2, HBM_BurstTriggerMode_2, STD_LockingState_1): its help says the level sets the burst time together with the trigger mode, so it applies only to trigger modes other than Continuous (BurstTriggerMode 0).</summary>
+    public class HBM_BurstTriggerLevel_2_GlobalDep : ParameterDependency
+    {
+        protected override bool? IsActive()
+        {
+            return Value("HBM_BurstTriggerMode_2") != 0;
+        }
+    }
 
-    /// <summary>The rule of HBM_BurstTriggerLevel_3 (HBM_BurstCommand_3, HBM_BurstTriggerMode_3, STD_LockingState_1).</summary>
-    public class HBM_BurstTriggerLevel_3_GlobalDep : ParameterDependency { }
+    /// <summary>The rule of HBM_BurstTriggerLevel_3 (HBM_BurstCommand_3, HBM_BurstTriggerMode_3, STD_LockingState_1): its help says the level sets the burst time together with the trigger mode, so it applies only to trigger modes other than Continuous (BurstTriggerMode 0).</summary>
+    public class HBM_BurstTriggerLevel_3_GlobalDep : ParameterDependency
+    {
+        protected override bool? IsActive()
+        {
+            return Value("HBM_BurstTriggerMode_3") != 0;
+        }
+    }
 
     /// <summary>The rule of HBM_BurstTriggerMode_1 (HBM_BurstCommand_1, STD_LockingState_1).</summary>
     public class HBM_BurstTriggerMode_1_GlobalDep : ParameterDependency { }
@@ -302,8 +482,14 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
     /// <summary>The rule of Local_CancelResetPassword_1 (STD_PasswordFeedback_1, STD_LockingState_1).</summary>
     public class Local_CancelResetPassword_1_GlobalDep : ParameterDependency { }
 
-    /// <summary>The rule of Local_ChangePassword_1 (STD_PasswordIsDefined_1, STD_LockingState_1).</summary>
-    public class Local_ChangePassword_1_GlobalDep : ParameterDependency { }
+    /// <summary>The rule of Local_ChangePassword_1 (STD_PasswordIsDefined_1, STD_LockingState_1): as the UserManagement20 rule IsPasswordDefinedAndChangePW shows, only while a password is defined (NoYes Yes 33138).</summary>
+    public class Local_ChangePassword_1_GlobalDep : ParameterDependency
+    {
+        protected override bool? IsActive()
+        {
+            return Value("STD_PasswordIsDefined_1") == 33138;
+        }
+    }
 
     /// <summary>The rule of Local_CurrentOutputSimulation_1_Clone (STDCO_CurrentOutputSimulation_1).</summary>
     public class Local_CurrentOutputSimulation_1_Clone_FarValueDep : MirrorFarValueDependency { }
@@ -320,23 +506,53 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
     /// <summary>The rule of Local_CurrentRangeOutput_1_Clone (STDCO_CurrentRangeOutput_1, STD_LockingState_1).</summary>
     public class Local_CurrentRangeOutput_1_Clone_GlobalDep : ParameterDependency { }
 
-    /// <summary>The rule of Local_CurrentRangeOutput_1_Clone (LocalUserLevel, STDCO_LoopCurrentMode_1, STD_LockingState_1).</summary>
-    public class Local_CurrentRangeOutput_1_Clone_Org_GlobalDep : ParameterDependency { }
+    /// <summary>The rule of Local_CurrentRangeOutput_1_Clone (LocalUserLevel, STDCO_LoopCurrentMode_1, STD_LockingState_1): the "_Org" rule carries the arguments of STDCO_CurrentRangeOutput_1 and the same loop-current rule: valid only while the loop current mode is Enable 32887.</summary>
+    public class Local_CurrentRangeOutput_1_Clone_Org_GlobalDep : ParameterDependency
+    {
+        protected override bool? IsActive()
+        {
+            return Value("STDCO_LoopCurrentMode_1") == 32887;
+        }
+    }
 
     /// <summary>The rule of Local_CurrentRangeOutput_1_SILPrecondition (STDCO_CurrentRangeOutput_1).</summary>
     public class Local_CurrentRangeOutput_1_SILPrecondition_GlobalDep : SILPreconditionDependency { }
 
-    /// <summary>The rule of Local_CurrentRangeOutput_1_SILPrecondition (LocalUserLevel, STDCO_LoopCurrentMode_1, STD_LockingState_1).</summary>
-    public class Local_CurrentRangeOutput_1_SILPrecondition_Org_GlobalDep : ParameterDependency { }
+    /// <summary>The rule of Local_CurrentRangeOutput_1_SILPrecondition (LocalUserLevel, STDCO_LoopCurrentMode_1, STD_LockingState_1): the "_Org" rule carries the arguments of STDCO_CurrentRangeOutput_1 and the same loop-current rule: valid only while the loop current mode is Enable 32887.</summary>
+    public class Local_CurrentRangeOutput_1_SILPrecondition_Org_GlobalDep : ParameterDependency
+    {
+        protected override bool? IsActive()
+        {
+            return Value("STDCO_LoopCurrentMode_1") == 32887;
+        }
+    }
 
-    /// <summary>The rule of Local_DefinePassword_1 (STD_PasswordIsDefined_1, STD_LockingState_1).</summary>
-    public class Local_DefinePassword_1_GlobalDep : ParameterDependency { }
+    /// <summary>The rule of Local_DefinePassword_1 (STD_PasswordIsDefined_1, STD_LockingState_1): as the UserManagement20 rule IsPasswortNOTDefined shows, define only while no password is defined (NoYes No 32979).</summary>
+    public class Local_DefinePassword_1_GlobalDep : ParameterDependency
+    {
+        protected override bool? IsActive()
+        {
+            return Value("STD_PasswordIsDefined_1") == 32979;
+        }
+    }
 
-    /// <summary>The rule of Local_DeleteLinTable_1 (PRES_ScaledVariableTrfFunction_1).</summary>
-    public class Local_DeleteLinTable_1_GlobalDep : ParameterDependency { }
+    /// <summary>The rule of Local_DeleteLinTable_1 (PRES_ScaledVariableTrfFunction_1): the delete-table button, valid only for transfer function CustomTable 33171.</summary>
+    public class Local_DeleteLinTable_1_GlobalDep : ParameterDependency
+    {
+        protected override bool? IsActive()
+        {
+            return Value("PRES_ScaledVariableTrfFunction_1") == 33171;
+        }
+    }
 
-    /// <summary>The rule of Local_DeletePassword_1 (STD_PasswordIsDefined_1, STD_LockingState_1).</summary>
-    public class Local_DeletePassword_1_GlobalDep : ParameterDependency { }
+    /// <summary>The rule of Local_DeletePassword_1 (STD_PasswordIsDefined_1, STD_LockingState_1): as the UserManagement20 rule IsPasswordDefinedAndDeletePW shows, only while a password is defined (NoYes Yes 33138).</summary>
+    public class Local_DeletePassword_1_GlobalDep : ParameterDependency
+    {
+        protected override bool? IsActive()
+        {
+            return Value("STD_PasswordIsDefined_1") == 33138;
+        }
+    }
 
     /// <summary>The rule of Local_DoNotShowAgain_1 (Local_MessageFlagHelper_1, STD_MessageFlag_1).</summary>
     public class Local_DoNotShowAgain_1_FarValueDep : MirrorFarValueDependency { }
@@ -350,14 +566,26 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
     /// <summary>The rule of Local_EnterPassword_1 (STD_LockingState_1).</summary>
     public class Local_EnterPassword_1_GlobalDep : ParameterDependency { }
 
-    /// <summary>The rule of Local_ForgotPassword_1 (STD_PasswordIsDefined_1, STD_LockingState_1, STD_UserLevel_1).</summary>
-    public class Local_ForgotPassword_1_GlobalDep : ParameterDependency { }
+    /// <summary>The rule of Local_ForgotPassword_1 (STD_PasswordIsDefined_1, STD_LockingState_1, STD_UserLevel_1): as the UserManagement20 rule IsPasswordDefinedAndRecoverPW shows, only while a password is defined (NoYes Yes 33138).</summary>
+    public class Local_ForgotPassword_1_GlobalDep : ParameterDependency
+    {
+        protected override bool? IsActive()
+        {
+            return Value("STD_PasswordIsDefined_1") == 33138;
+        }
+    }
 
     /// <summary>The rule of Local_Inspector_1 (no arguments).</summary>
     public class Local_Inspector_1_GlobalDep : ParameterDependency { }
 
-    /// <summary>The rule of Local_Linearization_1 (PRES_ScaledVariableTrfFunction_1).</summary>
-    public class Local_Linearization_1_GlobalDep : ParameterDependency { }
+    /// <summary>The rule of Local_Linearization_1 (PRES_ScaledVariableTrfFunction_1): the linearization (table) button, valid only for transfer function CustomTable 33171.</summary>
+    public class Local_Linearization_1_GlobalDep : ParameterDependency
+    {
+        protected override bool? IsActive()
+        {
+            return Value("PRES_ScaledVariableTrfFunction_1") == 33171;
+        }
+    }
 
     /// <summary>The rule of Local_LogoutMaintenance_1 (STD_PasswordIsDefined_1, STD_LockingState_1, STD_UserLevel_1).</summary>
     public class Local_LogoutMaintenance_1_GlobalDep : ParameterDependency { }
@@ -419,8 +647,14 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
     /// <summary>The rule of Local_SSDFunctionEnableDisable_1 (SSD_SSDActive_1).</summary>
     public class Local_SSDFunctionEnableDisable_1_GlobalDep : ParameterDependency { }
 
-    /// <summary>The rule of Local_ScaledVariableLowCut_1 (PRES_ScaledVariableTrfFunction_1).</summary>
-    public class Local_ScaledVariableLowCut_1_GlobalDep : ParameterDependency { }
+    /// <summary>The rule of Local_ScaledVariableLowCut_1 (PRES_ScaledVariableTrfFunction_1): a low flow cutoff, valid only for transfer function Square 33085.</summary>
+    public class Local_ScaledVariableLowCut_1_GlobalDep : ParameterDependency
+    {
+        protected override bool? IsActive()
+        {
+            return Value("PRES_ScaledVariableTrfFunction_1") == 33085;
+        }
+    }
 
     /// <summary>The rule of Local_ScaledVariablePoint_1_X_1 (SU_DecimalPlacesPressure_1, SU_DecimalPlacesPressureAuto_1, SU_Pressure_1, PRES_PressureRa...).</summary>
     public class Local_ScaledVariablePoint_1_X_1_GlobalDep : ParameterDependency { }
@@ -503,26 +737,68 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
     /// <summary>The rule of MDI_ModuleSerialNumber_4 (MDI_ModuleAvailable_4, STD_LockingState_1).</summary>
     public class MDI_ModuleSerialNumber_4_GlobalDep : ParameterDependency { }
 
-    /// <summary>The rule of PRES_AdjEventAlertPressureDetected_1 (PRES_PressureProcessAlert_1, STD_LockingState_1).</summary>
-    public class PRES_AdjEventAlertPressureDetected_1_GlobalDep : ParameterDependency { }
+    /// <summary>The rule of PRES_AdjEventAlertPressureDetected_1 (PRES_PressureProcessAlert_1, STD_LockingState_1): event 500 setting, valid only while PRES_PressureProcessAlert_1 is On (OffOn 33006); its help says with "Off" no analysis takes place and no event message is generated.</summary>
+    public class PRES_AdjEventAlertPressureDetected_1_GlobalDep : ParameterDependency
+    {
+        protected override bool? IsActive()
+        {
+            return Value("PRES_PressureProcessAlert_1") == 33006;
+        }
+    }
 
-    /// <summary>The rule of PRES_AdjEventAlertSVDetected_1 (PRES_ScaledVariableProcessAlert_1, STD_LockingState_1).</summary>
-    public class PRES_AdjEventAlertSVDetected_1_GlobalDep : ParameterDependency { }
+    /// <summary>The rule of PRES_AdjEventAlertSVDetected_1 (PRES_ScaledVariableProcessAlert_1, STD_LockingState_1): event 501 setting, valid only while PRES_ScaledVariableProcessAlert_1 is On (OffOn 33006); its help says with "Off" no analysis takes place and no event message is generated.</summary>
+    public class PRES_AdjEventAlertSVDetected_1_GlobalDep : ParameterDependency
+    {
+        protected override bool? IsActive()
+        {
+            return Value("PRES_ScaledVariableProcessAlert_1") == 33006;
+        }
+    }
 
-    /// <summary>The rule of PRES_AlertPressureBehaviour_1 (PRES_PressureProcessAlert_1, STD_LockingState_1).</summary>
-    public class PRES_AlertPressureBehaviour_1_GlobalDep : ParameterDependency { }
+    /// <summary>The rule of PRES_AlertPressureBehaviour_1 (PRES_PressureProcessAlert_1, STD_LockingState_1): event 500 setting, valid only while PRES_PressureProcessAlert_1 is On (OffOn 33006); its help says with "Off" no analysis takes place and no event message is generated.</summary>
+    public class PRES_AlertPressureBehaviour_1_GlobalDep : ParameterDependency
+    {
+        protected override bool? IsActive()
+        {
+            return Value("PRES_PressureProcessAlert_1") == 33006;
+        }
+    }
 
-    /// <summary>The rule of PRES_AlertScaledVariableBehaviour_1 (PRES_ScaledVariableProcessAlert_1, STD_LockingState_1).</summary>
-    public class PRES_AlertScaledVariableBehaviour_1_GlobalDep : ParameterDependency { }
+    /// <summary>The rule of PRES_AlertScaledVariableBehaviour_1 (PRES_ScaledVariableProcessAlert_1, STD_LockingState_1): event 501 setting, valid only while PRES_ScaledVariableProcessAlert_1 is On (OffOn 33006); its help says with "Off" no analysis takes place and no event message is generated.</summary>
+    public class PRES_AlertScaledVariableBehaviour_1_GlobalDep : ParameterDependency
+    {
+        protected override bool? IsActive()
+        {
+            return Value("PRES_ScaledVariableProcessAlert_1") == 33006;
+        }
+    }
 
-    /// <summary>The rule of PRES_CT_ActTable_1 (PRES_ScaledVariableTrfFunction_1, STD_LockingState_1).</summary>
-    public class PRES_CT_ActTable_1_GlobalDep : ParameterDependency { }
+    /// <summary>The rule of PRES_CT_ActTable_1 (PRES_ScaledVariableTrfFunction_1, STD_LockingState_1): a custom-table item ("CT:Activate table"), valid only for transfer function CustomTable 33171.</summary>
+    public class PRES_CT_ActTable_1_GlobalDep : ParameterDependency
+    {
+        protected override bool? IsActive()
+        {
+            return Value("PRES_ScaledVariableTrfFunction_1") == 33171;
+        }
+    }
 
-    /// <summary>The rule of PRES_CT_EditMode_1 (PRES_ScaledVariableTrfFunction_1, STD_LockingState_1).</summary>
-    public class PRES_CT_EditMode_1_GlobalDep : ParameterDependency { }
+    /// <summary>The rule of PRES_CT_EditMode_1 (PRES_ScaledVariableTrfFunction_1, STD_LockingState_1): a custom-table item ("Table mode"), valid only for transfer function CustomTable 33171.</summary>
+    public class PRES_CT_EditMode_1_GlobalDep : ParameterDependency
+    {
+        protected override bool? IsActive()
+        {
+            return Value("PRES_ScaledVariableTrfFunction_1") == 33171;
+        }
+    }
 
-    /// <summary>The rule of PRES_CT_SelectedYpoint_1 (SU_DecimalPlacesScaledVariable_1, PRES_ScaledVariableTrfFunction_1, SU_ScaledVariableUnit_1).</summary>
-    public class PRES_CT_SelectedYpoint_1_GlobalDep : ParameterDependency { }
+    /// <summary>The rule of PRES_CT_SelectedYpoint_1 (SU_DecimalPlacesScaledVariable_1, PRES_ScaledVariableTrfFunction_1, SU_ScaledVariableUnit_1): a custom-table item (Y value of the selected point in the user table), valid only for transfer function CustomTable 33171.</summary>
+    public class PRES_CT_SelectedYpoint_1_GlobalDep : ParameterDependency
+    {
+        protected override bool? IsActive()
+        {
+            return Value("PRES_ScaledVariableTrfFunction_1") == 33171;
+        }
+    }
 
     /// <summary>The rule of PRES_PressureAfterDamping_1 (SILProof_PressureAfterDamping1_1, SILProof_CurrentDeviation1_1, SILProof_SILProofStepHelp...).</summary>
     public class PRES_PressureAfterDamping_1_FarValueDep : MirrorFarValueDependency { }
@@ -539,26 +815,56 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
     /// <summary>The rule of PRES_PressureDamping_1 (STD_LockingState_1).</summary>
     public class PRES_PressureDamping_1_GlobalDep : ParameterDependency { }
 
-    /// <summary>The rule of PRES_PressureLowCut_1 (PRES_PressureTrfFunction_1, HO_PVSelector_1, SP_Sensor1DeviceType_1, STD_LockingState_1).</summary>
-    public class PRES_PressureLowCut_1_GlobalDep : ParameterDependency { }
+    /// <summary>The rule of PRES_PressureLowCut_1 (PRES_PressureTrfFunction_1, HO_PVSelector_1, SP_Sensor1DeviceType_1, STD_LockingState_1): the cutoff is meaningful only for certain transfer functions and PV selections: Square 33085 (flow), on the page that Commissioning20 shows for PV Pressure 1119 and device type Deltabar 1.</summary>
+    public class PRES_PressureLowCut_1_GlobalDep : ParameterDependency
+    {
+        protected override bool? IsActive()
+        {
+            return Value("PRES_PressureTrfFunction_1") == 33085 && Value("HO_PVSelector_1") == 1119 && Value("SP_Sensor1DeviceType_1") == 1;
+        }
+    }
 
     /// <summary>The rule of PRES_PressureLowerRangeValue_1 (SU_DecimalPlacesPressure_1, SU_DecimalPlacesPressureAuto_1, SU_Pressure_1, PRES_PressureRa...).</summary>
     public class PRES_PressureLowerRangeValue_1_GlobalDep : ParameterDependency { }
 
-    /// <summary>The rule of PRES_PressureProcessAlertHigh_1 (SU_DecimalPlacesPressure_1, SU_DecimalPlacesPressureAuto_1, SU_Pressure_1, PRES_PressureAl...).</summary>
-    public class PRES_PressureProcessAlertHigh_1_GlobalDep : ParameterDependency { }
+    /// <summary>The rule of PRES_PressureProcessAlertHigh_1 (SU_DecimalPlacesPressure_1, SU_DecimalPlacesPressureAuto_1, SU_Pressure_1, PRES_PressureAlarmValueMax_1, PRES_PressureAlarmValueMin_1, PRES_PressureProcessAlert_1, STD_LockingState_1): a process-alert limit, gated by the pressure process alert (OffOn On 33006); its help says with "Off" no analysis takes place.</summary>
+    public class PRES_PressureProcessAlertHigh_1_GlobalDep : ParameterDependency
+    {
+        protected override bool? IsActive()
+        {
+            return Value("PRES_PressureProcessAlert_1") == 33006;
+        }
+    }
 
-    /// <summary>The rule of PRES_PressureProcessAlertLow_1 (SU_DecimalPlacesPressure_1, SU_DecimalPlacesPressureAuto_1, SU_Pressure_1, PRES_PressureAl...).</summary>
-    public class PRES_PressureProcessAlertLow_1_GlobalDep : ParameterDependency { }
+    /// <summary>The rule of PRES_PressureProcessAlertLow_1 (SU_DecimalPlacesPressure_1, SU_DecimalPlacesPressureAuto_1, SU_Pressure_1, PRES_PressureAlarmValueMax_1, PRES_PressureAlarmValueMin_1, PRES_PressureProcessAlert_1, STD_LockingState_1): a process-alert limit, gated by the pressure process alert (OffOn On 33006); its help says with "Off" no analysis takes place.</summary>
+    public class PRES_PressureProcessAlertLow_1_GlobalDep : ParameterDependency
+    {
+        protected override bool? IsActive()
+        {
+            return Value("PRES_PressureProcessAlert_1") == 33006;
+        }
+    }
 
     /// <summary>The rule of PRES_PressureProcessAlert_1 (STD_LockingState_1).</summary>
     public class PRES_PressureProcessAlert_1_GlobalDep : ParameterDependency { }
 
-    /// <summary>The rule of PRES_PressureProcessOverCounter_1 (PRES_PressureProcessAlert_1).</summary>
-    public class PRES_PressureProcessOverCounter_1_GlobalDep : ParameterDependency { }
+    /// <summary>The rule of PRES_PressureProcessOverCounter_1 (PRES_PressureProcessAlert_1): a user-limit counter whose relevance is tied to the process alert (comment at SP_Temperature1ProcessOverCounter_1); it counts only while PRES_PressureProcessAlert_1 is On (OffOn 33006).</summary>
+    public class PRES_PressureProcessOverCounter_1_GlobalDep : ParameterDependency
+    {
+        protected override bool? IsActive()
+        {
+            return Value("PRES_PressureProcessAlert_1") == 33006;
+        }
+    }
 
-    /// <summary>The rule of PRES_PressureProcessUnderCounter_1 (PRES_PressureProcessAlert_1).</summary>
-    public class PRES_PressureProcessUnderCounter_1_GlobalDep : ParameterDependency { }
+    /// <summary>The rule of PRES_PressureProcessUnderCounter_1 (PRES_PressureProcessAlert_1): a user-limit counter whose relevance is tied to the process alert (comment at SP_Temperature1ProcessOverCounter_1); it counts only while PRES_PressureProcessAlert_1 is On (OffOn 33006).</summary>
+    public class PRES_PressureProcessUnderCounter_1_GlobalDep : ParameterDependency
+    {
+        protected override bool? IsActive()
+        {
+            return Value("PRES_PressureProcessAlert_1") == 33006;
+        }
+    }
 
     /// <summary>The rule of PRES_PressureRangeValueMax_1 (SU_DecimalPlacesPressure_1, SU_DecimalPlacesPressureAuto_1, SU_Pressure_1).</summary>
     public class PRES_PressureRangeValueMax_1_GlobalDep : ParameterDependency { }
@@ -572,8 +878,14 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
     /// <summary>The rule of PRES_PressureSimulatedValueMin_1 (SU_DecimalPlacesPressure_1, SU_DecimalPlacesPressureAuto_1, SU_Pressure_1).</summary>
     public class PRES_PressureSimulatedValueMin_1_GlobalDep : ParameterDependency { }
 
-    /// <summary>The rule of PRES_PressureSimulatedValue_1 (SU_DecimalPlacesPressure_1, SU_DecimalPlacesPressureAuto_1, SU_Pressure_1, PRES_PressureSi...).</summary>
-    public class PRES_PressureSimulatedValue_1_GlobalDep : ParameterDependency { }
+    /// <summary>The rule of PRES_PressureSimulatedValue_1 (SU_DecimalPlacesPressure_1, SU_DecimalPlacesPressureAuto_1, SU_Pressure_1, PRES_PressureSimulatedValueMax_1, PRES_PressureSimulatedValueMin_1, SPV_SimulationActivation_1, STD_LockingState_1): "Value pressure simulation" is the value of the simulation entry Pressure (ValueSimulationActivation 1119).</summary>
+    public class PRES_PressureSimulatedValue_1_GlobalDep : ParameterDependency
+    {
+        protected override bool? IsActive()
+        {
+            return Value("SPV_SimulationActivation_1") == 1119;
+        }
+    }
 
     /// <summary>The rule of PRES_PressureSimulationActivation_1 (STD_LockingState_1).</summary>
     public class PRES_PressureSimulationActivation_1_GlobalDep : ParameterDependency { }
@@ -590,8 +902,14 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
     /// <summary>The rule of PRES_ScaledVariableLowCut_1 (Local_ScaledVariableLowCut_1).</summary>
     public class PRES_ScaledVariableLowCut_1_FarValueDep : MirrorFarValueDependency { }
 
-    /// <summary>The rule of PRES_ScaledVariableLowCut_1 (PRES_ScaledVariableTrfFunction_1, STD_LockingState_1).</summary>
-    public class PRES_ScaledVariableLowCut_1_GlobalDep : ParameterDependency { }
+    /// <summary>The rule of PRES_ScaledVariableLowCut_1 (PRES_ScaledVariableTrfFunction_1, STD_LockingState_1): a low flow cutoff, valid only for transfer function Square 33085.</summary>
+    public class PRES_ScaledVariableLowCut_1_GlobalDep : ParameterDependency
+    {
+        protected override bool? IsActive()
+        {
+            return Value("PRES_ScaledVariableTrfFunction_1") == 33085;
+        }
+    }
 
     /// <summary>The rule of PRES_ScaledVariableLowerRangeLimit_1 (SU_DecimalPlacesScaledVariable_1, HO_PVSelector_1, SU_ScaledVariableUnit_1).</summary>
     public class PRES_ScaledVariableLowerRangeLimit_1_GlobalDep : ParameterDependency { }
@@ -623,11 +941,23 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
     /// <summary>The rule of PRES_ScaledVariablePoint_2_Y_1 (SU_DecimalPlacesScaledVariable_1, PRES_ScaledVariableTrfFunction_1, SU_ScaledVariableUnit...).</summary>
     public class PRES_ScaledVariablePoint_2_Y_1_GlobalDep : ParameterDependency { }
 
-    /// <summary>The rule of PRES_ScaledVariableProcessAlertHigh_1 (SU_DecimalPlacesScaledVariable_1, PRES_ScaledVariableProcessAlert_1, SU_ScaledVariableUni...).</summary>
-    public class PRES_ScaledVariableProcessAlertHigh_1_GlobalDep : ParameterDependency { }
+    /// <summary>The rule of PRES_ScaledVariableProcessAlertHigh_1 (SU_DecimalPlacesScaledVariable_1, PRES_ScaledVariableProcessAlert_1, SU_ScaledVariableUnit_1, STD_LockingState_1): a process-alert limit, valid only while the scaled variable process alert is On (OffOn 33006); its help says with "Off" no analysis takes place.</summary>
+    public class PRES_ScaledVariableProcessAlertHigh_1_GlobalDep : ParameterDependency
+    {
+        protected override bool? IsActive()
+        {
+            return Value("PRES_ScaledVariableProcessAlert_1") == 33006;
+        }
+    }
 
-    /// <summary>The rule of PRES_ScaledVariableProcessAlertLow_1 (SU_DecimalPlacesScaledVariable_1, PRES_ScaledVariableProcessAlert_1, SU_ScaledVariableUni...).</summary>
-    public class PRES_ScaledVariableProcessAlertLow_1_GlobalDep : ParameterDependency { }
+    /// <summary>The rule of PRES_ScaledVariableProcessAlertLow_1 (SU_DecimalPlacesScaledVariable_1, PRES_ScaledVariableProcessAlert_1, SU_ScaledVariableUnit_1, STD_LockingState_1): a process-alert limit, valid only while the scaled variable process alert is On (OffOn 33006); its help says with "Off" no analysis takes place.</summary>
+    public class PRES_ScaledVariableProcessAlertLow_1_GlobalDep : ParameterDependency
+    {
+        protected override bool? IsActive()
+        {
+            return Value("PRES_ScaledVariableProcessAlert_1") == 33006;
+        }
+    }
 
     /// <summary>The rule of PRES_ScaledVariableProcessAlert_1 (STD_LockingState_1).</summary>
     public class PRES_ScaledVariableProcessAlert_1_GlobalDep : ParameterDependency { }
@@ -653,8 +983,14 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
     /// <summary>The rule of PRES_ZeroWetCalibration_1 (STD_LockingState_1).</summary>
     public class PRES_ZeroWetCalibration_1_GlobalDep : ParameterDependency { }
 
-    /// <summary>The rule of Online_SILLocking_Button (STD_SWOptionActiveOverview_1, STD_SWOptionEnabledOverview_1, STD_LockingState_1).</summary>
-    public class SILLocking_Button_GlobalDep : ParameterDependency { }
+    /// <summary>The rule of Online_SILLocking_Button (STD_SWOptionActiveOverview_1, STD_SWOptionEnabledOverview_1, STD_LockingState_1): the start page of the SIL locking wizard is shown as Online_Guidance20 rule IsSWOptionSILOrWHGOrHB shows it (bit masks of the existing rule).</summary>
+    public class SILLocking_Button_GlobalDep : ParameterDependency
+    {
+        protected override bool? IsActive()
+        {
+            return (Value("STD_SWOptionActiveOverview_1") & 0x20) == 32 || (Value("STD_SWOptionEnabledOverview_1") & 8) == 8 || (Value("STD_SWOptionEnabledOverview_1") & 0x10) == 16;
+        }
+    }
 
     /// <summary>The rule of SILProof_ConfirmLocalTerminalCurrent_1 (SILProof_MeasuredCurrentHighAlarm_1).</summary>
     public class SILProof_ConfirmLocalTerminalCurrent_1_GlobalDep : ParameterDependency { }
@@ -668,8 +1004,14 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
     /// <summary>The rule of SILProof_CurrentDeviation2_1 (SILProof_SILProofStepHelper_1).</summary>
     public class SILProof_CurrentDeviation2_1_FarValueDep : MirrorFarValueDependency { }
 
-    /// <summary>The rule of SILProof_CurrentDeviation2_1 (SILProof_CurrentDeviation1_1).</summary>
-    public class SILProof_CurrentDeviation2_1_GlobalDep : ParameterDependency { }
+    /// <summary>The rule of SILProof_CurrentDeviation2_1 (SILProof_CurrentDeviation1_1): a step-2 value, relevant once step 1 has been judged (SILProof_CurrentDeviation1_1 no longer Please select 451).</summary>
+    public class SILProof_CurrentDeviation2_1_GlobalDep : ParameterDependency
+    {
+        protected override bool? IsActive()
+        {
+            return Value("SILProof_CurrentDeviation1_1") != 451;
+        }
+    }
 
     /// <summary>The rule of SILProof_DecisionOfInspector_1 (SILProof_SILProofStepHelper_1, SIL_SILProofUTCTimeInt_1).</summary>
     public class SILProof_DecisionOfInspector_1_FarValueDep : MirrorFarValueDependency { }
@@ -686,8 +1028,14 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
     /// <summary>The rule of SILProof_PressureAfterDamping1_1 (SU_DecimalPlacesPressure_1, SU_DecimalPlacesPressureAuto_1, SU_Pressure_1).</summary>
     public class SILProof_PressureAfterDamping1_1_GlobalDep : ParameterDependency { }
 
-    /// <summary>The rule of SILProof_PressureAfterDamping2_1 (SILProof_CurrentDeviation1_1, SU_DecimalPlacesPressure_1, SU_DecimalPlacesPressureAuto_1, ...).</summary>
-    public class SILProof_PressureAfterDamping2_1_GlobalDep : ParameterDependency { }
+    /// <summary>The rule of SILProof_PressureAfterDamping2_1 (SILProof_CurrentDeviation1_1, SU_DecimalPlacesPressure_1, SU_DecimalPlacesPressureAuto_1, SU_Pressure_1): a step-2 value, relevant once step 1 has been judged (SILProof_CurrentDeviation1_1 no longer Please select 451).</summary>
+    public class SILProof_PressureAfterDamping2_1_GlobalDep : ParameterDependency
+    {
+        protected override bool? IsActive()
+        {
+            return Value("SILProof_CurrentDeviation1_1") != 451;
+        }
+    }
 
     /// <summary>The rule of SILProof_SelectSILOrWHG_1 (no arguments).</summary>
     public class SILProof_SelectSILOrWHG_1_GlobalDep : ParameterDependency { }
@@ -701,11 +1049,23 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
     /// <summary>The rule of SILProof_SetPoint2_1 (SILProof_PressureAfterDamping2_1, SILProof_CurrentDeviation2_1, PRES_PressureAfterDamping...).</summary>
     public class SILProof_SetPoint2_1_FarValueDep : MirrorFarValueDependency { }
 
-    /// <summary>The rule of SILProof_SetPoint2_1 (SILProof_CurrentDeviation1_1, SILProof_CurrentDeviation2_1, SU_DecimalPlacesPressure_1, SU...).</summary>
-    public class SILProof_SetPoint2_1_GlobalDep : ParameterDependency { }
+    /// <summary>The rule of SILProof_SetPoint2_1 (SILProof_CurrentDeviation1_1, SILProof_CurrentDeviation2_1, SU_DecimalPlacesPressure_1, SU_DecimalPlacesPressureAuto_1, SU_Pressure_1): a step-2 value, relevant once step 1 has been judged (SILProof_CurrentDeviation1_1 no longer Please select 451).</summary>
+    public class SILProof_SetPoint2_1_GlobalDep : ParameterDependency
+    {
+        protected override bool? IsActive()
+        {
+            return Value("SILProof_CurrentDeviation1_1") != 451;
+        }
+    }
 
-    /// <summary>The rule of SILProof_TerminalCurrent2_1 (SILProof_CurrentDeviation1_1).</summary>
-    public class SILProof_TerminalCurrent2_1_GlobalDep : ParameterDependency { }
+    /// <summary>The rule of SILProof_TerminalCurrent2_1 (SILProof_CurrentDeviation1_1): a step-2 value, relevant once step 1 has been judged (SILProof_CurrentDeviation1_1 no longer Please select 451).</summary>
+    public class SILProof_TerminalCurrent2_1_GlobalDep : ParameterDependency
+    {
+        protected override bool? IsActive()
+        {
+            return Value("SILProof_CurrentDeviation1_1") != 451;
+        }
+    }
 
     /// <summary>The rule of SIL_CRCOperatorStoredTimeStamp_1 (STD_SWOptionEnabledOverview_1).</summary>
     public class SIL_CRCOperatorStoredTimeStamp_1_GlobalDep : ParameterDependency { }
@@ -728,14 +1088,26 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
     /// <summary>The rule of SIL_ReadBackPressure1InputInversion_1 (SP_Sensor1DeviceType_1).</summary>
     public class SIL_ReadBackPressure1InputInversion_1_GlobalDep : ParameterDependency { }
 
-    /// <summary>The rule of SIL_ReadBackPressureLowCut_1 (SIL_ReadBackPressureTransferFunction_1).</summary>
-    public class SIL_ReadBackPressureLowCut_1_GlobalDep : ParameterDependency { }
+    /// <summary>The rule of SIL_ReadBackPressureLowCut_1 (SIL_ReadBackPressureTransferFunction_1): read-back of the low flow cutoff, valid only while the read-back transfer function is Square (SILPressureTransferFunction 4021).</summary>
+    public class SIL_ReadBackPressureLowCut_1_GlobalDep : ParameterDependency
+    {
+        protected override bool? IsActive()
+        {
+            return Value("SIL_ReadBackPressureTransferFunction_1") == 4021;
+        }
+    }
 
     /// <summary>The rule of SIL_ReadBackPressureTransferFunction_1 (HO_PVSelector_1, SP_Sensor1DeviceType_1).</summary>
     public class SIL_ReadBackPressureTransferFunction_1_GlobalDep : ParameterDependency { }
 
-    /// <summary>The rule of SIL_SILBluetoothLocking_1 (DISP_BluetoothDisplayAvailable_1, MDI_ModuleAvailable_3).</summary>
-    public class SIL_SILBluetoothLocking_1_GlobalDep : ParameterDependency { }
+    /// <summary>The rule of SIL_SILBluetoothLocking_1 (DISP_BluetoothDisplayAvailable_1, MDI_ModuleAvailable_3): as the SILLocking rule IsBluetoothDisplayAvailable shows, only while a Bluetooth display is available (NoYes Yes 33138; the module flag is handled by the base class).</summary>
+    public class SIL_SILBluetoothLocking_1_GlobalDep : ParameterDependency
+    {
+        protected override bool? IsActive()
+        {
+            return Value("DISP_BluetoothDisplayAvailable_1") == 33138;
+        }
+    }
 
     /// <summary>The rule of SIL_SILProofUTCTimeInt_1 (STD_LockingState_1).</summary>
     public class SIL_SILProofUTCTimeInt_1_GlobalDep : ParameterDependency { }
@@ -800,8 +1172,14 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
     /// <summary>The rule of SPV_SPDVoltageDeviation_1 (STD_LockingState_1).</summary>
     public class SPV_SPDVoltageDeviation_1_GlobalDep : ParameterDependency { }
 
-    /// <summary>The rule of SPV_SimulateDiagCode_1 (SPV_SimulationActivation_1, STD_LockingState_1).</summary>
-    public class SPV_SimulateDiagCode_1_GlobalDep : ParameterDependency { }
+    /// <summary>The rule of SPV_SimulateDiagCode_1 (SPV_SimulationActivation_1, STD_LockingState_1): "Diagnostic event simulation" is the simulation entry of the same name (ValueSimulationActivation 3459).</summary>
+    public class SPV_SimulateDiagCode_1_GlobalDep : ParameterDependency
+    {
+        protected override bool? IsActive()
+        {
+            return Value("SPV_SimulationActivation_1") == 3459;
+        }
+    }
 
     /// <summary>The rule of SPV_SimulationActivation_1 (STD_LockingState_1).</summary>
     public class SPV_SimulationActivation_1_GlobalDep : ParameterDependency { }
@@ -821,8 +1199,14 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
     /// <summary>The rule of SPV_Version_1 (no arguments).</summary>
     public class SPV_Version_1_GlobalDep : ParameterDependency { }
 
-    /// <summary>The rule of SP_AdjEventAlertTemperatureDetected_1 (STD_LockingState_1, SP_Temperature1ProcessAlert_1).</summary>
-    public class SP_AdjEventAlertTemperatureDetected_1_GlobalDep : ParameterDependency { }
+    /// <summary>The rule of SP_AdjEventAlertTemperatureDetected_1 (STD_LockingState_1, SP_Temperature1ProcessAlert_1): event 502 setting, valid only while SP_Temperature1ProcessAlert_1 is On (OffOn 33006); its help says with "Off" no analysis takes place and no event message is generated.</summary>
+    public class SP_AdjEventAlertTemperatureDetected_1_GlobalDep : ParameterDependency
+    {
+        protected override bool? IsActive()
+        {
+            return Value("SP_Temperature1ProcessAlert_1") == 33006;
+        }
+    }
 
     /// <summary>The rule of SP_AdjEventProcessTemperature_1 (STD_LockingState_1).</summary>
     public class SP_AdjEventProcessTemperature_1_GlobalDep : ParameterDependency { }
@@ -830,8 +1214,14 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
     /// <summary>The rule of SP_AdjEventSensorRange_1 (STD_LockingState_1).</summary>
     public class SP_AdjEventSensorRange_1_GlobalDep : ParameterDependency { }
 
-    /// <summary>The rule of SP_AlertTemperatureBehaviour_1 (STD_LockingState_1, SP_Temperature1ProcessAlert_1).</summary>
-    public class SP_AlertTemperatureBehaviour_1_GlobalDep : ParameterDependency { }
+    /// <summary>The rule of SP_AlertTemperatureBehaviour_1 (STD_LockingState_1, SP_Temperature1ProcessAlert_1): event 502 setting, valid only while SP_Temperature1ProcessAlert_1 is On (OffOn 33006); its help says with "Off" no analysis takes place and no event message is generated.</summary>
+    public class SP_AlertTemperatureBehaviour_1_GlobalDep : ParameterDependency
+    {
+        protected override bool? IsActive()
+        {
+            return Value("SP_Temperature1ProcessAlert_1") == 33006;
+        }
+    }
 
     /// <summary>The rule of SP_Pressure1AbsoluteRange_1 (SP_Pressure1MinSpan_1, SU_Pressure_1, SP_PressureMaxTurnDown_1, SP_Pressure1SensorRangeLim...).</summary>
     public class SP_Pressure1AbsoluteRange_1_FarValueDep : MirrorFarValueDependency { }
@@ -917,8 +1307,14 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
     /// <summary>The rule of SP_Pressure1UpperRangeLimit_1 (SU_DecimalPlacesPressure_1, SU_DecimalPlacesPressureAuto_1, SU_Pressure_1).</summary>
     public class SP_Pressure1UpperRangeLimit_1_GlobalDep : ParameterDependency { }
 
-    /// <summary>The rule of SP_Pressure1ZeroInstallOffset_1 (SP_Sensor1MeasurementType_1, STD_LockingState_1).</summary>
-    public class SP_Pressure1ZeroInstallOffset_1_GlobalDep : ParameterDependency { }
+    /// <summary>The rule of SP_Pressure1ZeroInstallOffset_1 (SP_Sensor1MeasurementType_1, STD_LockingState_1): Commissioning20 rule IsSensor1MeasurementTypeNotAbsolute shows its zero-adjustment page only for measurement types other than Absolute 3.</summary>
+    public class SP_Pressure1ZeroInstallOffset_1_GlobalDep : ParameterDependency
+    {
+        protected override bool? IsActive()
+        {
+            return Value("SP_Sensor1MeasurementType_1") != 3;
+        }
+    }
 
     /// <summary>The rule of SP_PressureMaxTurnDown_1 (SP_Pressure1MinSpan_1, SP_Pressure1AbsoluteRange_1, SU_Pressure_1).</summary>
     public class SP_PressureMaxTurnDown_1_FarValueDep : MirrorFarValueDependency { }
@@ -950,20 +1346,44 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
     /// <summary>The rule of SP_Temperature1OverTempCounter_1 (no arguments).</summary>
     public class SP_Temperature1OverTempCounter_1_GlobalDep : ParameterDependency { }
 
-    /// <summary>The rule of SP_Temperature1ProcessAlertHigh_1 (STD_LockingState_1, SU_Temperature_1, SP_Temperature1ProcessAlert_1).</summary>
-    public class SP_Temperature1ProcessAlertHigh_1_GlobalDep : ParameterDependency { }
+    /// <summary>The rule of SP_Temperature1ProcessAlertHigh_1 (STD_LockingState_1, SU_Temperature_1, SP_Temperature1ProcessAlert_1): a process-alert limit, valid only while the temperature process alert is On (OffOn 33006); its help says with "Off" no analysis takes place.</summary>
+    public class SP_Temperature1ProcessAlertHigh_1_GlobalDep : ParameterDependency
+    {
+        protected override bool? IsActive()
+        {
+            return Value("SP_Temperature1ProcessAlert_1") == 33006;
+        }
+    }
 
-    /// <summary>The rule of SP_Temperature1ProcessAlertLow_1 (STD_LockingState_1, SU_Temperature_1, SP_Temperature1ProcessAlert_1).</summary>
-    public class SP_Temperature1ProcessAlertLow_1_GlobalDep : ParameterDependency { }
+    /// <summary>The rule of SP_Temperature1ProcessAlertLow_1 (STD_LockingState_1, SU_Temperature_1, SP_Temperature1ProcessAlert_1): a process-alert limit, valid only while the temperature process alert is On (OffOn 33006); its help says with "Off" no analysis takes place.</summary>
+    public class SP_Temperature1ProcessAlertLow_1_GlobalDep : ParameterDependency
+    {
+        protected override bool? IsActive()
+        {
+            return Value("SP_Temperature1ProcessAlert_1") == 33006;
+        }
+    }
 
     /// <summary>The rule of SP_Temperature1ProcessAlert_1 (STD_LockingState_1).</summary>
     public class SP_Temperature1ProcessAlert_1_GlobalDep : ParameterDependency { }
 
-    /// <summary>The rule of SP_Temperature1ProcessOverCounter_1 (SP_Temperature1ProcessAlert_1).</summary>
-    public class SP_Temperature1ProcessOverCounter_1_GlobalDep : ParameterDependency { }
+    /// <summary>The rule of SP_Temperature1ProcessOverCounter_1 (SP_Temperature1ProcessAlert_1): a user-limit counter whose relevance is tied to the process alert (comment at SP_Temperature1ProcessOverCounter_1); it counts only while SP_Temperature1ProcessAlert_1 is On (OffOn 33006).</summary>
+    public class SP_Temperature1ProcessOverCounter_1_GlobalDep : ParameterDependency
+    {
+        protected override bool? IsActive()
+        {
+            return Value("SP_Temperature1ProcessAlert_1") == 33006;
+        }
+    }
 
-    /// <summary>The rule of SP_Temperature1ProcessUnderCounter_1 (SP_Temperature1ProcessAlert_1).</summary>
-    public class SP_Temperature1ProcessUnderCounter_1_GlobalDep : ParameterDependency { }
+    /// <summary>The rule of SP_Temperature1ProcessUnderCounter_1 (SP_Temperature1ProcessAlert_1): a user-limit counter whose relevance is tied to the process alert (comment at SP_Temperature1ProcessOverCounter_1); it counts only while SP_Temperature1ProcessAlert_1 is On (OffOn 33006).</summary>
+    public class SP_Temperature1ProcessUnderCounter_1_GlobalDep : ParameterDependency
+    {
+        protected override bool? IsActive()
+        {
+            return Value("SP_Temperature1ProcessAlert_1") == 33006;
+        }
+    }
 
     /// <summary>The rule of SP_Temperature1SensorValue_1 (SU_Temperature_1).</summary>
     public class SP_Temperature1SensorValue_1_GlobalDep : ParameterDependency { }
@@ -1037,11 +1457,23 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
     /// <summary>The rule of SSD_StatisticalPressureOut_1 (SU_DecimalPlacesPressure_1, SU_DecimalPlacesPressureAuto_1, SU_Pressure_1, SP_Pressure1Sen...).</summary>
     public class SSD_StatisticalPressureOut_1_GlobalDep : ParameterDependency { }
 
-    /// <summary>The rule of STDCO_20mATrimValue_1 (STDCO_CurrentOutputSimulation_1, STD_LockingState_1).</summary>
-    public class STDCO_20mATrimValue_1_GlobalDep : ParameterDependency { }
+    /// <summary>The rule of STDCO_20mATrimValue_1 (STDCO_CurrentOutputSimulation_1, STD_LockingState_1): its help text says simulation must be active (OffOn On 33006).</summary>
+    public class STDCO_20mATrimValue_1_GlobalDep : ParameterDependency
+    {
+        protected override bool? IsActive()
+        {
+            return Value("STDCO_CurrentOutputSimulation_1") == 33006;
+        }
+    }
 
-    /// <summary>The rule of STDCO_4mATrimValue_1 (STDCO_CurrentOutputSimulation_1, STD_LockingState_1).</summary>
-    public class STDCO_4mATrimValue_1_GlobalDep : ParameterDependency { }
+    /// <summary>The rule of STDCO_4mATrimValue_1 (STDCO_CurrentOutputSimulation_1, STD_LockingState_1): its help text says simulation must be active (OffOn On 33006).</summary>
+    public class STDCO_4mATrimValue_1_GlobalDep : ParameterDependency
+    {
+        protected override bool? IsActive()
+        {
+            return Value("STDCO_CurrentOutputSimulation_1") == 33006;
+        }
+    }
 
     /// <summary>The rule of STDCO_CorrGain_1 (STD_LockingState_1).</summary>
     public class STDCO_CorrGain_1_GlobalDep : ParameterDependency { }
@@ -1052,17 +1484,35 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
     /// <summary>The rule of STDCO_CurrentOutputSimulation_1 (STD_LockingState_1).</summary>
     public class STDCO_CurrentOutputSimulation_1_GlobalDep : ParameterDependency { }
 
-    /// <summary>The rule of STDCO_CurrentRangeOutput_1 (LocalUserLevel, STDCO_LoopCurrentMode_1, STD_LockingState_1).</summary>
-    public class STDCO_CurrentRangeOutput_1_GlobalDep : ParameterDependency { }
+    /// <summary>The rule of STDCO_CurrentRangeOutput_1 (LocalUserLevel, STDCO_LoopCurrentMode_1, STD_LockingState_1): loop-current item, valid only while the loop current mode is Enable 32887 (help: with loop current disabled the output current is fixed; Commissioning20 rule IsPVSelectorPressureAndLoopCurrentModeEnable).</summary>
+    public class STDCO_CurrentRangeOutput_1_GlobalDep : ParameterDependency
+    {
+        protected override bool? IsActive()
+        {
+            return Value("STDCO_LoopCurrentMode_1") == 32887;
+        }
+    }
 
-    /// <summary>The rule of STDCO_FailureBehaviorCurrentOut_1 (STDCO_LoopCurrentMode_1, STD_MessageFlag_1, STD_LockingState_1).</summary>
-    public class STDCO_FailureBehaviorCurrentOut_1_GlobalDep : ParameterDependency { }
+    /// <summary>The rule of STDCO_FailureBehaviorCurrentOut_1 (STDCO_LoopCurrentMode_1, STD_MessageFlag_1, STD_LockingState_1): loop-current item, valid only while the loop current mode is Enable 32887 (help: with loop current disabled the output current is fixed; Commissioning20 rule IsPVSelectorPressureAndLoopCurrentModeEnable).</summary>
+    public class STDCO_FailureBehaviorCurrentOut_1_GlobalDep : ParameterDependency
+    {
+        protected override bool? IsActive()
+        {
+            return Value("STDCO_LoopCurrentMode_1") == 32887;
+        }
+    }
 
     /// <summary>The rule of STDCO_FailureCurrent_1 (SILProof_LocalFailureCurrent_1).</summary>
     public class STDCO_FailureCurrent_1_FarValueDep : MirrorFarValueDependency { }
 
-    /// <summary>The rule of STDCO_FailureCurrent_1 (STDCO_FailureBehaviorCurrentOut_1, STDCO_LoopCurrentMode_1, STD_LockingState_1).</summary>
-    public class STDCO_FailureCurrent_1_GlobalDep : ParameterDependency { }
+    /// <summary>The rule of STDCO_FailureCurrent_1 (STDCO_FailureBehaviorCurrentOut_1, STDCO_LoopCurrentMode_1, STD_LockingState_1): valid only while the loop current mode is Enable 32887 and the failure behavior is Max 32962 (its 21.50 to 23.00 mA range is the Max band, above 21.5 mA, of the behavior help).</summary>
+    public class STDCO_FailureCurrent_1_GlobalDep : ParameterDependency
+    {
+        protected override bool? IsActive()
+        {
+            return Value("STDCO_LoopCurrentMode_1") == 32887 && Value("STDCO_FailureBehaviorCurrentOut_1") == 32962;
+        }
+    }
 
     /// <summary>The rule of STDCO_FixedCurrent_1 (STD_LockingState_1).</summary>
     public class STDCO_FixedCurrent_1_GlobalDep : ParameterDependency { }
@@ -1076,14 +1526,26 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
     /// <summary>The rule of STDCO_LowerRangeValueOutput_1 (SU_DecimalPlacesPressure_1, SU_DecimalPlacesPressureAuto_1, SU_DecimalPlacesScaledVariabl...).</summary>
     public class STDCO_LowerRangeValueOutput_1_GlobalDep : ParameterDependency { }
 
-    /// <summary>The rule of STDCO_MeasuringModeCurrentOutput_1 (STDCO_LoopCurrentMode_1, STD_LockingState_1).</summary>
-    public class STDCO_MeasuringModeCurrentOutput_1_GlobalDep : ParameterDependency { }
+    /// <summary>The rule of STDCO_MeasuringModeCurrentOutput_1 (STDCO_LoopCurrentMode_1, STD_LockingState_1): loop-current item, valid only while the loop current mode is Enable 32887 (help: with loop current disabled the output current is fixed; Commissioning20 rule IsPVSelectorPressureAndLoopCurrentModeEnable).</summary>
+    public class STDCO_MeasuringModeCurrentOutput_1_GlobalDep : ParameterDependency
+    {
+        protected override bool? IsActive()
+        {
+            return Value("STDCO_LoopCurrentMode_1") == 32887;
+        }
+    }
 
     /// <summary>The rule of STDCO_ProcessVariableOutputCurrent_1 (STD_LockingState_1).</summary>
     public class STDCO_ProcessVariableOutputCurrent_1_GlobalDep : ParameterDependency { }
 
-    /// <summary>The rule of STDCO_SimulationValue_1 (SPV_SimulationActivation_1, STD_LockingState_1).</summary>
-    public class STDCO_SimulationValue_1_GlobalDep : ParameterDependency { }
+    /// <summary>The rule of STDCO_SimulationValue_1 (SPV_SimulationActivation_1, STD_LockingState_1): "Value current output" is the value of the simulation entry Current output (ValueSimulationActivation 1505).</summary>
+    public class STDCO_SimulationValue_1_GlobalDep : ParameterDependency
+    {
+        protected override bool? IsActive()
+        {
+            return Value("SPV_SimulationActivation_1") == 1505;
+        }
+    }
 
     /// <summary>The rule of STDCO_TerminalCurrent_1 (SILProof_MeasuredCurrentHighAlarm_1, SILProof_SILProofStepHelper_1, SILProof_MeasuredCurr...).</summary>
     public class STDCO_TerminalCurrent_1_FarValueDep : MirrorFarValueDependency { }
@@ -1139,14 +1601,32 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
     /// <summary>The rule of STD_PasswordDefine_1 (STD_LockingState_1).</summary>
     public class STD_PasswordDefine_1_GlobalDep : ParameterDependency { }
 
-    /// <summary>The rule of STD_PasswordEnterOld_1 (STD_PasswordIsDefined_1, STD_LockingState_1).</summary>
-    public class STD_PasswordEnterOld_1_GlobalDep : ParameterDependency { }
+    /// <summary>The rule of STD_PasswordEnterOld_1 (STD_PasswordIsDefined_1, STD_LockingState_1): the current password of a change or delete, which need a defined password (NoYes Yes 33138).</summary>
+    public class STD_PasswordEnterOld_1_GlobalDep : ParameterDependency
+    {
+        protected override bool? IsActive()
+        {
+            return Value("STD_PasswordIsDefined_1") == 33138;
+        }
+    }
 
-    /// <summary>The rule of STD_PasswordEnterRecovery_1 (STD_PasswordIsDefined_1, STD_LockingState_1).</summary>
-    public class STD_PasswordEnterRecovery_1_GlobalDep : ParameterDependency { }
+    /// <summary>The rule of STD_PasswordEnterRecovery_1 (STD_PasswordIsDefined_1, STD_LockingState_1): the reset code of "Forgot password", which needs a defined password (NoYes Yes 33138).</summary>
+    public class STD_PasswordEnterRecovery_1_GlobalDep : ParameterDependency
+    {
+        protected override bool? IsActive()
+        {
+            return Value("STD_PasswordIsDefined_1") == 33138;
+        }
+    }
 
-    /// <summary>The rule of STD_PasswordEnter_1 (STD_PasswordIsDefined_1, STD_UserLevel_1).</summary>
-    public class STD_PasswordEnter_1_GlobalDep : ParameterDependency { }
+    /// <summary>The rule of STD_PasswordEnter_1 (STD_PasswordIsDefined_1, STD_UserLevel_1): "Enter the defined Maintenance password", so only while a password is defined (NoYes Yes 33138).</summary>
+    public class STD_PasswordEnter_1_GlobalDep : ParameterDependency
+    {
+        protected override bool? IsActive()
+        {
+            return Value("STD_PasswordIsDefined_1") == 33138;
+        }
+    }
 
     /// <summary>The rule of STD_PasswordIsDefined_1 (no arguments).</summary>
     public class STD_PasswordIsDefined_1_GlobalDep : ParameterDependency { }
@@ -1181,8 +1661,14 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
     /// <summary>The rule of SU_Pressure_1 (STD_LockingState_1).</summary>
     public class SU_Pressure_1_GlobalDep : ParameterDependency { }
 
-    /// <summary>The rule of SU_ScaledVariableCustomUnitText_1 (SU_ScaledVariableUnit_1, STD_LockingState_1).</summary>
-    public class SU_ScaledVariableCustomUnitText_1_GlobalDep : ParameterDependency { }
+    /// <summary>The rule of SU_ScaledVariableCustomUnitText_1 (SU_ScaledVariableUnit_1, STD_LockingState_1): the "Free text" of the customer's unit, valid only while the unit selects Free text (ScaledVariableUnitList UserUnit 0x8018).</summary>
+    public class SU_ScaledVariableCustomUnitText_1_GlobalDep : ParameterDependency
+    {
+        protected override bool? IsActive()
+        {
+            return Value("SU_ScaledVariableUnit_1") == 0x8018;
+        }
+    }
 
     /// <summary>The rule of SU_ScaledVariableUnit_1 (SU_ScaledVariableCustomUnitText_1, STD_LockingState_1).</summary>
     public class SU_ScaledVariableUnit_1_GlobalDep : ParameterDependency { }

@@ -171,6 +171,9 @@ namespace CoDIA.Extension.Frameworks.EDDDataObjects.Attributes
         public string Path { get; }
         public UserLevelValidityAttribute(int UserLevel, string path = null) { Level = UserLevel; Path = path; }
         public UserLevelValidityAttribute(UserLevel level, string path = null) : this((int)level, path) { }
+        public UserLevelValidityAttribute(uint level, string path = null) : this((int)level, path) { }
+        public UserLevelValidityAttribute(global::CoDIA.Frameworks.DataObjects.ProtocolSpecific.HART.HART5.EDD.Data.DataObjects.Attributes.UserLevelEnum level, string path = null) : this((int)level, path) { }
+        public UserLevelValidityAttribute(global::CoDIA.Extension.Frameworks.DataObjects.Rules.Rules.DependencyConstraintRuleReactionFlags level, string path = null) : this((int)level, path) { }
     }
 
     public enum UserLevel { View = 0, Operator = 1, Maintenance = 2, Technician = 3, Expert = 4, Service = 5 }

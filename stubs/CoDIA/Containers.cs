@@ -133,12 +133,6 @@ namespace CoDIA.Extension.Frameworks.DataObjects.Framework
         }
     }
 
-    public delegate DataObjectBase.AttributesProvider ContainerAttrProvider();
-
-    public static class CommonContainerAttrProviders
-    {
-        public static readonly DataObjectBase.AttributesProvider NoAttribute = () => new DataObjectDecoratorAttributeBase[0];
-    }
 }
 
 namespace CoDIA.Extension.Frameworks.DataObjects.DataObjects.Attributes

@@ -87,6 +87,24 @@ namespace CoDIA.Extension.Frameworks.DataObjects.Framework
             public bool LastResponseSucceeded { get; set; }
         }
 
+        /// <summary>
+        /// Valid as the rules set it, and while the user level at each UserLevelValidityAttribute's path (by default
+        /// the local user level) is at least the attribute's level.
+        /// </summary>
+        public bool IsValid
+        {
+            get
+            {
+                if (!Valid) return false;
+                foreach (var rule in Attributes.OfType<global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute>())
+                {
+                    DataObjectBase level = Owner?.ResolveUp(rule.Path ?? "LocalUserLevel") ?? Owner?.ResolveUp("Parameters.LocalUserLevel");
+                    if (level?.RawValue != null && Convert.ToInt64(level.RawValue, CultureInfo.InvariantCulture) < rule.Level) return false;
+                }
+                return true;
+            }
+        }
+
         /// <summary>Raised when the value changes.</summary>
         public event Action<DataObjectBase> Changed;
 

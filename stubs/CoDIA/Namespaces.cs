@@ -175,7 +175,6 @@ namespace CoDIA.Extension.Frameworks.DataObjects.Framework { }
 namespace CoDIA.Extension.Frameworks.DataObjects.Framework.Attributes { }
 namespace CoDIA.Extension.Frameworks.DataObjects.Framework.BaseTypes { }
 namespace CoDIA.Extension.Frameworks.DataObjects.Framework.Core.Infrastructure { }
-namespace CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectBase { }
 namespace CoDIA.Extension.Frameworks.DataObjects.Framework.EventArguments { }
 namespace CoDIA.Extension.Frameworks.DataObjects.Framework.Exceptions { }
 namespace CoDIA.Extension.Frameworks.DataObjects.Framework.ExtensionMethods { }
