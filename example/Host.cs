@@ -42,7 +42,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.Example
                 {
                     case "info": return Info();
                     case "enum": return words.Length == 2 ? Enum(words[1]) : "usage: enum <provider class>";
-                    case "open": return words.Length == 2 ? (Open(words[1]) == null ? "unknown model: " + words[1] : "opened " + words[1]) : "usage: open offline|offline-session|online|online-session";
+                    case "open": return words.Length == 2 ? (Open(words[1]) == null ? "unknown model: " + words[1] : "opened " + words[1]) : "usage: open offline|offline-session|online|online-session|updownload";
                     case "get": return words.Length == 2 ? Get(words[1]) : "usage: get <path>";
                     case "set": return words.Length > 2 ? Set(words[1], rest, true) : "usage: set <path> <value>";
                     case "device": return words.Length > 2 ? Set(words[1], rest, false) : "usage: device <path> <value>";
@@ -51,6 +51,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.Example
                     case "next": return Press(EButtonType.Next);
                     case "previous": return Press(EButtonType.Previous);
                     case "abort": return Press(EButtonType.Abort);
+                    case "run": return words.Length == 2 ? RunButton(words[1]) : "usage: run <button>";
                     default: return "unknown command: " + words[0];
                 }
             }
@@ -79,6 +80,10 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.Example
                     _online = new OnlineDeviceModel();
                     _online.Open();
                     _model = _online;
+                    break;
+                case "updownload":
+                    _model = new UpDownloadOfflineDeviceModelDatasetSession();
+                    _model.Open();
                     break;
                 case "online-session":
                     var onlineSession = new DatasetSessionOnlineMenuContainer();
@@ -131,16 +136,50 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.Example
             return path + " = " + item.DisplayValue;
         }
 
-        /// <summary>The menu tree from the entry root, or from one menu.</summary>
+        /// <summary>
+        /// The menu tree from the entry root, or from one menu. A dataset session without an entry root shows the
+        /// upload and download roots that the configuration names.
+        /// </summary>
         string Menu(string name)
         {
-            EDDMenuDataObject menu = name == null
-                ? Model.AllDataObjects().OfType<EDDMenuDataObject>().FirstOrDefault(m => m.Attributes.OfType<ConstantEDDMenuEntryRootAttribute>().Any())
-                : Find(name) as EDDMenuDataObject;
-            if (menu == null) return name == null ? "no entry root" : "no such menu: " + name;
+            var menus = new List<EDDMenuDataObject>();
+            if (name != null) menus.Add(Find(name) as EDDMenuDataObject);
+            else menus.Add(Model.AllDataObjects().OfType<EDDMenuDataObject>().FirstOrDefault(m => m.Attributes.OfType<ConstantEDDMenuEntryRootAttribute>().Any()));
+            if (name == null && menus[0] == null)
+                menus = new[] { Configuration_DeviceModelBasis.Parameters_Standard.UploadMenu, Configuration_DeviceModelBasis.Parameters_Standard.DownloadMenu }.Select(m => Find(m) as EDDMenuDataObject).ToList();
+            if (menus.Contains(null)) return name == null ? "no entry root" : "no such menu: " + name;
             var text = new StringBuilder();
-            Print(menu, "", text, new HashSet<EDDMenuDataObject>());
+            foreach (var menu in menus) Print(menu, "", text, new HashSet<EDDMenuDataObject>());
             return text.ToString().TrimEnd();
+        }
+
+        /// <summary>
+        /// Runs a button: its method class with its arguments, then its jump (a wizard menu starts the wizard), or
+        /// names the host module it opens (the host's own dialogs are not rebuilt here).
+        /// </summary>
+        string RunButton(string name)
+        {
+            var button = Find(name) as EDDMethodDataObject;
+            if (button == null) return "no such button: " + name;
+            if (!button.IsValid) return "refused: " + name + " is not valid";
+            var text = new StringBuilder();
+            foreach (var method in button.Attributes.OfType<global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Attributes.MethodDependencyAttribute>())
+            {
+                method.Invoke(button);
+                text.AppendLine("ran " + method.Type.Name + ": " + string.Join(", ", method.Paths.Select(p => p + " = " + button.Owner.ResolveUp(p)?.DisplayValue)));
+            }
+            foreach (var module in button.Attributes.OfType<global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Attributes.OpenModuleAttribute>())
+                text.AppendLine("opens the host module " + module.Module);
+            foreach (var jump in button.Attributes.OfType<global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Attributes.JumpToMenuAttribute>())
+            {
+                string target = jump.Menu.Split(';').Last();
+                text.AppendLine("jumps to " + jump.Menu);
+                if (Find(target) is EDDMenuDataObject menu && Model.Dependencies.OfType<SequenceRule>().Any(d => d.DataObject == menu))
+                    text.AppendLine(Wizard(target));
+                else
+                    text.AppendLine(Menu(target));
+            }
+            return text.Length == 0 ? name + " does nothing" : text.ToString().TrimEnd();
         }
 
         void Print(EDDMenuDataObject menu, string indent, StringBuilder text, HashSet<EDDMenuDataObject> open, string prefix = "")

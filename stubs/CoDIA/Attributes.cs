@@ -229,6 +229,13 @@ namespace CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Attributes
         public Type Type { get; }
         public string[] Paths { get; }
         public MethodDependencyAttribute(Type methodType, params string[] arguments) { Type = methodType; Paths = arguments; }
+
+        /// <summary>Runs the method class for the button, with its arguments resolved from the button's container.</summary>
+        public void Invoke(DataObjectBase button)
+        {
+            var method = (global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.Dependency)Activator.CreateInstance(Type);
+            method.RunOnce(button, Paths.Select(p => button.Owner.ResolveUp(p)).ToArray());
+        }
     }
 }
 

@@ -52,6 +52,14 @@ namespace CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies
             foreach (var argument in arguments.Where(a => a != null).Distinct()) argument.Changed += Run;
         }
 
+        /// <summary>Runs the calculation once for the owner and its arguments, without following them (a button's method).</summary>
+        public void RunOnce(DataObjectBase owner, DataObjectBase[] arguments)
+        {
+            DataObject = owner;
+            _arguments = arguments;
+            Run(owner);
+        }
+
         /// <summary>Runs the calculation; a run that is already going on is not entered again.</summary>
         public void Run(DataObjectBase cause)
         {
