@@ -1,3 +1,4 @@
+using System.Linq;
 using CoDIA.Extension.EDDDataTypes.EDDDataTypes;
 using CoDIA.Extension.EDDDataTypes.ListItem;
 using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
@@ -24,15 +25,14 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         }
     }
 
-    /// <summary>Lists the dataset-level download parameters, then every parameter carrying DatasetAffinityAttribute(1, UpDownloadDatasetParameter), for a restore to the same device.</summary>
+    /// <summary>
+    /// Lists what a restore writes to the same device: the parameters that describe the download, then the module
+    /// menus that Upload_Root_MenuItemsList lists, which hold the parameters with DatasetAffinityAttribute(1, …).
+    /// </summary>
     internal class Download_Dataset_Restore_MenuItemsList : IEDDMenuItemsListProvider
     {
         public MenuListItem[] GetList()
         {
-            // First the parameters that describe the download itself, then every parameter that
-            // carries DatasetAffinityAttribute(1, _String_UpDownloadDatasetParameter), grouped in the
-            // module order of Upload_Root_MenuItemsList. CountDownloadParameterRule counts that same
-            // affinity set, so keep this list in step with that attribute.
             return new MenuListItem[]
             {
                 new ParameterMenuListItem("UpDownloadDatasetParameter"),
@@ -40,336 +40,21 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
                 new ParameterMenuListItem("Local_ElectronicModuleReplacement_1"),
                 new ParameterMenuListItem("DownloadMode"),
                 new ParameterMenuListItem("CountDownloadParameter"),
-                // Sensor (SensorPressure_Menu_Instance_1)
-                new ParameterMenuListItem("SP_Pressure1InstallOffset_1"),
-                new ParameterMenuListItem("SP_Pressure1LowerCalMeasured_1"),
-                new ParameterMenuListItem("SP_Pressure1LowerCalWriten_1"),
-                new ParameterMenuListItem("SP_Pressure1UpperCalMeasured_1"),
-                new ParameterMenuListItem("SP_Pressure1UpperCalWriten_1"),
-                new ParameterMenuListItem("SP_Pressure1InputInversion_1"),
-                new ParameterMenuListItem("SP_AdjEventSensorRange_1"),
-                new ParameterMenuListItem("SP_AdjEventProcessTemperature_1"),
-                new ParameterMenuListItem("SP_SensorRangeBehaviour_1"),
-                new ParameterMenuListItem("SP_AdjEventAlertTemperatureDetected_1"),
-                new ParameterMenuListItem("SP_Temperature1ProcessAlert_1"),
-                new ParameterMenuListItem("SP_AlertTemperatureBehaviour_1"),
-                new ParameterMenuListItem("SP_Temperature1ProcessAlertLow_1"),
-                new ParameterMenuListItem("SP_Temperature1ProcessAlertHigh_1"),
-                new ParameterMenuListItem("SP_Pressure1ScaleSensorOffset_1"),
-                new ParameterMenuListItem("SP_Pressure1ScaleSensorGain_1"),
-                // Statistical sensor diagnostics
-                new ParameterMenuListItem("SSD_SSDActive_1"),
-                new ParameterMenuListItem("SSD_SampleRate_1"),
-                new ParameterMenuListItem("SSD_MonitoringDelayTime_1"),
-                new ParameterMenuListItem("SSD_BaselineIsAvailable_1"),
-                new ParameterMenuListItem("SSD_BaselineSignalCl_1"),
-                new ParameterMenuListItem("SSD_BaselineSignalUcl_1"),
-                new ParameterMenuListItem("SSD_BaselineSignalLcl_1"),
-                new ParameterMenuListItem("SSD_BaselineSignalNoiseCl_1"),
-                new ParameterMenuListItem("SSD_BaselineSignalNoiseLcl_1"),
-                new ParameterMenuListItem("SSD_BaselineSignalNoiseUcl_1"),
-                new ParameterMenuListItem("SSD_BaselineSignalNoiseMin_1"),
-                new ParameterMenuListItem("SSD_SSDEventCategory_1"),
-                new ParameterMenuListItem("SSD_SSDEventBehaviour_1"),
-                new ParameterMenuListItem("SSD_EvenOutOfRangeDelayTime_1"),
-                new ParameterMenuListItem("SSD_SSDEventOutOfRangeBehaviour_1"),
-                new ParameterMenuListItem("SSD_SSDEventOutOfRangeCategory_1"),
-                // Display
-                new ParameterMenuListItem("DISP_Keylock_1"),
-                new ParameterMenuListItem("DISP_DecimalPlaces01_1"),
-                new ParameterMenuListItem("DISP_InputSelector01_1"),
-                new ParameterMenuListItem("DISP_InputSelector02_1"),
-                new ParameterMenuListItem("DISP_InputSelector03_1"),
-                new ParameterMenuListItem("DISP_InputSelector04_1"),
-                new ParameterMenuListItem("DISP_MainMeasFormat_1"),
-                new ParameterMenuListItem("DISP_DecimalPlaces02_1"),
-                new ParameterMenuListItem("DISP_DecimalPlaces03_1"),
-                new ParameterMenuListItem("DISP_DecimalPlaces04_1"),
-                new ParameterMenuListItem("DISP_InstallationAngle_1"),
-                // HART output
-                new ParameterMenuListItem("HO_Tag_1"),
-                new ParameterMenuListItem("HO_LongTag_1"),
-                new ParameterMenuListItem("HO_Descriptor_1"),
-                new ParameterMenuListItem("HO_Message_1"),
-                new ParameterMenuListItem("HO_DateCode_1"),
-                new ParameterMenuListItem("HO_PollingAddress_1"),
-                new ParameterMenuListItem("HO_MinNrPreambleResp_1"),
-                new ParameterMenuListItem("HO_FinalAssemblyNumber_1"),
-                new ParameterMenuListItem("HO_SVSelector_1"),
-                new ParameterMenuListItem("HO_TVSelector_1"),
-                new ParameterMenuListItem("HO_QVSelector_1"),
-                new ParameterMenuListItem("HO_ProcessUnitTag_1"),
-                new ParameterMenuListItem("HO_LocationDescription_1"),
-                new ParameterMenuListItem("HO_LocationMethode_1"),
-                new ParameterMenuListItem("HO_Latitude_1"),
-                new ParameterMenuListItem("HO_Longitude_1"),
-                new ParameterMenuListItem("HO_Altitude_1"),
-                // Current output
-                new ParameterMenuListItem("STDCO_MeasuringModeCurrentOutput_1"),
-                new ParameterMenuListItem("STDCO_CurrentRangeOutput_1"),
-                new ParameterMenuListItem("STDCO_LowerRangeValueOutput_1"),
-                new ParameterMenuListItem("STDCO_UpperRangeValueOutput_1"),
-                new ParameterMenuListItem("STDCO_ProcessVariableOutputCurrent_1"),
-                new ParameterMenuListItem("STDCO_LoopCurrentMode_1"),
-                new ParameterMenuListItem("STDCO_FixedCurrent_1"),
-                new ParameterMenuListItem("STDCO_FailureBehaviorCurrentOut_1"),
-                new ParameterMenuListItem("STDCO_FailureCurrent_1"),
-                new ParameterMenuListItem("STDCO_CorrGain_1"),
-                new ParameterMenuListItem("STDCO_CorrOffset_1"),
-                // Supervision (loop diagnostics)
-                new ParameterMenuListItem("SPV_AlarmDelay_1"),
-                new ParameterMenuListItem("SPV_SPDActive_1"),
-                new ParameterMenuListItem("SPV_SPDDelayTime_1"),
-                new ParameterMenuListItem("SPV_SPDVoltageDeviation_1"),
-                new ParameterMenuListItem("SPV_SPDEventCategory_1"),
-                new ParameterMenuListItem("SPV_SPDEventBehaviour_1"),
-                new ParameterMenuListItem("SPV_SPDBaselineIsAvailable_1"),
-                new ParameterMenuListItem("SPV_SPDActualBaselineResistance_1"),
-                new ParameterMenuListItem("SPV_SPDActualBaselineSupplyVoltage_1"),
-                new ParameterMenuListItem("SPV_SPDPreviousBaselineResistance_1"),
-                new ParameterMenuListItem("SPV_SPDPreviousBaselineSupplyVoltage_1"),
-                new ParameterMenuListItem("SPV_SPDInternalActualTimestamp_1"),
-                new ParameterMenuListItem("SPV_SPDInternalPreviousTimestamp_1"),
-                // SIL
-                new ParameterMenuListItem("SIL_SILBluetoothLocking_1"),
-                // Pressure and scaled variable
-                new ParameterMenuListItem("PRES_PressureTrfFunction_1"),
-                new ParameterMenuListItem("PRES_PressureLowerRangeValue_1"),
-                new ParameterMenuListItem("PRES_PressureUpperRangeValue_1"),
-                new ParameterMenuListItem("PRES_PressureDamping_1"),
-                new ParameterMenuListItem("PRES_PressureLowCut_1"),
-                new ParameterMenuListItem("PRES_ScaledVariableTrfFunction_1"),
-                new ParameterMenuListItem("PRES_ScaledVariableLowerRangeValue_1"),
-                new ParameterMenuListItem("PRES_ScaledVariableUpperRangeValue_1"),
-                new ParameterMenuListItem("PRES_ScaledVariableLowCut_1"),
-                new ParameterMenuListItem("PRES_ScaledVariablePoint_1_X_1"),
-                new ParameterMenuListItem("PRES_ScaledVariablePoint_1_Y_1"),
-                new ParameterMenuListItem("PRES_ScaledVariablePoint_2_X_1"),
-                new ParameterMenuListItem("PRES_ScaledVariablePoint_2_Y_1"),
-                new ParameterMenuListItem("PRES_CT_ActTable_1"),
-                new ParameterMenuListItem("PRES_PressureProcessAlert_1"),
-                new ParameterMenuListItem("PRES_PressureProcessAlertLow_1"),
-                new ParameterMenuListItem("PRES_PressureProcessAlertHigh_1"),
-                new ParameterMenuListItem("PRES_AlertPressureBehaviour_1"),
-                new ParameterMenuListItem("PRES_AdjEventAlertPressureDetected_1"),
-                new ParameterMenuListItem("PRES_ScaledVariableProcessAlert_1"),
-                new ParameterMenuListItem("PRES_ScaledVariableProcessAlertLow_1"),
-                new ParameterMenuListItem("PRES_ScaledVariableProcessAlertHigh_1"),
-                new ParameterMenuListItem("PRES_AlertScaledVariableBehaviour_1"),
-                new ParameterMenuListItem("PRES_AdjEventAlertSVDetected_1"),
-                // System units
-                new ParameterMenuListItem("SU_Pressure_1"),
-                new ParameterMenuListItem("SU_Temperature_1"),
-                new ParameterMenuListItem("SU_ScaledVariableUnit_1"),
-                new ParameterMenuListItem("SU_ScaledVariableCustomUnitText_1"),
-                new ParameterMenuListItem("SU_DecimalPlacesPressure_1"),
-                new ParameterMenuListItem("SU_DecimalPlacesScaledVariable_1"),
-                // HART burst message 1
-                new ParameterMenuListItem("HBM_BurstControl_1"),
-                new ParameterMenuListItem("HBM_BurstCommand_1"),
-                new ParameterMenuListItem("HBM_BurstDeviceVariableCode1_1"),
-                new ParameterMenuListItem("HBM_BurstDeviceVariableCode2_1"),
-                new ParameterMenuListItem("HBM_BurstDeviceVariableCode3_1"),
-                new ParameterMenuListItem("HBM_BurstDeviceVariableCode4_1"),
-                new ParameterMenuListItem("HBM_BurstDeviceVariableCode5_1"),
-                new ParameterMenuListItem("HBM_BurstDeviceVariableCode6_1"),
-                new ParameterMenuListItem("HBM_BurstDeviceVariableCode7_1"),
-                new ParameterMenuListItem("HBM_BurstDeviceVariableCode8_1"),
-                new ParameterMenuListItem("HBM_BurstTriggerMode_1"),
-                new ParameterMenuListItem("HBM_BurstTriggerLevel_1"),
-                new ParameterMenuListItem("HBM_BurstMinPeriod_1"),
-                new ParameterMenuListItem("HBM_BurstMaxPeriod_1"),
-                // HART burst message 2
-                new ParameterMenuListItem("HBM_BurstControl_2"),
-                new ParameterMenuListItem("HBM_BurstCommand_2"),
-                new ParameterMenuListItem("HBM_BurstDeviceVariableCode1_2"),
-                new ParameterMenuListItem("HBM_BurstDeviceVariableCode2_2"),
-                new ParameterMenuListItem("HBM_BurstDeviceVariableCode3_2"),
-                new ParameterMenuListItem("HBM_BurstDeviceVariableCode4_2"),
-                new ParameterMenuListItem("HBM_BurstDeviceVariableCode5_2"),
-                new ParameterMenuListItem("HBM_BurstDeviceVariableCode6_2"),
-                new ParameterMenuListItem("HBM_BurstDeviceVariableCode7_2"),
-                new ParameterMenuListItem("HBM_BurstDeviceVariableCode8_2"),
-                new ParameterMenuListItem("HBM_BurstTriggerMode_2"),
-                new ParameterMenuListItem("HBM_BurstTriggerLevel_2"),
-                new ParameterMenuListItem("HBM_BurstMinPeriod_2"),
-                new ParameterMenuListItem("HBM_BurstMaxPeriod_2"),
-                // HART burst message 3
-                new ParameterMenuListItem("HBM_BurstControl_3"),
-                new ParameterMenuListItem("HBM_BurstCommand_3"),
-                new ParameterMenuListItem("HBM_BurstDeviceVariableCode1_3"),
-                new ParameterMenuListItem("HBM_BurstDeviceVariableCode2_3"),
-                new ParameterMenuListItem("HBM_BurstDeviceVariableCode3_3"),
-                new ParameterMenuListItem("HBM_BurstDeviceVariableCode4_3"),
-                new ParameterMenuListItem("HBM_BurstDeviceVariableCode5_3"),
-                new ParameterMenuListItem("HBM_BurstDeviceVariableCode6_3"),
-                new ParameterMenuListItem("HBM_BurstDeviceVariableCode7_3"),
-                new ParameterMenuListItem("HBM_BurstDeviceVariableCode8_3"),
-                new ParameterMenuListItem("HBM_BurstTriggerMode_3"),
-                new ParameterMenuListItem("HBM_BurstTriggerLevel_3"),
-                new ParameterMenuListItem("HBM_BurstMinPeriod_3"),
-                new ParameterMenuListItem("HBM_BurstMaxPeriod_3"),
-                // Standard
-                new ParameterMenuListItem("STD_HardwareVersion_1"),
-                new ParameterMenuListItem("STD_MessageFlag_1")
-            };
+            }.Concat(new Upload_Root_MenuItemsList().GetList().OfType<MenuMenuListItem>()).ToArray();
         }
     }
 
-    /// <summary>Lists the download parameters for a restore to another device: the restore list without the device's identity, its sensor and output calibration, and its learned diagnostic baselines.</summary>
+    /// <summary>
+    /// Lists what a restore writes to another device: the restore list without what identifies the device that wrote
+    /// the dataset (its serial number parameter, the module replacement flag and the standard identity menu).
+    /// </summary>
     internal class Download_Dataset_Restore_NotSameDevice_MenuItemsList : IEDDMenuItemsListProvider
     {
         public MenuListItem[] GetList()
         {
-            // The same list as Download_Dataset_Restore_MenuItemsList, less what belongs to the
-            // device that wrote the dataset and not to the one that receives it:
-            // - identity: SerienNrParameter, Local_ElectronicModuleReplacement_1, the HART tags,
-            //   descriptor, message, date code, address, final assembly number, location and
-            //   STD_HardwareVersion_1;
-            // - calibration of that sensor and current output: install offset, sensor trim values,
-            //   scale sensor offset and gain, STDCO_CorrGain_1 and STDCO_CorrOffset_1;
-            // - baselines learned on that device: the SSD_Baseline* and SPV_SPD*Baseline*/Internal*
-            //   parameters.
-            return new MenuListItem[]
-            {
-                new ParameterMenuListItem("UpDownloadDatasetParameter"),
-                new ParameterMenuListItem("DownloadMode"),
-                new ParameterMenuListItem("CountDownloadParameter"),
-                // Sensor (SensorPressure_Menu_Instance_1)
-                new ParameterMenuListItem("SP_Pressure1InputInversion_1"),
-                new ParameterMenuListItem("SP_AdjEventSensorRange_1"),
-                new ParameterMenuListItem("SP_AdjEventProcessTemperature_1"),
-                new ParameterMenuListItem("SP_SensorRangeBehaviour_1"),
-                new ParameterMenuListItem("SP_AdjEventAlertTemperatureDetected_1"),
-                new ParameterMenuListItem("SP_Temperature1ProcessAlert_1"),
-                new ParameterMenuListItem("SP_AlertTemperatureBehaviour_1"),
-                new ParameterMenuListItem("SP_Temperature1ProcessAlertLow_1"),
-                new ParameterMenuListItem("SP_Temperature1ProcessAlertHigh_1"),
-                // Statistical sensor diagnostics
-                new ParameterMenuListItem("SSD_SSDActive_1"),
-                new ParameterMenuListItem("SSD_SampleRate_1"),
-                new ParameterMenuListItem("SSD_MonitoringDelayTime_1"),
-                new ParameterMenuListItem("SSD_SSDEventCategory_1"),
-                new ParameterMenuListItem("SSD_SSDEventBehaviour_1"),
-                new ParameterMenuListItem("SSD_EvenOutOfRangeDelayTime_1"),
-                new ParameterMenuListItem("SSD_SSDEventOutOfRangeBehaviour_1"),
-                new ParameterMenuListItem("SSD_SSDEventOutOfRangeCategory_1"),
-                // Display
-                new ParameterMenuListItem("DISP_Keylock_1"),
-                new ParameterMenuListItem("DISP_DecimalPlaces01_1"),
-                new ParameterMenuListItem("DISP_InputSelector01_1"),
-                new ParameterMenuListItem("DISP_InputSelector02_1"),
-                new ParameterMenuListItem("DISP_InputSelector03_1"),
-                new ParameterMenuListItem("DISP_InputSelector04_1"),
-                new ParameterMenuListItem("DISP_MainMeasFormat_1"),
-                new ParameterMenuListItem("DISP_DecimalPlaces02_1"),
-                new ParameterMenuListItem("DISP_DecimalPlaces03_1"),
-                new ParameterMenuListItem("DISP_DecimalPlaces04_1"),
-                new ParameterMenuListItem("DISP_InstallationAngle_1"),
-                // HART output
-                new ParameterMenuListItem("HO_MinNrPreambleResp_1"),
-                new ParameterMenuListItem("HO_SVSelector_1"),
-                new ParameterMenuListItem("HO_TVSelector_1"),
-                new ParameterMenuListItem("HO_QVSelector_1"),
-                // Current output
-                new ParameterMenuListItem("STDCO_MeasuringModeCurrentOutput_1"),
-                new ParameterMenuListItem("STDCO_CurrentRangeOutput_1"),
-                new ParameterMenuListItem("STDCO_LowerRangeValueOutput_1"),
-                new ParameterMenuListItem("STDCO_UpperRangeValueOutput_1"),
-                new ParameterMenuListItem("STDCO_ProcessVariableOutputCurrent_1"),
-                new ParameterMenuListItem("STDCO_LoopCurrentMode_1"),
-                new ParameterMenuListItem("STDCO_FixedCurrent_1"),
-                new ParameterMenuListItem("STDCO_FailureBehaviorCurrentOut_1"),
-                new ParameterMenuListItem("STDCO_FailureCurrent_1"),
-                // Supervision (loop diagnostics)
-                new ParameterMenuListItem("SPV_AlarmDelay_1"),
-                new ParameterMenuListItem("SPV_SPDActive_1"),
-                new ParameterMenuListItem("SPV_SPDDelayTime_1"),
-                new ParameterMenuListItem("SPV_SPDVoltageDeviation_1"),
-                new ParameterMenuListItem("SPV_SPDEventCategory_1"),
-                new ParameterMenuListItem("SPV_SPDEventBehaviour_1"),
-                // SIL
-                new ParameterMenuListItem("SIL_SILBluetoothLocking_1"),
-                // Pressure and scaled variable
-                new ParameterMenuListItem("PRES_PressureTrfFunction_1"),
-                new ParameterMenuListItem("PRES_PressureLowerRangeValue_1"),
-                new ParameterMenuListItem("PRES_PressureUpperRangeValue_1"),
-                new ParameterMenuListItem("PRES_PressureDamping_1"),
-                new ParameterMenuListItem("PRES_PressureLowCut_1"),
-                new ParameterMenuListItem("PRES_ScaledVariableTrfFunction_1"),
-                new ParameterMenuListItem("PRES_ScaledVariableLowerRangeValue_1"),
-                new ParameterMenuListItem("PRES_ScaledVariableUpperRangeValue_1"),
-                new ParameterMenuListItem("PRES_ScaledVariableLowCut_1"),
-                new ParameterMenuListItem("PRES_ScaledVariablePoint_1_X_1"),
-                new ParameterMenuListItem("PRES_ScaledVariablePoint_1_Y_1"),
-                new ParameterMenuListItem("PRES_ScaledVariablePoint_2_X_1"),
-                new ParameterMenuListItem("PRES_ScaledVariablePoint_2_Y_1"),
-                new ParameterMenuListItem("PRES_CT_ActTable_1"),
-                new ParameterMenuListItem("PRES_PressureProcessAlert_1"),
-                new ParameterMenuListItem("PRES_PressureProcessAlertLow_1"),
-                new ParameterMenuListItem("PRES_PressureProcessAlertHigh_1"),
-                new ParameterMenuListItem("PRES_AlertPressureBehaviour_1"),
-                new ParameterMenuListItem("PRES_AdjEventAlertPressureDetected_1"),
-                new ParameterMenuListItem("PRES_ScaledVariableProcessAlert_1"),
-                new ParameterMenuListItem("PRES_ScaledVariableProcessAlertLow_1"),
-                new ParameterMenuListItem("PRES_ScaledVariableProcessAlertHigh_1"),
-                new ParameterMenuListItem("PRES_AlertScaledVariableBehaviour_1"),
-                new ParameterMenuListItem("PRES_AdjEventAlertSVDetected_1"),
-                // System units
-                new ParameterMenuListItem("SU_Pressure_1"),
-                new ParameterMenuListItem("SU_Temperature_1"),
-                new ParameterMenuListItem("SU_ScaledVariableUnit_1"),
-                new ParameterMenuListItem("SU_ScaledVariableCustomUnitText_1"),
-                new ParameterMenuListItem("SU_DecimalPlacesPressure_1"),
-                new ParameterMenuListItem("SU_DecimalPlacesScaledVariable_1"),
-                // HART burst message 1
-                new ParameterMenuListItem("HBM_BurstControl_1"),
-                new ParameterMenuListItem("HBM_BurstCommand_1"),
-                new ParameterMenuListItem("HBM_BurstDeviceVariableCode1_1"),
-                new ParameterMenuListItem("HBM_BurstDeviceVariableCode2_1"),
-                new ParameterMenuListItem("HBM_BurstDeviceVariableCode3_1"),
-                new ParameterMenuListItem("HBM_BurstDeviceVariableCode4_1"),
-                new ParameterMenuListItem("HBM_BurstDeviceVariableCode5_1"),
-                new ParameterMenuListItem("HBM_BurstDeviceVariableCode6_1"),
-                new ParameterMenuListItem("HBM_BurstDeviceVariableCode7_1"),
-                new ParameterMenuListItem("HBM_BurstDeviceVariableCode8_1"),
-                new ParameterMenuListItem("HBM_BurstTriggerMode_1"),
-                new ParameterMenuListItem("HBM_BurstTriggerLevel_1"),
-                new ParameterMenuListItem("HBM_BurstMinPeriod_1"),
-                new ParameterMenuListItem("HBM_BurstMaxPeriod_1"),
-                // HART burst message 2
-                new ParameterMenuListItem("HBM_BurstControl_2"),
-                new ParameterMenuListItem("HBM_BurstCommand_2"),
-                new ParameterMenuListItem("HBM_BurstDeviceVariableCode1_2"),
-                new ParameterMenuListItem("HBM_BurstDeviceVariableCode2_2"),
-                new ParameterMenuListItem("HBM_BurstDeviceVariableCode3_2"),
-                new ParameterMenuListItem("HBM_BurstDeviceVariableCode4_2"),
-                new ParameterMenuListItem("HBM_BurstDeviceVariableCode5_2"),
-                new ParameterMenuListItem("HBM_BurstDeviceVariableCode6_2"),
-                new ParameterMenuListItem("HBM_BurstDeviceVariableCode7_2"),
-                new ParameterMenuListItem("HBM_BurstDeviceVariableCode8_2"),
-                new ParameterMenuListItem("HBM_BurstTriggerMode_2"),
-                new ParameterMenuListItem("HBM_BurstTriggerLevel_2"),
-                new ParameterMenuListItem("HBM_BurstMinPeriod_2"),
-                new ParameterMenuListItem("HBM_BurstMaxPeriod_2"),
-                // HART burst message 3
-                new ParameterMenuListItem("HBM_BurstControl_3"),
-                new ParameterMenuListItem("HBM_BurstCommand_3"),
-                new ParameterMenuListItem("HBM_BurstDeviceVariableCode1_3"),
-                new ParameterMenuListItem("HBM_BurstDeviceVariableCode2_3"),
-                new ParameterMenuListItem("HBM_BurstDeviceVariableCode3_3"),
-                new ParameterMenuListItem("HBM_BurstDeviceVariableCode4_3"),
-                new ParameterMenuListItem("HBM_BurstDeviceVariableCode5_3"),
-                new ParameterMenuListItem("HBM_BurstDeviceVariableCode6_3"),
-                new ParameterMenuListItem("HBM_BurstDeviceVariableCode7_3"),
-                new ParameterMenuListItem("HBM_BurstDeviceVariableCode8_3"),
-                new ParameterMenuListItem("HBM_BurstTriggerMode_3"),
-                new ParameterMenuListItem("HBM_BurstTriggerLevel_3"),
-                new ParameterMenuListItem("HBM_BurstMinPeriod_3"),
-                new ParameterMenuListItem("HBM_BurstMaxPeriod_3"),
-                // Standard
-                new ParameterMenuListItem("STD_MessageFlag_1")
-            };
+            string[] identity = { "SerienNrParameter", "Local_ElectronicModuleReplacement_1", "Standard_Menu_Instance_1" };
+            return new Download_Dataset_Restore_MenuItemsList().GetList()
+                .Where(i => !identity.Contains((i as ParameterMenuListItem)?.Path ?? (i as MenuMenuListItem)?.Menu)).ToArray();
         }
     }
 
@@ -535,150 +220,71 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         }
     }
 
-    /// <summary>Lists the module information parameters of module 1 (MDI_*_1): availability, serial number, firmware, build number, hardware version and checksum.</summary>
+    /// <summary>
+    /// Lists the module information parameters of module 1 (MDI_*_1): availability, serial number, firmware, build
+    /// number, hardware version and checksum. The other three modules list the same with their own suffix.
+    /// </summary>
     internal class ModuleInfo_Menu_Instance_1_MenuItemsList : IEDDMenuItemsListProvider
     {
         public MenuListItem[] GetList()
         {
-            // Same order for all four ModuleInfo instances; only the instance suffix differs.
-            return new MenuListItem[]
-            {
-                new ParameterMenuListItem("MDI_ModuleAvailable_1"),
-                new ParameterMenuListItem("MDI_ModuleSerialNumber_1"),
-                new ParameterMenuListItem("MDI_ModuleFirmwareRevision_1"),
-                new ParameterMenuListItem("MDI_ModuleFirmwareBuildNumber_1"),
-                new ParameterMenuListItem("MDI_ModuleHardwareRevision_1"),
-                new ParameterMenuListItem("MDI_ChecksumPS_1")
-            };
+            return Of(1);
+        }
+
+        internal static MenuListItem[] Of(int module)
+        {
+            return new[] { "MDI_ModuleAvailable_", "MDI_ModuleSerialNumber_", "MDI_ModuleFirmwareRevision_", "MDI_ModuleFirmwareBuildNumber_", "MDI_ModuleHardwareRevision_", "MDI_ChecksumPS_" }
+                .Select(name => (MenuListItem)new ParameterMenuListItem(name + module)).ToArray();
         }
     }
 
-    /// <summary>Lists the module information parameters of module 2 (MDI_*_2): availability, serial number, firmware, build number, hardware version and checksum.</summary>
+    /// <summary>Lists the module information parameters of module 2.</summary>
     internal class ModuleInfo_Menu_Instance_2_MenuItemsList : IEDDMenuItemsListProvider
     {
-        public MenuListItem[] GetList()
-        {
-            return new MenuListItem[]
-            {
-                new ParameterMenuListItem("MDI_ModuleAvailable_2"),
-                new ParameterMenuListItem("MDI_ModuleSerialNumber_2"),
-                new ParameterMenuListItem("MDI_ModuleFirmwareRevision_2"),
-                new ParameterMenuListItem("MDI_ModuleFirmwareBuildNumber_2"),
-                new ParameterMenuListItem("MDI_ModuleHardwareRevision_2"),
-                new ParameterMenuListItem("MDI_ChecksumPS_2")
-            };
-        }
+        public MenuListItem[] GetList() { return ModuleInfo_Menu_Instance_1_MenuItemsList.Of(2); }
     }
 
-    /// <summary>Lists the module information parameters of module 3 (MDI_*_3): availability, serial number, firmware, build number, hardware version and checksum.</summary>
+    /// <summary>Lists the module information parameters of module 3.</summary>
     internal class ModuleInfo_Menu_Instance_3_MenuItemsList : IEDDMenuItemsListProvider
     {
-        public MenuListItem[] GetList()
-        {
-            return new MenuListItem[]
-            {
-                new ParameterMenuListItem("MDI_ModuleAvailable_3"),
-                new ParameterMenuListItem("MDI_ModuleSerialNumber_3"),
-                new ParameterMenuListItem("MDI_ModuleFirmwareRevision_3"),
-                new ParameterMenuListItem("MDI_ModuleFirmwareBuildNumber_3"),
-                new ParameterMenuListItem("MDI_ModuleHardwareRevision_3"),
-                new ParameterMenuListItem("MDI_ChecksumPS_3")
-            };
-        }
+        public MenuListItem[] GetList() { return ModuleInfo_Menu_Instance_1_MenuItemsList.Of(3); }
     }
 
-    /// <summary>Lists the module information parameters of module 4 (MDI_*_4): availability, serial number, firmware, build number, hardware version and checksum.</summary>
+    /// <summary>Lists the module information parameters of module 4.</summary>
     internal class ModuleInfo_Menu_Instance_4_MenuItemsList : IEDDMenuItemsListProvider
     {
-        public MenuListItem[] GetList()
-        {
-            return new MenuListItem[]
-            {
-                new ParameterMenuListItem("MDI_ModuleAvailable_4"),
-                new ParameterMenuListItem("MDI_ModuleSerialNumber_4"),
-                new ParameterMenuListItem("MDI_ModuleFirmwareRevision_4"),
-                new ParameterMenuListItem("MDI_ModuleFirmwareBuildNumber_4"),
-                new ParameterMenuListItem("MDI_ModuleHardwareRevision_4"),
-                new ParameterMenuListItem("MDI_ChecksumPS_4")
-            };
-        }
+        public MenuListItem[] GetList() { return ModuleInfo_Menu_Instance_1_MenuItemsList.Of(4); }
     }
 
-    /// <summary>Lists the parameters of HART burst message 1 (HBM_Burst*_1): mode, command, burst variables 0 to 7, trigger mode and level, min. and max. update period.</summary>
+    /// <summary>
+    /// Lists the parameters of HART burst message 1 (HBM_Burst*_1): mode, command, burst variables 0 to 7, trigger
+    /// mode and level, min. and max. update period, in the order of Online_Record_BurstMessage_…_MenuItemsList.
+    /// The other two burst messages list the same with their own suffix.
+    /// </summary>
     internal class HARTBurstMessage_Menu_Instance_1_MenuItemsList : IEDDMenuItemsListProvider
     {
         public MenuListItem[] GetList()
         {
-            // Same order as Online_Record_BurstMessage_1777551536_2031524689_1_MenuItemsList;
-            // only the instance suffix differs between the three burst messages.
-            return new MenuListItem[]
-            {
-                new ParameterMenuListItem("HBM_BurstControl_1"),
-                new ParameterMenuListItem("HBM_BurstCommand_1"),
-                new ParameterMenuListItem("HBM_BurstDeviceVariableCode1_1"),
-                new ParameterMenuListItem("HBM_BurstDeviceVariableCode2_1"),
-                new ParameterMenuListItem("HBM_BurstDeviceVariableCode3_1"),
-                new ParameterMenuListItem("HBM_BurstDeviceVariableCode4_1"),
-                new ParameterMenuListItem("HBM_BurstDeviceVariableCode5_1"),
-                new ParameterMenuListItem("HBM_BurstDeviceVariableCode6_1"),
-                new ParameterMenuListItem("HBM_BurstDeviceVariableCode7_1"),
-                new ParameterMenuListItem("HBM_BurstDeviceVariableCode8_1"),
-                new ParameterMenuListItem("HBM_BurstTriggerMode_1"),
-                new ParameterMenuListItem("HBM_BurstTriggerLevel_1"),
-                new ParameterMenuListItem("HBM_BurstMinPeriod_1"),
-                new ParameterMenuListItem("HBM_BurstMaxPeriod_1")
-            };
+            return Of(1);
+        }
+
+        internal static MenuListItem[] Of(int message)
+        {
+            return new[] { "Control", "Command", "DeviceVariableCode1", "DeviceVariableCode2", "DeviceVariableCode3", "DeviceVariableCode4", "DeviceVariableCode5", "DeviceVariableCode6", "DeviceVariableCode7", "DeviceVariableCode8", "TriggerMode", "TriggerLevel", "MinPeriod", "MaxPeriod" }
+                .Select(name => (MenuListItem)new ParameterMenuListItem("HBM_Burst" + name + "_" + message)).ToArray();
         }
     }
 
-    /// <summary>Lists the parameters of HART burst message 2 (HBM_Burst*_2): mode, command, burst variables 0 to 7, trigger mode and level, min. and max. update period.</summary>
+    /// <summary>Lists the parameters of HART burst message 2.</summary>
     internal class HARTBurstMessage_Menu_Instance_2_MenuItemsList : IEDDMenuItemsListProvider
     {
-        public MenuListItem[] GetList()
-        {
-            return new MenuListItem[]
-            {
-                new ParameterMenuListItem("HBM_BurstControl_2"),
-                new ParameterMenuListItem("HBM_BurstCommand_2"),
-                new ParameterMenuListItem("HBM_BurstDeviceVariableCode1_2"),
-                new ParameterMenuListItem("HBM_BurstDeviceVariableCode2_2"),
-                new ParameterMenuListItem("HBM_BurstDeviceVariableCode3_2"),
-                new ParameterMenuListItem("HBM_BurstDeviceVariableCode4_2"),
-                new ParameterMenuListItem("HBM_BurstDeviceVariableCode5_2"),
-                new ParameterMenuListItem("HBM_BurstDeviceVariableCode6_2"),
-                new ParameterMenuListItem("HBM_BurstDeviceVariableCode7_2"),
-                new ParameterMenuListItem("HBM_BurstDeviceVariableCode8_2"),
-                new ParameterMenuListItem("HBM_BurstTriggerMode_2"),
-                new ParameterMenuListItem("HBM_BurstTriggerLevel_2"),
-                new ParameterMenuListItem("HBM_BurstMinPeriod_2"),
-                new ParameterMenuListItem("HBM_BurstMaxPeriod_2")
-            };
-        }
+        public MenuListItem[] GetList() { return HARTBurstMessage_Menu_Instance_1_MenuItemsList.Of(2); }
     }
 
-    /// <summary>Lists the parameters of HART burst message 3 (HBM_Burst*_3): mode, command, burst variables 0 to 7, trigger mode and level, min. and max. update period.</summary>
+    /// <summary>Lists the parameters of HART burst message 3.</summary>
     internal class HARTBurstMessage_Menu_Instance_3_MenuItemsList : IEDDMenuItemsListProvider
     {
-        public MenuListItem[] GetList()
-        {
-            return new MenuListItem[]
-            {
-                new ParameterMenuListItem("HBM_BurstControl_3"),
-                new ParameterMenuListItem("HBM_BurstCommand_3"),
-                new ParameterMenuListItem("HBM_BurstDeviceVariableCode1_3"),
-                new ParameterMenuListItem("HBM_BurstDeviceVariableCode2_3"),
-                new ParameterMenuListItem("HBM_BurstDeviceVariableCode3_3"),
-                new ParameterMenuListItem("HBM_BurstDeviceVariableCode4_3"),
-                new ParameterMenuListItem("HBM_BurstDeviceVariableCode5_3"),
-                new ParameterMenuListItem("HBM_BurstDeviceVariableCode6_3"),
-                new ParameterMenuListItem("HBM_BurstDeviceVariableCode7_3"),
-                new ParameterMenuListItem("HBM_BurstDeviceVariableCode8_3"),
-                new ParameterMenuListItem("HBM_BurstTriggerMode_3"),
-                new ParameterMenuListItem("HBM_BurstTriggerLevel_3"),
-                new ParameterMenuListItem("HBM_BurstMinPeriod_3"),
-                new ParameterMenuListItem("HBM_BurstMaxPeriod_3")
-            };
-        }
+        public MenuListItem[] GetList() { return HARTBurstMessage_Menu_Instance_1_MenuItemsList.Of(3); }
     }
 
     /// <summary>Lists the standard device parameters (STD_*_1): device name and tag, serial number, order codes, firmware and hardware version, manufacturer, fieldbus, DD build, software options and message flags.</summary>
