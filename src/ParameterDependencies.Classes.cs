@@ -72,220 +72,76 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
     public class HBM_BurstControl_3_GlobalDep : ParameterDependency { }
 
     /// <summary>The rule of HBM_BurstDeviceVariableCode1_1 (HBM_BurstCommand_1, LocalUserLevel, STD_LockingState_1, STD_SWOptionActiveOverview_1): its help text names HART commands 9 and 33, so it applies only while the burst command is 9 or 33.</summary>
-    public class HBM_BurstDeviceVariableCode1_1_GlobalDep : ParameterDependency
-    {
-        protected override bool? IsActive()
-        {
-            return Value("HBM_BurstCommand_1") == 9 || Value("HBM_BurstCommand_1") == 33;
-        }
-    }
+    public class HBM_BurstDeviceVariableCode1_1_GlobalDep : BurstVariableDependency { }
 
     /// <summary>The rule of HBM_BurstDeviceVariableCode1_2 (HBM_BurstCommand_2, LocalUserLevel, STD_LockingState_1, STD_SWOptionActiveOverview_1): its help text names HART commands 9 and 33, so it applies only while the burst command is 9 or 33.</summary>
-    public class HBM_BurstDeviceVariableCode1_2_GlobalDep : ParameterDependency
-    {
-        protected override bool? IsActive()
-        {
-            return Value("HBM_BurstCommand_2") == 9 || Value("HBM_BurstCommand_2") == 33;
-        }
-    }
+    public class HBM_BurstDeviceVariableCode1_2_GlobalDep : BurstVariableDependency { }
 
     /// <summary>The rule of HBM_BurstDeviceVariableCode1_3 (HBM_BurstCommand_3, LocalUserLevel, STD_LockingState_1, STD_SWOptionActiveOverview_1): its help text names HART commands 9 and 33, so it applies only while the burst command is 9 or 33.</summary>
-    public class HBM_BurstDeviceVariableCode1_3_GlobalDep : ParameterDependency
-    {
-        protected override bool? IsActive()
-        {
-            return Value("HBM_BurstCommand_3") == 9 || Value("HBM_BurstCommand_3") == 33;
-        }
-    }
+    public class HBM_BurstDeviceVariableCode1_3_GlobalDep : BurstVariableDependency { }
 
     /// <summary>The rule of HBM_BurstDeviceVariableCode2_1 (HBM_BurstCommand_1, LocalUserLevel, STD_LockingState_1, STD_SWOptionActiveOverview_1): its help text names HART commands 9 and 33, so it applies only while the burst command is 9 or 33.</summary>
-    public class HBM_BurstDeviceVariableCode2_1_GlobalDep : ParameterDependency
-    {
-        protected override bool? IsActive()
-        {
-            return Value("HBM_BurstCommand_1") == 9 || Value("HBM_BurstCommand_1") == 33;
-        }
-    }
+    public class HBM_BurstDeviceVariableCode2_1_GlobalDep : BurstVariableDependency { }
 
     /// <summary>The rule of HBM_BurstDeviceVariableCode2_2 (HBM_BurstCommand_2, LocalUserLevel, STD_LockingState_1, STD_SWOptionActiveOverview_1): its help text names HART commands 9 and 33, so it applies only while the burst command is 9 or 33.</summary>
-    public class HBM_BurstDeviceVariableCode2_2_GlobalDep : ParameterDependency
-    {
-        protected override bool? IsActive()
-        {
-            return Value("HBM_BurstCommand_2") == 9 || Value("HBM_BurstCommand_2") == 33;
-        }
-    }
+    public class HBM_BurstDeviceVariableCode2_2_GlobalDep : BurstVariableDependency { }
 
     /// <summary>The rule of HBM_BurstDeviceVariableCode2_3 (HBM_BurstCommand_3, LocalUserLevel, STD_LockingState_1, STD_SWOptionActiveOverview_1): its help text names HART commands 9 and 33, so it applies only while the burst command is 9 or 33.</summary>
-    public class HBM_BurstDeviceVariableCode2_3_GlobalDep : ParameterDependency
-    {
-        protected override bool? IsActive()
-        {
-            return Value("HBM_BurstCommand_3") == 9 || Value("HBM_BurstCommand_3") == 33;
-        }
-    }
+    public class HBM_BurstDeviceVariableCode2_3_GlobalDep : BurstVariableDependency { }
 
     /// <summary>The rule of HBM_BurstDeviceVariableCode3_1 (HBM_BurstCommand_1, LocalUserLevel, STD_LockingState_1, STD_SWOptionActiveOverview_1): its help text names HART commands 9 and 33, so it applies only while the burst command is 9 or 33.</summary>
-    public class HBM_BurstDeviceVariableCode3_1_GlobalDep : ParameterDependency
-    {
-        protected override bool? IsActive()
-        {
-            return Value("HBM_BurstCommand_1") == 9 || Value("HBM_BurstCommand_1") == 33;
-        }
-    }
+    public class HBM_BurstDeviceVariableCode3_1_GlobalDep : BurstVariableDependency { }
 
     /// <summary>The rule of HBM_BurstDeviceVariableCode3_2 (HBM_BurstCommand_2, LocalUserLevel, STD_LockingState_1, STD_SWOptionActiveOverview_1): its help text names HART commands 9 and 33, so it applies only while the burst command is 9 or 33.</summary>
-    public class HBM_BurstDeviceVariableCode3_2_GlobalDep : ParameterDependency
-    {
-        protected override bool? IsActive()
-        {
-            return Value("HBM_BurstCommand_2") == 9 || Value("HBM_BurstCommand_2") == 33;
-        }
-    }
+    public class HBM_BurstDeviceVariableCode3_2_GlobalDep : BurstVariableDependency { }
 
     /// <summary>The rule of HBM_BurstDeviceVariableCode3_3 (HBM_BurstCommand_3, LocalUserLevel, STD_LockingState_1, STD_SWOptionActiveOverview_1): its help text names HART commands 9 and 33, so it applies only while the burst command is 9 or 33.</summary>
-    public class HBM_BurstDeviceVariableCode3_3_GlobalDep : ParameterDependency
-    {
-        protected override bool? IsActive()
-        {
-            return Value("HBM_BurstCommand_3") == 9 || Value("HBM_BurstCommand_3") == 33;
-        }
-    }
+    public class HBM_BurstDeviceVariableCode3_3_GlobalDep : BurstVariableDependency { }
 
     /// <summary>The rule of HBM_BurstDeviceVariableCode4_1 (HBM_BurstCommand_1, LocalUserLevel, STD_LockingState_1, STD_SWOptionActiveOverview_1): its help text names HART commands 9 and 33, so it applies only while the burst command is 9 or 33.</summary>
-    public class HBM_BurstDeviceVariableCode4_1_GlobalDep : ParameterDependency
-    {
-        protected override bool? IsActive()
-        {
-            return Value("HBM_BurstCommand_1") == 9 || Value("HBM_BurstCommand_1") == 33;
-        }
-    }
+    public class HBM_BurstDeviceVariableCode4_1_GlobalDep : BurstVariableDependency { }
 
     /// <summary>The rule of HBM_BurstDeviceVariableCode4_2 (HBM_BurstCommand_2, LocalUserLevel, STD_LockingState_1, STD_SWOptionActiveOverview_1): its help text names HART commands 9 and 33, so it applies only while the burst command is 9 or 33.</summary>
-    public class HBM_BurstDeviceVariableCode4_2_GlobalDep : ParameterDependency
-    {
-        protected override bool? IsActive()
-        {
-            return Value("HBM_BurstCommand_2") == 9 || Value("HBM_BurstCommand_2") == 33;
-        }
-    }
+    public class HBM_BurstDeviceVariableCode4_2_GlobalDep : BurstVariableDependency { }
 
     /// <summary>The rule of HBM_BurstDeviceVariableCode4_3 (HBM_BurstCommand_3, LocalUserLevel, STD_LockingState_1, STD_SWOptionActiveOverview_1): its help text names HART commands 9 and 33, so it applies only while the burst command is 9 or 33.</summary>
-    public class HBM_BurstDeviceVariableCode4_3_GlobalDep : ParameterDependency
-    {
-        protected override bool? IsActive()
-        {
-            return Value("HBM_BurstCommand_3") == 9 || Value("HBM_BurstCommand_3") == 33;
-        }
-    }
+    public class HBM_BurstDeviceVariableCode4_3_GlobalDep : BurstVariableDependency { }
 
     /// <summary>The rule of HBM_BurstDeviceVariableCode5_1 (HBM_BurstCommand_1, LocalUserLevel, STD_LockingState_1, STD_SWOptionActiveOverview_1): its help text names HART command 33 only, so it applies only while the burst command is 33.</summary>
-    public class HBM_BurstDeviceVariableCode5_1_GlobalDep : ParameterDependency
-    {
-        protected override bool? IsActive()
-        {
-            return Value("HBM_BurstCommand_1") == 33;
-        }
-    }
+    public class HBM_BurstDeviceVariableCode5_1_GlobalDep : ExtendedBurstVariableDependency { }
 
     /// <summary>The rule of HBM_BurstDeviceVariableCode5_2 (HBM_BurstCommand_2, LocalUserLevel, STD_LockingState_1, STD_SWOptionActiveOverview_1): its help text names HART command 33 only, so it applies only while the burst command is 33.</summary>
-    public class HBM_BurstDeviceVariableCode5_2_GlobalDep : ParameterDependency
-    {
-        protected override bool? IsActive()
-        {
-            return Value("HBM_BurstCommand_2") == 33;
-        }
-    }
+    public class HBM_BurstDeviceVariableCode5_2_GlobalDep : ExtendedBurstVariableDependency { }
 
     /// <summary>The rule of HBM_BurstDeviceVariableCode5_3 (HBM_BurstCommand_3, LocalUserLevel, STD_LockingState_1, STD_SWOptionActiveOverview_1): its help text names HART command 33 only, so it applies only while the burst command is 33.</summary>
-    public class HBM_BurstDeviceVariableCode5_3_GlobalDep : ParameterDependency
-    {
-        protected override bool? IsActive()
-        {
-            return Value("HBM_BurstCommand_3") == 33;
-        }
-    }
+    public class HBM_BurstDeviceVariableCode5_3_GlobalDep : ExtendedBurstVariableDependency { }
 
     /// <summary>The rule of HBM_BurstDeviceVariableCode6_1 (HBM_BurstCommand_1, LocalUserLevel, STD_LockingState_1, STD_SWOptionActiveOverview_1): its help text names HART command 33 only, so it applies only while the burst command is 33.</summary>
-    public class HBM_BurstDeviceVariableCode6_1_GlobalDep : ParameterDependency
-    {
-        protected override bool? IsActive()
-        {
-            return Value("HBM_BurstCommand_1") == 33;
-        }
-    }
+    public class HBM_BurstDeviceVariableCode6_1_GlobalDep : ExtendedBurstVariableDependency { }
 
     /// <summary>The rule of HBM_BurstDeviceVariableCode6_2 (HBM_BurstCommand_2, LocalUserLevel, STD_LockingState_1, STD_SWOptionActiveOverview_1): its help text names HART command 33 only, so it applies only while the burst command is 33.</summary>
-    public class HBM_BurstDeviceVariableCode6_2_GlobalDep : ParameterDependency
-    {
-        protected override bool? IsActive()
-        {
-            return Value("HBM_BurstCommand_2") == 33;
-        }
-    }
+    public class HBM_BurstDeviceVariableCode6_2_GlobalDep : ExtendedBurstVariableDependency { }
 
     /// <summary>The rule of HBM_BurstDeviceVariableCode6_3 (HBM_BurstCommand_3, LocalUserLevel, STD_LockingState_1, STD_SWOptionActiveOverview_1): its help text names HART command 33 only, so it applies only while the burst command is 33.</summary>
-    public class HBM_BurstDeviceVariableCode6_3_GlobalDep : ParameterDependency
-    {
-        protected override bool? IsActive()
-        {
-            return Value("HBM_BurstCommand_3") == 33;
-        }
-    }
+    public class HBM_BurstDeviceVariableCode6_3_GlobalDep : ExtendedBurstVariableDependency { }
 
     /// <summary>The rule of HBM_BurstDeviceVariableCode7_1 (HBM_BurstCommand_1, LocalUserLevel, STD_LockingState_1, STD_SWOptionActiveOverview_1): its help text names HART command 33 only, so it applies only while the burst command is 33.</summary>
-    public class HBM_BurstDeviceVariableCode7_1_GlobalDep : ParameterDependency
-    {
-        protected override bool? IsActive()
-        {
-            return Value("HBM_BurstCommand_1") == 33;
-        }
-    }
+    public class HBM_BurstDeviceVariableCode7_1_GlobalDep : ExtendedBurstVariableDependency { }
 
     /// <summary>The rule of HBM_BurstDeviceVariableCode7_2 (HBM_BurstCommand_2, LocalUserLevel, STD_LockingState_1, STD_SWOptionActiveOverview_1): its help text names HART command 33 only, so it applies only while the burst command is 33.</summary>
-    public class HBM_BurstDeviceVariableCode7_2_GlobalDep : ParameterDependency
-    {
-        protected override bool? IsActive()
-        {
-            return Value("HBM_BurstCommand_2") == 33;
-        }
-    }
+    public class HBM_BurstDeviceVariableCode7_2_GlobalDep : ExtendedBurstVariableDependency { }
 
     /// <summary>The rule of HBM_BurstDeviceVariableCode7_3 (HBM_BurstCommand_3, LocalUserLevel, STD_LockingState_1, STD_SWOptionActiveOverview_1): its help text names HART command 33 only, so it applies only while the burst command is 33.</summary>
-    public class HBM_BurstDeviceVariableCode7_3_GlobalDep : ParameterDependency
-    {
-        protected override bool? IsActive()
-        {
-            return Value("HBM_BurstCommand_3") == 33;
-        }
-    }
+    public class HBM_BurstDeviceVariableCode7_3_GlobalDep : ExtendedBurstVariableDependency { }
 
     /// <summary>The rule of HBM_BurstDeviceVariableCode8_1 (HBM_BurstCommand_1, LocalUserLevel, STD_LockingState_1, STD_SWOptionActiveOverview_1): its help text names HART command 33 only, so it applies only while the burst command is 33.</summary>
-    public class HBM_BurstDeviceVariableCode8_1_GlobalDep : ParameterDependency
-    {
-        protected override bool? IsActive()
-        {
-            return Value("HBM_BurstCommand_1") == 33;
-        }
-    }
+    public class HBM_BurstDeviceVariableCode8_1_GlobalDep : ExtendedBurstVariableDependency { }
 
     /// <summary>The rule of HBM_BurstDeviceVariableCode8_2 (HBM_BurstCommand_2, LocalUserLevel, STD_LockingState_1, STD_SWOptionActiveOverview_1): its help text names HART command 33 only, so it applies only while the burst command is 33.</summary>
-    public class HBM_BurstDeviceVariableCode8_2_GlobalDep : ParameterDependency
-    {
-        protected override bool? IsActive()
-        {
-            return Value("HBM_BurstCommand_2") == 33;
-        }
-    }
+    public class HBM_BurstDeviceVariableCode8_2_GlobalDep : ExtendedBurstVariableDependency { }
 
     /// <summary>The rule of HBM_BurstDeviceVariableCode8_3 (HBM_BurstCommand_3, LocalUserLevel, STD_LockingState_1, STD_SWOptionActiveOverview_1): its help text names HART command 33 only, so it applies only while the burst command is 33.</summary>
-    public class HBM_BurstDeviceVariableCode8_3_GlobalDep : ParameterDependency
-    {
-        protected override bool? IsActive()
-        {
-            return Value("HBM_BurstCommand_3") == 33;
-        }
-    }
+    public class HBM_BurstDeviceVariableCode8_3_GlobalDep : ExtendedBurstVariableDependency { }
 
     /// <summary>The rule of HBM_BurstMaxPeriod_1 (HBM_BurstTriggerMode_1, STD_LockingState_1): the trigger mode drives its state; the max period applies only to trigger modes other than Continuous (BurstTriggerMode 0).</summary>
     public class HBM_BurstMaxPeriod_1_GlobalDep : ParameterDependency

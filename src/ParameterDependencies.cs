@@ -336,3 +336,28 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
     /// <summary>The refresh of STD_AccessCode_1 when the software options or the user level change.</summary>
     public class STD_AccessCode_1_Refresh : ParameterDependency { }
 }
+
+namespace ZenbeFen.Components.CoDIA.DeviceModel
+{
+    /// <summary>
+    /// Burst variables 1 to 4 of a burst message: their help text names HART commands 9 and 33, so they apply only
+    /// while the message's burst command (HBM_BurstCommand_N) is 9 or 33.
+    /// </summary>
+    public class BurstVariableDependency : ParameterDependency
+    {
+        protected override bool? IsActive()
+        {
+            ulong command = Value(_arguments.First(a => a.Name.StartsWith("HBM_BurstCommand_")).Name);
+            return command == 9 || command == 33;
+        }
+    }
+
+    /// <summary>Burst variables 5 to 8: their help text names HART command 33 only.</summary>
+    public class ExtendedBurstVariableDependency : ParameterDependency
+    {
+        protected override bool? IsActive()
+        {
+            return Value(_arguments.First(a => a.Name.StartsWith("HBM_BurstCommand_")).Name) == 33;
+        }
+    }
+}

@@ -75,6 +75,17 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.Tests
         }
 
         [Fact]
+        public void ModeParametersAreValidOnlyInTheirMode()
+        {
+            Assert.Contains("valid: no", host.Run("get Parameters.STDCO_20mATrimValue_1"));
+            host.Run("device Parameters.STDCO_CurrentOutputSimulation_1 33006");
+            Assert.Contains("valid: yes", host.Run("get Parameters.STDCO_20mATrimValue_1"));
+            host.Run("device Parameters.HBM_BurstCommand_2 9");
+            Assert.Contains("valid: yes", host.Run("get Parameters.HBM_BurstDeviceVariableCode1_2"));
+            Assert.Contains("valid: no", host.Run("get Parameters.HBM_BurstDeviceVariableCode5_2"));
+        }
+
+        [Fact]
         public void MirrorsFollowTheirSource()
         {
             host.Run("device Parameters.STDCO_LoopCurrentMode_1 32887");
