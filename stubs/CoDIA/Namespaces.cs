@@ -3,7 +3,6 @@
 // This file is compiled into the device model (see src/DeviceModel.csproj): a namespace with no types exists only in source.
 namespace CoDIA { }
 namespace CoDIA.Backend.Services.Persistence { }
-namespace CoDIA.BasicDataTypes { }
 namespace CoDIA.BasicDataTypes.Attributes { }
 namespace CoDIA.BasicDataTypes.BasicDataTypes.Enum { }
 namespace CoDIA.BasicDataTypes.Binary { }
@@ -57,7 +56,6 @@ namespace CoDIA.Extension.DataTypes.Views { }
 namespace CoDIA.Extension.DataTypes.Views.MaskRelated { }
 namespace CoDIA.Extension.DeviceApplicationModules { }
 namespace CoDIA.Extension.DeviceApplicationModules.ModuleSupport { }
-namespace CoDIA.Extension.EDDDataTypes { }
 namespace CoDIA.Extension.EDDDataTypes.AbstractDataTypes { }
 namespace CoDIA.Extension.EDDDataTypes.Actions { }
 namespace CoDIA.Extension.EDDDataTypes.Commands { }
@@ -70,7 +68,6 @@ namespace CoDIA.Extension.EDDDataTypes.Definition { }
 namespace CoDIA.Extension.EDDDataTypes.Dimensions { }
 namespace CoDIA.Extension.EDDDataTypes.EDDApplication { }
 namespace CoDIA.Extension.EDDDataTypes.EDDCollectionRelated { }
-namespace CoDIA.Extension.EDDDataTypes.EDDDataTypes { }
 namespace CoDIA.Extension.EDDDataTypes.EDDDevice { }
 namespace CoDIA.Extension.EDDDataTypes.EDDItems { }
 namespace CoDIA.Extension.EDDDataTypes.EDDParameters.ValueData { }
@@ -88,8 +85,6 @@ namespace CoDIA.Extension.EDDDataTypes.GraphicalObjects { }
 namespace CoDIA.Extension.EDDDataTypes.HART { }
 namespace CoDIA.Extension.EDDDataTypes.Images { }
 namespace CoDIA.Extension.EDDDataTypes.ItemSystem { }
-namespace CoDIA.Extension.EDDDataTypes.List { }
-namespace CoDIA.Extension.EDDDataTypes.ListItem { }
 namespace CoDIA.Extension.EDDDataTypes.Menu { }
 namespace CoDIA.Extension.EDDDataTypes.Parameters { }
 namespace CoDIA.Extension.EDDDataTypes.ProtocolSpecific.HART { }
@@ -110,7 +105,6 @@ namespace CoDIA.Extension.Frameworks { }
 namespace CoDIA.Extension.Frameworks.BasicDataObjects { }
 namespace CoDIA.Extension.Frameworks.DataObjects { }
 namespace CoDIA.Extension.Frameworks.DataObjects.AccessAndLocking { }
-namespace CoDIA.Extension.Frameworks.DataObjects.Attributes { }
 namespace CoDIA.Extension.Frameworks.DataObjects.Attributes.Reflection { }
 namespace CoDIA.Extension.Frameworks.DataObjects.BasicTypes { }
 namespace CoDIA.Extension.Frameworks.DataObjects.Behavior { }
@@ -120,7 +114,6 @@ namespace CoDIA.Extension.Frameworks.DataObjects.ComplexDataTypes { }
 namespace CoDIA.Extension.Frameworks.DataObjects.ComplexDataTypes.Variables { }
 namespace CoDIA.Extension.Frameworks.DataObjects.Conditionals { }
 namespace CoDIA.Extension.Frameworks.DataObjects.Constants { }
-namespace CoDIA.Extension.Frameworks.DataObjects.Constraints { }
 namespace CoDIA.Extension.Frameworks.DataObjects.Container { }
 namespace CoDIA.Extension.Frameworks.DataObjects.Container.BaseTypes { }
 namespace CoDIA.Extension.Frameworks.DataObjects.Containers.Tables { }
@@ -144,11 +137,9 @@ namespace CoDIA.Extension.Frameworks.DataObjects.DataObjectPropertyModel.SchemaM
 namespace CoDIA.Extension.Frameworks.DataObjects.DataObjectSecurity { }
 namespace CoDIA.Extension.Frameworks.DataObjects.DataObjectTypes { }
 namespace CoDIA.Extension.Frameworks.DataObjects.DataObjects { }
-namespace CoDIA.Extension.Frameworks.DataObjects.DataObjects.Attributes { }
 namespace CoDIA.Extension.Frameworks.DataObjects.DataObjects.Containers { }
 namespace CoDIA.Extension.Frameworks.DataObjects.DataObjects.DataTypes { }
 namespace CoDIA.Extension.Frameworks.DataObjects.DataObjects.Factories { }
-namespace CoDIA.Extension.Frameworks.DataObjects.DataObjects.Framework { }
 namespace CoDIA.Extension.Frameworks.DataObjects.DataObjects.Parameters { }
 namespace CoDIA.Extension.Frameworks.DataObjects.DataObjects.References { }
 namespace CoDIA.Extension.Frameworks.DataObjects.DataObjects.References.ContainerInterface { }
@@ -171,7 +162,6 @@ namespace CoDIA.Extension.Frameworks.DataObjects.Extensions.DataObjectPropertyMo
 namespace CoDIA.Extension.Frameworks.DataObjects.Extensions.DataObjectPropertyModel.SchemaModel.ExtendedAttributes { }
 namespace CoDIA.Extension.Frameworks.DataObjects.FDIDataObjects { }
 namespace CoDIA.Extension.Frameworks.DataObjects.Factories { }
-namespace CoDIA.Extension.Frameworks.DataObjects.Framework { }
 namespace CoDIA.Extension.Frameworks.DataObjects.Framework.Attributes { }
 namespace CoDIA.Extension.Frameworks.DataObjects.Framework.BaseTypes { }
 namespace CoDIA.Extension.Frameworks.DataObjects.Framework.Core.Infrastructure { }
@@ -180,7 +170,6 @@ namespace CoDIA.Extension.Frameworks.DataObjects.Framework.Exceptions { }
 namespace CoDIA.Extension.Frameworks.DataObjects.Framework.ExtensionMethods { }
 namespace CoDIA.Extension.Frameworks.DataObjects.Framework.Interface { }
 namespace CoDIA.Extension.Frameworks.DataObjects.Framework.Interfaces { }
-namespace CoDIA.Extension.Frameworks.DataObjects.Framework.Values { }
 namespace CoDIA.Extension.Frameworks.DataObjects.Implementation.Resource { }
 namespace CoDIA.Extension.Frameworks.DataObjects.Mapping { }
 namespace CoDIA.Extension.Frameworks.DataObjects.Menu { }
@@ -194,8 +183,6 @@ namespace CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.EnhancedEIP.At
 namespace CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.EtherNetIP { }
 namespace CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.FF { }
 namespace CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.FOUNDATION.Attributes.Manufacturer.RosemountEmerson.AMS { }
-namespace CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.HART { }
-namespace CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.HART.Attributes { }
 namespace CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.HART.Communication { }
 namespace CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.HART.Communication.Transport { }
 namespace CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.HART.Communication.UniversalCommands { }
@@ -241,11 +228,8 @@ namespace CoDIA.Extension.Frameworks.DataObjects.Reflection.Navigation.Attribute
 namespace CoDIA.Extension.Frameworks.DataObjects.Resources { }
 namespace CoDIA.Extension.Frameworks.DataObjects.Rule { }
 namespace CoDIA.Extension.Frameworks.DataObjects.Rule.BaseTypes { }
-namespace CoDIA.Extension.Frameworks.DataObjects.Rules { }
 namespace CoDIA.Extension.Frameworks.DataObjects.Rules.Attributes { }
 namespace CoDIA.Extension.Frameworks.DataObjects.Rules.Complex { }
-namespace CoDIA.Extension.Frameworks.DataObjects.Rules.Rules { }
-namespace CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies { }
 namespace CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.BaseTypes { }
 namespace CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.CoForeach { }
 namespace CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.Complex { }
@@ -270,7 +254,6 @@ namespace CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.MemberValu
 namespace CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.MemberValue.Conversion.TableFunctions { }
 namespace CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.MemberValue.Types { }
 namespace CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.ModuleParameterAccess { }
-namespace CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.RuleParameters { }
 namespace CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.RuleViolationResults { }
 namespace CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.Selection { }
 namespace CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.SpecialPropertyAccess { }
@@ -302,7 +285,6 @@ namespace CoDIA.Extension.Frameworks.DataObjects.Variable.VariableParts.BaseType
 namespace CoDIA.Extension.Frameworks.DataObjects.VariableListHandling { }
 namespace CoDIA.Extension.Frameworks.DataObjects.Visibilities.Attributes { }
 namespace CoDIA.Extension.Frameworks.Deployment { }
-namespace CoDIA.Extension.Frameworks.DeviceApplicationModules { }
 namespace CoDIA.Extension.Frameworks.DeviceApplicationModules.BaseModules { }
 namespace CoDIA.Extension.Frameworks.DeviceApplicationModules.BaseModules.Actions { }
 namespace CoDIA.Extension.Frameworks.DeviceApplicationModules.BaseModules.Base { }
@@ -310,7 +292,6 @@ namespace CoDIA.Extension.Frameworks.DeviceApplicationModules.BaseModules.BaseIn
 namespace CoDIA.Extension.Frameworks.DeviceApplicationModules.BaseModules.BaseTransferFunction { }
 namespace CoDIA.Extension.Frameworks.DeviceApplicationModules.BaseModules.BaseVariable { }
 namespace CoDIA.Extension.Frameworks.DeviceApplicationModules.BaseModules.Constraints { }
-namespace CoDIA.Extension.Frameworks.DeviceApplicationModules.BaseModules.Constraints.Views { }
 namespace CoDIA.Extension.Frameworks.DeviceApplicationModules.BaseModules.Controller { }
 namespace CoDIA.Extension.Frameworks.DeviceApplicationModules.BaseModules.DefaultValuesProvider { }
 namespace CoDIA.Extension.Frameworks.DeviceApplicationModules.BaseModules.EDD { }
@@ -353,10 +334,8 @@ namespace CoDIA.Extension.Frameworks.DeviceApplicationModules.DeviceApplicationM
 namespace CoDIA.Extension.Frameworks.DeviceApplicationModules.EventSystem { }
 namespace CoDIA.Extension.Frameworks.DeviceApplicationModules.ProtocolSpecific.HART { }
 namespace CoDIA.Extension.Frameworks.DeviceApplicationModules.Rules { }
-namespace CoDIA.Extension.Frameworks.EDDDataObjects { }
 namespace CoDIA.Extension.Frameworks.EDDDataObjects.AccessAndLocking { }
 namespace CoDIA.Extension.Frameworks.EDDDataObjects.ApplicationProperties { }
-namespace CoDIA.Extension.Frameworks.EDDDataObjects.Attributes { }
 namespace CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.EnumeratedList { }
 namespace CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.PHY { }
 namespace CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ProtocolSpecific.FF { }
@@ -368,11 +347,8 @@ namespace CoDIA.Extension.Frameworks.EDDDataObjects.CommunicationProperties { }
 namespace CoDIA.Extension.Frameworks.EDDDataObjects.Data { }
 namespace CoDIA.Extension.Frameworks.EDDDataObjects.DataHandling { }
 namespace CoDIA.Extension.Frameworks.EDDDataObjects.DataObjectFactories { }
-namespace CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects { }
-namespace CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Attributes { }
 namespace CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.BasicData { }
 namespace CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Collections { }
-namespace CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints { }
 namespace CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.DataTypes { }
 namespace CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Decorator { }
 namespace CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.DeviceEventObjects { }
@@ -394,7 +370,6 @@ namespace CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Rules { }
 namespace CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.RulesAndDependencies { }
 namespace CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Serialization.RuleStatements { }
 namespace CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.SimpleDataTypes.SimpleVariables { }
-namespace CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.SubDataObjects { }
 namespace CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Tags { }
 namespace CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Tags.Constraints { }
 namespace CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Units { }
@@ -432,7 +407,6 @@ namespace CoDIA.Extension.Frameworks.EDDDataObjects.ProtocolSpecific.HART.Attrib
 namespace CoDIA.Extension.Frameworks.EDDDataObjects.ProtocolSpecific.NonEDD { }
 namespace CoDIA.Extension.Frameworks.EDDDataObjects.ProtocolSpecific.NonEDD.Attributes { }
 namespace CoDIA.Extension.Frameworks.EDDDataObjects.Rules { }
-namespace CoDIA.Extension.Frameworks.EDDDataObjects.RulesAndDependencies { }
 namespace CoDIA.Extension.Frameworks.EDDDataObjects.RulesAndDependencies.EDDEvents { }
 namespace CoDIA.Extension.Frameworks.EDDDataObjects.RulesAndDependencies.GlobalRules { }
 namespace CoDIA.Extension.Frameworks.EDDDataObjects.RulesAndDependencies.Part { }
@@ -471,7 +445,6 @@ namespace CoDIA.Extension.Interfaces.EDDDataTypes { }
 namespace CoDIA.Extension.Interfaces.EDDHost { }
 namespace CoDIA.Extension.Interfaces.Frameworks.DataObjects { }
 namespace CoDIA.Extension.Interfaces.Frameworks.DataObjects.EDD { }
-namespace CoDIA.Extension.Interfaces.Frameworks.DataObjects.Framework { }
 namespace CoDIA.Extension.Interfaces.ProtocolSpecific.FF.RAL { }
 namespace CoDIA.Extension.Interfaces.Providers { }
 namespace CoDIA.Extension.Interfaces.Resources { }
@@ -532,7 +505,6 @@ namespace CoDIA.Frameworks.DataObjects.ProtocolSpecific.HART.HART5.EDD.Condition
 namespace CoDIA.Frameworks.DataObjects.ProtocolSpecific.HART.HART5.EDD.Data { }
 namespace CoDIA.Frameworks.DataObjects.ProtocolSpecific.HART.HART5.EDD.Data.BDRLModel { }
 namespace CoDIA.Frameworks.DataObjects.ProtocolSpecific.HART.HART5.EDD.Data.DataObjects { }
-namespace CoDIA.Frameworks.DataObjects.ProtocolSpecific.HART.HART5.EDD.Data.DataObjects.Attributes { }
 namespace CoDIA.Frameworks.DataObjects.ProtocolSpecific.HART.HART5.EDD.Data.DataTypes { }
 namespace CoDIA.Frameworks.DataObjects.ProtocolSpecific.HART.HART5.EDD.Methods { }
 namespace CoDIA.Frameworks.DataObjects.ProtocolSpecific.HART.HART5.EDD.Methods.BuiltInFunctions { }
@@ -569,7 +541,6 @@ namespace CoDIA.Frameworks.DeviceApplicationModules.Interfaces.RuleSystem { }
 namespace CoDIA.Frameworks.DeviceApplicationModulesBuilder.EDDServicesLib.EDD { }
 namespace CoDIA.Frameworks.EDDDataObjects.Attributes { }
 namespace CoDIA.Frameworks.UIModules.Device { }
-namespace CoDIA.Frameworks.UIModules.Device.Views.Framework { }
 namespace CoDIA.Infrastructure { }
 namespace CoDIA.Infrastructure.BusinessLayerTransactions { }
 namespace CoDIA.Infrastructure.CoDIAModels { }
@@ -595,8 +566,6 @@ namespace CoDIA.Infrastructure.FilterEngine { }
 namespace CoDIA.Infrastructure.Framework { }
 namespace CoDIA.Infrastructure.Framework.Types { }
 namespace CoDIA.Infrastructure.Internationalization { }
-namespace CoDIA.Infrastructure.Localization { }
-namespace CoDIA.Infrastructure.Logging { }
 namespace CoDIA.Infrastructure.MemoryAccounting { }
 namespace CoDIA.Infrastructure.NetworkInfo { }
 namespace CoDIA.Infrastructure.Parameters { }
@@ -640,7 +609,6 @@ namespace CoDIA.Services.EDDEngine.Parse { }
 namespace CoDIA.Services.EDDEngine.Utilities { }
 namespace CoDIA.Services.EDDEngine.Utilities.LocalPackages { }
 namespace CoDIA.Services.Enumeration { }
-namespace CoDIA.Services.ExternalDataAccess { }
 namespace CoDIA.Services.Framework { }
 namespace CoDIA.Services.Framework.DeviceApplicationModules.DeviceApplicationModule.DeviceModel.Navigation { }
 namespace CoDIA.Services.Framework.DeviceApplicationModules.DeviceApplicationModule.EventArguments { }
