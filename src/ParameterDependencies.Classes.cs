@@ -321,7 +321,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
     public class Local_AlarmDelay_1_Clone_FarValueDep : MirrorFarValueDependency { }
 
     /// <summary>The rule of Local_AlarmDelay_1_Clone (SPV_AlarmDelay_1, STD_LockingState_1).</summary>
-    public class Local_AlarmDelay_1_Clone_GlobalDep : ParameterDependency { }
+    public class Local_AlarmDelay_1_Clone_GlobalDep : MirrorDependency { }
 
     /// <summary>The rule of Local_AlarmDelay_1_SILPrecondition (SPV_AlarmDelay_1).</summary>
     public class Local_AlarmDelay_1_SILPrecondition_GlobalDep : SILPreconditionDependency { }
@@ -351,7 +351,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
     public class Local_CurrentOutputSimulation_1_Clone_FarValueDep : MirrorFarValueDependency { }
 
     /// <summary>The rule of Local_CurrentOutputSimulation_1_Clone (STDCO_CurrentOutputSimulation_1, STD_LockingState_1).</summary>
-    public class Local_CurrentOutputSimulation_1_Clone_GlobalDep : ParameterDependency { }
+    public class Local_CurrentOutputSimulation_1_Clone_GlobalDep : MirrorDependency { }
 
     /// <summary>The rule of Local_CurrentOutputSimulation_1_SILPrecondition (STDCO_CurrentOutputSimulation_1).</summary>
     public class Local_CurrentOutputSimulation_1_SILPrecondition_GlobalDep : SILPreconditionDependency { }
@@ -360,7 +360,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
     public class Local_CurrentRangeOutput_1_Clone_FarValueDep : MirrorFarValueDependency { }
 
     /// <summary>The rule of Local_CurrentRangeOutput_1_Clone (STDCO_CurrentRangeOutput_1, STD_LockingState_1).</summary>
-    public class Local_CurrentRangeOutput_1_Clone_GlobalDep : ParameterDependency { }
+    public class Local_CurrentRangeOutput_1_Clone_GlobalDep : MirrorDependency { }
 
     /// <summary>The rule of Local_CurrentRangeOutput_1_Clone (LocalUserLevel, STDCO_LoopCurrentMode_1, STD_LockingState_1): the "_Org" rule carries the arguments of STDCO_CurrentRangeOutput_1 and the same loop-current rule: valid only while the loop current mode is Enable 32887.</summary>
     public class Local_CurrentRangeOutput_1_Clone_Org_GlobalDep : ParameterDependency
@@ -450,10 +450,10 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
     public class Local_LoopCurrentMode_1_Clone_FarValueDep : MirrorFarValueDependency { }
 
     /// <summary>The rule of Local_LoopCurrentMode_1_Clone (STDCO_LoopCurrentMode_1, STD_LockingState_1).</summary>
-    public class Local_LoopCurrentMode_1_Clone_GlobalDep : ParameterDependency { }
+    public class Local_LoopCurrentMode_1_Clone_GlobalDep : MirrorDependency { }
 
     /// <summary>The rule of Local_LoopCurrentMode_1 (STDCO_LoopCurrentMode_1).</summary>
-    public class Local_LoopCurrentMode_1_GlobalDep : ParameterDependency { }
+    public class Local_LoopCurrentMode_1_GlobalDep : MirrorDependency { }
 
     /// <summary>The rule of Local_LoopCurrentMode_1_SILPrecondition (STDCO_LoopCurrentMode_1).</summary>
     public class Local_LoopCurrentMode_1_SILPrecondition_GlobalDep : SILPreconditionDependency { }
@@ -480,7 +480,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
     public class Local_PVSelector_1_Clone_FarValueDep : MirrorFarValueDependency { }
 
     /// <summary>The rule of Local_PVSelector_1_Clone (HO_PVSelector_1, STD_LockingState_1).</summary>
-    public class Local_PVSelector_1_Clone_GlobalDep : ParameterDependency { }
+    public class Local_PVSelector_1_Clone_GlobalDep : MirrorDependency { }
 
     /// <summary>The rule of Local_PVSelector_1_SILPrecondition (HO_PVSelector_1).</summary>
     public class Local_PVSelector_1_SILPrecondition_GlobalDep : SILPreconditionDependency { }
@@ -489,7 +489,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
     public class Local_PressureSimulationActivation_1_Clone_FarValueDep : MirrorFarValueDependency { }
 
     /// <summary>The rule of Local_PressureSimulationActivation_1_Clone (PRES_PressureSimulationActivation_1, STD_LockingState_1).</summary>
-    public class Local_PressureSimulationActivation_1_Clone_GlobalDep : ParameterDependency { }
+    public class Local_PressureSimulationActivation_1_Clone_GlobalDep : MirrorDependency { }
 
     /// <summary>The rule of Local_PressureSimulationActivation_1_SILPrecondition (PRES_PressureSimulationActivation_1).</summary>
     public class Local_PressureSimulationActivation_1_SILPrecondition_GlobalDep : SILPreconditionDependency { }
@@ -531,7 +531,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
     public class Local_SimulationActivation_1_Clone_FarValueDep : MirrorFarValueDependency { }
 
     /// <summary>The rule of Local_SimulationActivation_1_Clone (SPV_SimulationActivation_1, STD_LockingState_1).</summary>
-    public class Local_SimulationActivation_1_Clone_GlobalDep : ParameterDependency { }
+    public class Local_SimulationActivation_1_Clone_GlobalDep : MirrorDependency { }
 
     /// <summary>The rule of Local_SimulationActivation_1_SILPrecondition (SPV_SimulationActivation_1).</summary>
     public class Local_SimulationActivation_1_SILPrecondition_GlobalDep : SILPreconditionDependency { }

@@ -361,3 +361,25 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         }
     }
 }
+
+namespace ZenbeFen.Components.CoDIA.DeviceModel
+{
+    /// <summary>
+    /// A copy that follows its device parameter (the first argument) and, beside it, the rules that its other
+    /// arguments name: the Clone sets and Local_LoopCurrentMode_1.
+    /// </summary>
+    public class MirrorDependency : ParameterDependency
+    {
+        public override void DoCalculate(CalcInfo calcInfo)
+        {
+            DataObjectBase source = _arguments.Length > 0 ? _arguments[0] : null;
+            calcInfo.CheckArgument(source);
+            if (source != null && source.GetType() == DataObject.GetType())
+            {
+                DataObject.SetFromText(Convert.ToString(source.RawValue, CultureInfo.InvariantCulture));
+                calcInfo.CheckAttribute(DataObject, "Value");
+            }
+            base.DoCalculate(calcInfo);
+        }
+    }
+}

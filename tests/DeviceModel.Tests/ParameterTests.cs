@@ -90,6 +90,10 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.Tests
         {
             host.Run("device Parameters.STDCO_LoopCurrentMode_1 32887");
             Assert.StartsWith("Parameters.Local_LoopCurrentMode_1 = 32887", host.Run("get Parameters.Local_LoopCurrentMode_1"));
+            host.Run("device Parameters.SPV_AlarmDelay_1 7");
+            Assert.StartsWith("Parameters.Local_AlarmDelay_1_Clone = 7", host.Run("get Parameters.Local_AlarmDelay_1_Clone"));
+            host.Run("set Parameters.Local_AlarmDelay_1_Clone 9");
+            Assert.StartsWith("Parameters.SPV_AlarmDelay_1 = 9", host.Run("get Parameters.SPV_AlarmDelay_1"));
             host.Run("device Parameters.HO_PVSelector_1 3031");
             Assert.StartsWith("Parameters.Local_PVSelector_1_SILPrecondition = 2 (Scaled variable)", host.Run("get Parameters.Local_PVSelector_1_SILPrecondition"));
             Assert.StartsWith("Parameters.CountDownloadParameter = 159", host.Run("get Parameters.CountDownloadParameter"));

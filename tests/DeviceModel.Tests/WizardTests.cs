@@ -11,10 +11,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.Tests
         public void OfflineCommissioningStepsOverValidPages()
         {
             Assert.StartsWith("page 0 of 15: Device identification", host.Run("wizard Offline_Commissioning20_629313975_1237899744_1"));
-            host.Run("next");
-            Assert.StartsWith("page 2 of 15", host.Run("next"));
+            for (int i = 0; i < 3; i++) host.Run("next");
             Assert.StartsWith("page 5 of 15", host.Run("next"));
-            Assert.StartsWith("page 2 of 15", host.Run("previous"));
+            Assert.StartsWith("page 3 of 15", host.Run("previous"));
             Assert.Equal("wizard ended", host.Run("abort"));
             Assert.Equal("no wizard runs", host.Run("next"));
         }
@@ -36,8 +35,10 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.Tests
         {
             host.Run("open online");
             host.Run("wizard Online_Commissioning20_629313975_1237899744_1");
-            for (int i = 0; i < 3; i++) host.Run("next");
+            for (int i = 0; i < 7; i++) host.Run("next");
             Assert.StartsWith("page 15 of 16: Finish", host.Run("next"));
+            Assert.StartsWith("page 13 of 16", host.Run("previous"));
+            host.Run("next");
             host.Run("set Parameters.Local_AssignHartVariables_1 33138");
             Assert.StartsWith("page 14 of 16: Output settings", host.Run("previous"));
         }
