@@ -150,15 +150,18 @@ namespace CoDIA.Extension.Frameworks.DataObjects.Framework
             if (RawValue == null) return "not a value";
             if (ReadOnly) return "read-only";
             if (!IsDeviceWritable) return "the device does not let it be written";
-            object before = RawValue;
-            if (!SetFromText(text)) return "not a valid " + RawValue.GetType().Name + ": " + text;
-            string reason = Constraint?.Check(this);
-            if (reason != null)
-            {
-                SetFromText(Convert.ToString(before, CultureInfo.InvariantCulture));
-                return reason;
-            }
+            if (!TryParse(text, out object value)) return "not a valid " + RawValue.GetType().Name + ": " + text;
+            string reason = Constraint?.Check(this, value);
+            if (reason != null) return reason;
+            SetFromText(text);
             return null;
+        }
+
+        /// <summary>The value that a text stands for, in the object's type.</summary>
+        public virtual bool TryParse(string text, out object value)
+        {
+            value = null;
+            return false;
         }
 
         protected void OnChanged() => Changed?.Invoke(this);
@@ -183,17 +186,25 @@ namespace CoDIA.Extension.Frameworks.DataObjects.Framework
 
         public override object RawValue => _value;
 
-        public override bool SetFromText(string text)
+        public override bool TryParse(string text, out object value)
         {
             try
             {
-                Value = (T)Convert.ChangeType(text, typeof(T), CultureInfo.InvariantCulture);
+                value = (T)Convert.ChangeType(text, typeof(T), CultureInfo.InvariantCulture);
                 return true;
             }
             catch (Exception ex) when (ex is FormatException || ex is OverflowException || ex is InvalidCastException)
             {
+                value = null;
                 return false;
             }
+        }
+
+        public override bool SetFromText(string text)
+        {
+            if (!TryParse(text, out object value)) return false;
+            Value = (T)value;
+            return true;
         }
 
         public override void SetDefaultValue(object value) => _value = (T)Convert.ChangeType(value, typeof(T), CultureInfo.InvariantCulture);

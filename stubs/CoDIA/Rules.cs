@@ -12,8 +12,8 @@ namespace CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies
     {
         public double Tolerance { get; set; }
 
-        /// <summary>Null when the value passes, else the reason.</summary>
-        public abstract string Check(DataObjectBase target);
+        /// <summary>Null when the value passes for the target, else the reason.</summary>
+        public abstract string Check(DataObjectBase target, object value);
     }
 
     public class ConstraintAttribute : DataObjectDecoratorAttributeBase
@@ -45,10 +45,10 @@ namespace CoDIA.Extension.Frameworks.DataObjects.Rules
     /// <summary>The value must lie in one of the object's ranges, give or take the tolerance; no range, no limit.</summary>
     public class FloatMinMaxRule : ConstraintRule
     {
-        public override string Check(DataObjectBase target)
+        public override string Check(DataObjectBase target, object candidate)
         {
             if (target.Ranges.Count == 0) return null;
-            double value = Convert.ToDouble(target.RawValue, CultureInfo.InvariantCulture);
+            double value = Convert.ToDouble(candidate, CultureInfo.InvariantCulture);
             if (target.Ranges.Any(r => value >= r.Min - Tolerance && value <= r.Max + Tolerance)) return null;
             return "out of range: " + string.Join(" or ", target.Ranges.Select(r => r.Min.ToString(CultureInfo.InvariantCulture) + " .. " + r.Max.ToString(CultureInfo.InvariantCulture)));
         }
@@ -77,9 +77,9 @@ namespace CoDIA.Extension.Frameworks.EDDDataObjects.RulesAndDependencies
     /// <summary>The value must be the code of an entry of the object's list.</summary>
     public class EDDEnumValidationRule : ConstraintRule
     {
-        public override string Check(DataObjectBase target)
+        public override string Check(DataObjectBase target, object candidate)
         {
-            ulong value = Convert.ToUInt64(target.RawValue);
+            ulong value = Convert.ToUInt64(candidate);
             if (target.EnumeratedList == null || target.EnumeratedList.Any(i => i.Value == value)) return null;
             return "not an entry of the list: " + value;
         }
@@ -88,9 +88,9 @@ namespace CoDIA.Extension.Frameworks.EDDDataObjects.RulesAndDependencies
     /// <summary>Every bit of the value must belong to an entry of the object's list.</summary>
     public class EDDBitEnumValidationRule : ConstraintRule
     {
-        public override string Check(DataObjectBase target)
+        public override string Check(DataObjectBase target, object candidate)
         {
-            ulong value = Convert.ToUInt64(target.RawValue);
+            ulong value = Convert.ToUInt64(candidate);
             if (target.EnumeratedList == null) return null;
             ulong known = target.EnumeratedList.Aggregate(0UL, (bits, i) => bits | i.Value);
             return (value & ~known) == 0 ? null : "bits not in the list: " + (value & ~known);
@@ -105,9 +105,9 @@ namespace CoDIA.Extension.Frameworks.DataObjects.Constraints
     /// <summary>The text must match the object's regex and fit its size.</summary>
     public class StringRegexValidationMatchRule : ConstraintRule
     {
-        public override string Check(DataObjectBase target)
+        public override string Check(DataObjectBase target, object candidate)
         {
-            string value = (string)target.RawValue;
+            string value = (string)candidate;
             if (target.StringSize > 0 && value.Length > target.StringSize) return "longer than " + target.StringSize + " characters";
             if (target.ValidationRegex != null && !Regex.IsMatch(value, target.ValidationRegex)) return "does not match " + target.ValidationRegex;
             return null;
