@@ -108,8 +108,8 @@ namespace CoDIA.Extension.Frameworks.DataObjects.Framework
                 {
                     var dependency = attribute.Create(item);
                     if (dependency == null) continue;
-                    DataObjectContainerBase scope = item is DataObjectContainerBase c && c != this ? c : item.Owner ?? this;
-                    dependency.Attach(item, attribute.Paths.Select(p => item.Owner == null ? Resolve(p) : scope.ResolveUp(p)).ToArray());
+                    DataObjectContainerBase scope = item.Owner ?? this;
+                    dependency.Attach(item, attribute.Paths.Select(scope.ResolveUp).ToArray());
                     _dependencies.Add(dependency);
                 }
             foreach (var dependency in _dependencies) dependency.Run(null);
