@@ -118,7 +118,6 @@ namespace CoDIA.Extension.Frameworks.EDDDataObjects.Attributes
         public ConstantEDDEnumeratedListAttribute(Type listProvider) { _provider = listProvider; }
         public override void Apply(DataObjectBase target)
         {
-            target.EnumeratedListProvider = _provider;
             object provider = Activator.CreateInstance(_provider);
             target.EnumeratedList = provider is IEDDBitEnumerationListProvider bits
                 ? bits.GetList().Cast<IEnumListItem>().ToList()

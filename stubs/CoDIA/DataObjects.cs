@@ -59,7 +59,6 @@ namespace CoDIA.Extension.Frameworks.DataObjects.Framework
         public LocalizedString Unit { get; set; }
         public string EditDisplayFormat { get; set; }
         public List<(double Min, double Max)> Ranges { get; } = new List<(double, double)>();
-        public Type EnumeratedListProvider { get; set; }
         public List<IEnumListItem> EnumeratedList { get; set; }
         public int StringSize { get; set; }
         public string ValidationRegex { get; set; }
@@ -115,8 +114,6 @@ namespace CoDIA.Extension.Frameworks.DataObjects.Framework
             Attributes = attrs?.Invoke() ?? new DataObjectDecoratorAttributeBase[0];
             foreach (var attribute in Attributes) attribute.Apply(this);
         }
-
-        public string FullName => Owner == null ? Name : Owner.FullName + "." + Name;
 
         public virtual object RawValue => null;
 

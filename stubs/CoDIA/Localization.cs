@@ -4,22 +4,14 @@ namespace CoDIA.Infrastructure.Localization
 {
     public class LocalizedString
     {
-        public string ResourceName { get; }
-        public string Key { get; }
         public string DefaultText { get; }
-        public string Description { get; }
-        public object[] Arguments { get; }
 
         public LocalizedString(string resourceName, string key, string id, string defaultText)
             : this(resourceName, key, id, defaultText, null) { }
 
         public LocalizedString(string resourceName, string key, string id, string defaultText, string description, params object[] arguments)
         {
-            ResourceName = resourceName;
-            Key = key;
             DefaultText = defaultText ?? "";
-            Description = description;
-            Arguments = arguments ?? new object[0];
         }
 
         public override string ToString() => DefaultText;

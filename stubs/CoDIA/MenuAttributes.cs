@@ -37,10 +37,9 @@ namespace CoDIA.Extension.Frameworks.EDDDataObjects.Attributes
     /// <summary>The provider of a menu's items that a rule recomputes; a wizard names its sequence container.</summary>
     public class DynamicEDDMenuValueListAttribute : ConstantEDDMenuValueListAttribute
     {
-        public string ContainerName { get; }
         public DynamicEDDMenuValueListAttribute(Type provider, params bool[] flags) : base(provider) { }
         public DynamicEDDMenuValueListAttribute(Type provider, bool[] flags, bool[] moreFlags) : base(provider) { }
-        public DynamicEDDMenuValueListAttribute(string containerName, Type provider) : base(provider) { ContainerName = containerName; }
+        public DynamicEDDMenuValueListAttribute(string containerName, Type provider) : base(provider) { }
     }
 
     /// <summary>The menu the tree starts from.</summary>
