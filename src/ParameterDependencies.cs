@@ -207,28 +207,22 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 namespace ZenbeFen.Components.CoDIA.DeviceModel
 {
     /// <summary>
-    /// Keeps a SIL-precondition copy aligned with its source parameter: a number is copied; a bit enumeration gets
-    /// the bit of the source's entry (its *_SILPrecondition_BIT_ENUM16 list has one bit per entry of the source list).
+    /// Keeps a SIL-precondition copy aligned with its source parameter: a number is copied as a mirror copies it; a
+    /// bit enumeration gets the bit of the source's entry (its *_SILPrecondition_BIT_ENUM16 list has one bit per
+    /// entry of the source list).
     /// </summary>
-    public class SILPreconditionDependency : ParameterDependency
+    public class SILPreconditionDependency : MirrorDependency
     {
         public override void DoCalculate(CalcInfo calcInfo)
         {
             DataObjectBase source = _arguments.Length > 0 ? _arguments[0] : null;
-            calcInfo.CheckArgument(source);
-            if (!calcInfo.available)
+            if (source == null || source.EnumeratedList == null)
             {
+                base.DoCalculate(calcInfo);
                 return;
             }
-            if (source.EnumeratedList == null)
-            {
-                DataObject.SetFromText(Convert.ToString(source.RawValue, CultureInfo.InvariantCulture));
-            }
-            else
-            {
-                int position = source.EnumeratedList.FindIndex(i => i.Value == DependencyValues.Number(source));
-                DataObject.SetFromText(position < 0 ? "0" : (1UL << position).ToString(CultureInfo.InvariantCulture));
-            }
+            int position = source.EnumeratedList.FindIndex(i => i.Value == DependencyValues.Number(source));
+            DataObject.SetFromText(position < 0 ? "0" : (1UL << position).ToString(CultureInfo.InvariantCulture));
             calcInfo.CheckAttribute(DataObject, "Value");
         }
     }
