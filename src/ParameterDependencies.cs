@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Globalization;
 using System.Linq;
+using System.Runtime.CompilerServices;
 using CoDIA.Extension.Frameworks.DataObjects.DataObjects.Attributes;
 using CoDIA.Extension.Frameworks.DataObjects.Framework;
 using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
@@ -53,6 +54,17 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
             var item = selector.EnumeratedList == null ? null : selector.EnumeratedList.FirstOrDefault(i => i.Value == code);
             return item == null ? null : item.Label.ToString();
         }
+
+        /// <summary>
+        /// The unit selector of the quantity that a dynamic-variable entry names: a label with "pressure" is a
+        /// pressure, with "temperature" a temperature, "Scaled variable" the scaled variable; the others (current,
+        /// voltage, percent, not used) take none of these units (null).
+        /// </summary>
+        public static string UnitSelectorOf(string label)
+        {
+            string quantity = label.ToLowerInvariant();
+            return quantity.Contains("pressure") ? "SU_Pressure_1" : quantity.Contains("temperature") ? "SU_Temperature_1" : quantity.Contains("scaled variable") ? "SU_ScaledVariableUnit_1" : null;
+        }
     }
 
     /// <summary>
@@ -98,9 +110,14 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
             }
 
             DataObjectBase unit = UnitSelector();
-            if (unit != null && DependencyValues.SelectedLabel(unit) != null)
+            if (unit != null && DependencyValues.SelectedLabel(unit) != null && !(parameter.RawValue is string))
             {
                 parameter.Unit = unit.EnumeratedList.First(i => i.Value == DependencyValues.Number(unit)).Label;
+                calcInfo.CheckAttribute(parameter, "Unit");
+            }
+            else if (unit == null && UnitSelectors.Any(s => Argument(s) != null))
+            {
+                parameter.Unit = null;
                 calcInfo.CheckAttribute(parameter, "Unit");
             }
 
@@ -159,8 +176,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         }
 
         /// <summary>
-        /// The unit selector among the arguments; with several, the one that the variable selector (HO_PVSelector_1
-        /// and the like) points at, by the label of its entry.
+        /// The unit selector among the arguments; with several, the one of the quantity that the variable selector
+        /// (HO_PVSelector_1 and the like) assigns, or none; the first where its value is not in its list.
         /// </summary>
         DataObjectBase UnitSelector()
         {
@@ -171,13 +188,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
             }
             DataObjectBase selector = _arguments.FirstOrDefault(a => a.Name.StartsWith("HO_") && a.Name.EndsWith("Selector_1"));
             string selected = selector == null ? null : DependencyValues.SelectedLabel(selector);
-            if (selected == null)
-            {
-                return units[0];
-            }
-            if (selected.Contains("emperature")) return Argument("SU_Temperature_1");
-            if (selected.Contains("Scaled")) return Argument("SU_ScaledVariableUnit_1");
-            return Argument("SU_Pressure_1");
+            return selected == null ? units[0] : Argument(DependencyValues.UnitSelectorOf(selected));
         }
     }
 
@@ -231,7 +242,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
     /// Converts the listed values into a new unit when the unit selector changes without a device: the first argument
     /// is the local copy of the unit the values are in, the others are the values. Pressure and temperature units
     /// convert by their physical factors (found by the label of the unit entry); a scaled variable unit is the user's
-    /// own and its values stay as they are. The local copy then follows the selector.
+    /// own and its values stay as they are. A value that two conversions list converts once per unit change, and a
+    /// dynamic-variable value only while its selector assigns the quantity of this unit. The local copy then follows
+    /// the selector.
     /// </summary>
     public class UnitConversionDependency : AttributeDependency
     {
@@ -242,6 +255,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
             { "mmH2O", 9.7970 }, { "mmH2O (4°C)", 9.80665 }, { "mH2O", 9797.0 }, { "mH2O (4°C)", 9806.65 }, { "ftH2O", 2986.08 },
             { "inHg", 3386.389 }, { "mmHg", 133.322387 },
         };
+
+        /// <summary>The unit that each value was last converted into.</summary>
+        static readonly ConditionalWeakTable<DataObjectBase, string> ConvertedInto = new ConditionalWeakTable<DataObjectBase, string>();
 
         /// <summary>The conversion runs when the unit selector (its owner) changes, too.</summary>
         public override void Attach(DataObjectBase owner, DataObjectBase[] arguments)
@@ -261,13 +277,29 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
             }
             Log.Debug(this, "Dependency:" + GetType().Name + " started to convert the values of " + selector.Name);
             string from = DependencyValues.SelectedLabel(local), to = DependencyValues.SelectedLabel(selector);
-            foreach (DataObjectBase value in _arguments.Skip(1).Where(a => a != null && a.RawValue is float))
+            foreach (DataObjectBase value in _arguments.Skip(1).Where(a => a != null && a.RawValue is float && IsAssigned(a)))
             {
+                if (ConvertedInto.TryGetValue(value, out string into) && into == to)
+                {
+                    continue;
+                }
+                ConvertedInto.AddOrUpdate(value, to);
                 double converted = Convert(DependencyValues.Real(value), from, to);
                 value.SetFromText(((float)converted).ToString("R", CultureInfo.InvariantCulture));
                 calcInfo.CheckAttribute(value, "Value");
             }
             local.SetFromText(DependencyValues.Number(selector).ToString(CultureInfo.InvariantCulture));
+        }
+
+        /// <summary>
+        /// Whether a dynamic-variable value (HO_PvValue_1 and the like) holds the quantity of this unit: its selector
+        /// (HO_PVSelector_1) assigns it, or selects no entry of its list. Any other value does.
+        /// </summary>
+        bool IsAssigned(DataObjectBase value)
+        {
+            DataObjectBase selector = _arguments.FirstOrDefault(a => a != null && value.Name.StartsWith("HO_") && a.Name == "HO_" + value.Name.Substring(3, 1) + "VSelector_1");
+            string selected = selector == null ? null : DependencyValues.SelectedLabel(selector);
+            return selected == null || DependencyValues.UnitSelectorOf(selected) == DataObject.Name;
         }
 
         /// <summary>A value from one unit into another; unchanged where either unit is not a known physical unit.</summary>
@@ -319,10 +351,25 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
     }
 
     /// <summary>
-    /// The rule of LocalUserLevel. Its inputs beyond STD_UserLevel_1 and STD_AccessCode_1 are the host's user and
-    /// dataset state ("^." paths); the code gives no mapping, so it checks its arguments and reports.
+    /// The rule of LocalUserLevel: the position of STD_UserLevel_1's entry in its list, which rises in access from
+    /// Operator (1) to Development (5). The access code has no mapping of its own: the device reports the role it
+    /// grants in STD_UserLevel_1. The host's user and dataset state ("^." paths) has no mapping either and is not
+    /// read, so an argument of it that does not resolve stops nothing. A role that is not in the list gives 0.
     /// </summary>
-    public class UserLevelRule : ParameterDependency { }
+    public class UserLevelRule : ParameterDependency
+    {
+        public override void DoCalculate(CalcInfo calcInfo)
+        {
+            DataObjectBase role = Argument("STD_UserLevel_1");
+            calcInfo.CheckArgument(role);
+            if (role != null && role.EnumeratedList != null)
+            {
+                int position = role.EnumeratedList.FindIndex(i => i.Value == DependencyValues.Number(role));
+                DataObject.SetFromText((position + 1).ToString(CultureInfo.InvariantCulture));
+                calcInfo.CheckAttribute(DataObject, "Value");
+            }
+        }
+    }
 
     /// <summary>The rule of the diagnostic-simulation list; it names no inputs, so it reports only.</summary>
     public class SimulationDiagnosisListDependency : ParameterDependency { }

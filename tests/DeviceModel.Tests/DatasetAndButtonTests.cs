@@ -37,8 +37,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.Tests
         {
             host.Run("open online");
             Assert.Contains("page 0 of 16: Device identification", host.Run("run Parameters.Online_Commissioning20_Button"));
+            host.Run("device Parameters.STD_UserLevel_1 33014");
             Assert.Equal("refused: Parameters.Local_SaveRestoreModule_1 is not valid", host.Run("run Parameters.Local_SaveRestoreModule_1"));
-            host.Run("device Parameters.LocalUserLevel 2");
+            host.Run("device Parameters.STD_UserLevel_1 32959");
             Assert.Equal("opens the host module SaveRestoreHMIOnline", host.Run("run Parameters.Local_SaveRestoreModule_1"));
             Assert.Contains("STD_UserLevelDesired_1 = 3283 (Logout)", host.Run("run Parameters.Local_LogoutMaintenance_1"));
             Assert.Equal("no such button: Nothing", host.Run("run Nothing"));
@@ -47,7 +48,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.Tests
         [Fact]
         public void DeleteTableButtonClearsTheTableInTableMode()
         {
-            host.Run("device Parameters.LocalUserLevel 2");
             host.Run("device Parameters.PRES_ScaledVariableTrfFunction_1 33171");
             Assert.Contains("PRES_CT_EditMode_1 = 0 (Clear table)", host.Run("run Parameters.Local_DeleteLinTable_1"));
         }

@@ -42,12 +42,12 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.Tests
         }
 
         [Fact]
-        public void UserLevelValidityFollowsTheLocalUserLevel()
+        public void UserLevelValidityFollowsTheUserRole()
         {
-            const string menu = "menu Offline_Commissioning20_629313975_1237899744_1";
-            Assert.Contains("2: menu Offline_MeasAdjustsPV_308491557_629313975_1: Measurement adjustments (not valid)", host.Run(menu));
-            host.Run("device Parameters.LocalUserLevel 3");
-            Assert.Contains("2: [Offline_MeasAdjustsPV_308491557_629313975_1] Measurement adjustments", host.Run(menu));
+            const string menu = "menu Offline_Guidance20_1237899744_0_1";
+            Assert.Contains("0: [Offline_Commissioning20_WizardStartPage_0_1] Commissioning", host.Run(menu));
+            host.Run("device Parameters.STD_UserLevel_1 33014");
+            Assert.Contains("0: menu Offline_Commissioning20_WizardStartPage_0_1: Commissioning (not valid)", host.Run(menu));
         }
 
         [Fact]

@@ -60,10 +60,12 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.Tests
             host.Run("device Parameters.PRES_PressureLowerRangeValue_1 100");
             host.Run("device Parameters.PRES_CT_X_Point_1[3].PRES_CT_X_Point_1 200");
             host.Run("device Parameters.Local_OfflineSensorRangeMax_1 1000");
+            host.Run("device Parameters.SILProof_SetPoint1_1 1000");
             host.Run("set Parameters.SU_Pressure_1 1137");
             Assert.StartsWith("Parameters.PRES_PressureLowerRangeValue_1 = 0.1", host.Run("get Parameters.PRES_PressureLowerRangeValue_1"));
             Assert.StartsWith("Parameters.PRES_CT_X_Point_1[3].PRES_CT_X_Point_1 = 0.2", host.Run("get Parameters.PRES_CT_X_Point_1[3].PRES_CT_X_Point_1"));
             Assert.StartsWith("Parameters.Local_OfflineSensorRangeMax_1 = 1\n", host.Run("get Parameters.Local_OfflineSensorRangeMax_1").Replace("\r", ""));
+            Assert.StartsWith("Parameters.SILProof_SetPoint1_1 = 1\n", host.Run("get Parameters.SILProof_SetPoint1_1").Replace("\r", ""));
             host.Run("device Parameters.SP_Temperature1ProcessAlertHigh_1 100");
             host.Run("set Parameters.SU_Temperature_1 1002");
             Assert.StartsWith("Parameters.SP_Temperature1ProcessAlertHigh_1 = 212", host.Run("get Parameters.SP_Temperature1ProcessAlertHigh_1"));
