@@ -6,7 +6,7 @@ using CoDIA.Infrastructure.Logging;
 
 namespace ZenbeFen.Components.CoDIA.DeviceModel
 {
-    #region Menu-level dependencies (G11)
+    #region Menu-level dependencies
 
     /// <summary>
     /// The commissioning prompt ("The commissioning for this device has not yet taken place …", the
@@ -121,7 +121,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 
     #endregion
 
-    #region Menu-text dependencies on Parameters.LocalUserLevel (G12)
+    #region Menu-text dependencies on Parameters.LocalUserLevel
 
     /// <summary>
     /// Finish page of the offline commissioning: nothing states which text changes at which user

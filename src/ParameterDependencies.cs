@@ -213,10 +213,26 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
             }
         }
     }
-}
 
-namespace ZenbeFen.Components.CoDIA.DeviceModel
-{
+    /// <summary>
+    /// A copy that follows its device parameter (the first argument) and, beside it, the rules that its other
+    /// arguments name: the Clone sets and Local_LoopCurrentMode_1.
+    /// </summary>
+    public class MirrorDependency : ParameterDependency
+    {
+        public override void DoCalculate(CalcInfo calcInfo)
+        {
+            DataObjectBase source = _arguments.Length > 0 ? _arguments[0] : null;
+            calcInfo.CheckArgument(source);
+            if (source != null && source.GetType() == DataObject.GetType())
+            {
+                DataObject.SetFromText(Convert.ToString(source.RawValue, CultureInfo.InvariantCulture));
+                calcInfo.CheckAttribute(DataObject, "Value");
+            }
+            base.DoCalculate(calcInfo);
+        }
+    }
+
     /// <summary>
     /// Keeps a SIL-precondition copy aligned with its source parameter: a number is copied as a mirror copies it; a
     /// bit enumeration gets the bit of the source's entry (its *_SILPrecondition_BIT_ENUM16 list has one bit per
@@ -376,10 +392,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 
     /// <summary>The refresh of STD_AccessCode_1 when the software options or the user level change.</summary>
     public class STD_AccessCode_1_Refresh : ParameterDependency { }
-}
 
-namespace ZenbeFen.Components.CoDIA.DeviceModel
-{
     /// <summary>
     /// Burst variables 1 to 4 of a burst message: their help text names HART commands 9 and 33, so they apply only
     /// while the message's burst command (HBM_BurstCommand_N) is 9 or 33.
@@ -399,28 +412,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         protected override bool? IsActive()
         {
             return Value(_arguments.First(a => a.Name.StartsWith("HBM_BurstCommand_")).Name) == 33;
-        }
-    }
-}
-
-namespace ZenbeFen.Components.CoDIA.DeviceModel
-{
-    /// <summary>
-    /// A copy that follows its device parameter (the first argument) and, beside it, the rules that its other
-    /// arguments name: the Clone sets and Local_LoopCurrentMode_1.
-    /// </summary>
-    public class MirrorDependency : ParameterDependency
-    {
-        public override void DoCalculate(CalcInfo calcInfo)
-        {
-            DataObjectBase source = _arguments.Length > 0 ? _arguments[0] : null;
-            calcInfo.CheckArgument(source);
-            if (source != null && source.GetType() == DataObject.GetType())
-            {
-                DataObject.SetFromText(Convert.ToString(source.RawValue, CultureInfo.InvariantCulture));
-                calcInfo.CheckAttribute(DataObject, "Value");
-            }
-            base.DoCalculate(calcInfo);
         }
     }
 }
