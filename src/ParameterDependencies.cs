@@ -55,6 +55,12 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
             return item == null ? null : item.Label.ToString();
         }
 
+        /// <summary>The position in its list of the entry that a selector's value selects; -1 where none does.</summary>
+        public static int Position(DataObjectBase selector)
+        {
+            return selector.EnumeratedList.FindIndex(i => i.Value == Number(selector));
+        }
+
         /// <summary>
         /// The unit selector of the quantity that a dynamic-variable entry names: a label with "pressure" is a
         /// pressure, with "temperature" a temperature, "Scaled variable" the scaled variable; the others (current,
@@ -248,7 +254,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
                 base.DoCalculate(calcInfo);
                 return;
             }
-            int position = source.EnumeratedList.FindIndex(i => i.Value == DependencyValues.Number(source));
+            int position = DependencyValues.Position(source);
             DataObject.SetFromText(position < 0 ? "0" : (1UL << position).ToString(CultureInfo.InvariantCulture));
             calcInfo.CheckAttribute(DataObject, "Value");
         }
@@ -380,8 +386,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
             calcInfo.CheckArgument(role);
             if (role != null && role.EnumeratedList != null)
             {
-                int position = role.EnumeratedList.FindIndex(i => i.Value == DependencyValues.Number(role));
-                DataObject.SetFromText((position + 1).ToString(CultureInfo.InvariantCulture));
+                DataObject.SetFromText((DependencyValues.Position(role) + 1).ToString(CultureInfo.InvariantCulture));
                 calcInfo.CheckAttribute(DataObject, "Value");
             }
         }
