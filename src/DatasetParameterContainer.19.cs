@@ -206,7 +206,7 @@ public partial class DatasetParameterContainer : DataObjectContainerBase
         }
 
         /// <summary>
-        /// HP/LP swap. Changing it reads back nine dependent values, including the install offset
+        /// HP/LP swap. Changing it reads back ten dependent values, including the install offset
         /// and its limits, the alarm, range and simulated pressure bounds, and the SIL CRC.
         /// Anything else whose meaning flips with the inversion must be added to that list, or the
         /// tool will keep showing stale values.
@@ -236,6 +236,7 @@ public partial class DatasetParameterContainer : DataObjectContainerBase
                     "PRES_PressureAlarmValueMin_1",
                     "PRES_PressureRangeValueMax_1",
                     "PRES_PressureRangeValueMin_1",
+                    "PRES_PressureSimulatedValueMax_1",
                     "PRES_PressureSimulatedValueMin_1",
                     "SIL_CRCOperatorCurrent_1"}
                 ),
