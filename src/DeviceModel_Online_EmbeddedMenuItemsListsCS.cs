@@ -13,7 +13,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 
 
 
-    using System.Drawing;
+    using Color = System.Drawing.Color;
 
 
 

@@ -3,7 +3,7 @@ using CoDIA.Extension.EDDDataTypes.ListItem;
 using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
 using CoDIA.Infrastructure.Localization;
 using System;
-using System.Drawing;
+using Color = System.Drawing.Color;
 
 namespace ZenbeFen.Components.CoDIA.DeviceModel
 {

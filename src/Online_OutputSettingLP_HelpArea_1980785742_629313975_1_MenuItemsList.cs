@@ -16,7 +16,7 @@ using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
 using CoDIA.Infrastructure.Localization;
 namespace ZenbeFen.Components.CoDIA.DeviceModel {
 	using System;
-	using System.Drawing;
+	using Color = System.Drawing.Color;
 
 
 	/// <summary>

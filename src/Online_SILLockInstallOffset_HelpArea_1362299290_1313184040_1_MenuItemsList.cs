@@ -1,5 +1,5 @@
 using System;
-using System.Drawing;
+using Color = System.Drawing.Color;
 using CoDIA.Extension.EDDDataTypes;
 using CoDIA.Extension.EDDDataTypes.EDDDataTypes;
 using CoDIA.Extension.EDDDataTypes.ListItem;

@@ -1,4 +1,4 @@
-using System.Drawing;
+using Color = System.Drawing.Color;
 using CoDIA.Extension.EDDDataTypes;
 using CoDIA.Extension.EDDDataTypes.EDDDataTypes;
 using CoDIA.Extension.EDDDataTypes.ListItem;

@@ -4,7 +4,7 @@ using CoDIA.Infrastructure.Localization;
 using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
 namespace ZenbeFen.Components.CoDIA.DeviceModel {
     using System;
-    using System.Drawing;
+    using Color = System.Drawing.Color;
     /// <summary>
     /// Builds the help area of the sensor calibration menu as fixed, index-addressed items. The
     /// array slots map one to one to display order.
