@@ -7,7 +7,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 	/// </summary>
 	[global::System.Serializable()]
 	[global::CoDIA.Extension.Frameworks.EDDDataObjects.SupportedCDC(global::CoDIA.Extension.Frameworks.EDDDataObjects.SpecificationReleaseVersion.CDC6_0)]
-	[global::CoDIA.Extension.Attributes.FactorySupplier("Zenbefen.Components.CoDIA.DeviceModel.EDDMenuItemsListProviderFactory")]
+	[global::CoDIA.Extension.Attributes.FactorySupplier("ZenbeFen.Components.CoDIA.DeviceModel.EDDMenuItemsListProviderFactory")]
 	[global::CoDIA.Extension.Frameworks.DeviceApplicationModules.DataModuleParameters(typeof(global::CoDIA.Extension.Frameworks.DeviceApplicationModules.DataObjectContainerParameter))]
 	[global::CoDIA.Extension.Frameworks.DeviceApplicationModules.DataModuleParameterDetails(Description="Provides a reference menu on which another menu can base its design.", ParameterName="MenuItemsListProvider", Required=false)]
 	[global::CoDIA.Extension.Frameworks.EDDDataObjects.EDDMenuItemsListProviderVersionInfo(1, 1)]
