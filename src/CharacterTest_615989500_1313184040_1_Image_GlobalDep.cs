@@ -24,24 +24,24 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 			Log.Debug(this, "Dependency:IsSWOptionSILEnabledAndNotWHG started to change image path of page CharacterTest_615989500_1313184040_1");
 			// At most one of the four branches applies. For example, 16 alone selects the WHG
 			// logo.
-			if ((((U32DataObject)_swOptionEnabledOverview).Value & 16U) != 16U && (((U32DataObject)_swOptionEnabledOverview).Value & 8U) == 8U)
+			if ((_swOptionEnabledOverview.Value & 16U) != 16U && (_swOptionEnabledOverview.Value & 8U) == 8U)
 			{
 				_image.Path=new LocalizedImageValue("ImageResources", "Medium_SIL_Logo.svg");
 			}
 			Log.Debug(this, "Dependency:IsSWOptionSILAndWHGEnabled started to change image path of page CharacterTest_615989500_1313184040_1");
-			if ((((U32DataObject)_swOptionEnabledOverview).Value & 8U) == 8U && (((U32DataObject)_swOptionEnabledOverview).Value & 16U) == 16U)
+			if ((_swOptionEnabledOverview.Value & 8U) == 8U && (_swOptionEnabledOverview.Value & 16U) == 16U)
 			{
 				_image.Path=new LocalizedImageValue("ImageResources", "Medium_WHG_SIL_Logo.svg");
 			}
 			Log.Debug(this, "Dependency:IsSWOptionWHGEnabledAndNotSIL started to change image path of page CharacterTest_615989500_1313184040_1");
-			if ((((U32DataObject)_swOptionEnabledOverview).Value & 8U) != 8U && (((U32DataObject)_swOptionEnabledOverview).Value & 16U) == 16U)
+			if ((_swOptionEnabledOverview.Value & 8U) != 8U && (_swOptionEnabledOverview.Value & 16U) == 16U)
 			{
 				_image.Path=new LocalizedImageValue("ImageResources", "Medium_WHG_Logo.svg");
 			}
 			Log.Debug(this, "Dependency:IsSWOptionHBEnabledAndNotSILAndNotWHG started to change image path of page CharacterTest_615989500_1313184040_1");
 			// With bits 8, 16 and 32 all clear, no branch applies and Path keeps its previous
 			// value.
-			if ((((U32DataObject)_swOptionEnabledOverview).Value & 8U) != 8U && (((U32DataObject)_swOptionEnabledOverview).Value & 16U) != 16U && (((U32DataObject)_swOptionActiveOverview).Value & 32U) == 32U)
+			if ((_swOptionEnabledOverview.Value & 8U) != 8U && (_swOptionEnabledOverview.Value & 16U) != 16U && (_swOptionActiveOverview.Value & 32U) == 32U)
 			{
 				_image.Path=new LocalizedImageValue("ImageResources", "Medium_Heartbeat_small_.svg");
 			}
