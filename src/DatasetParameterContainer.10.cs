@@ -35,7 +35,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 		/// </summary>
 		private static DataObjectDecoratorAttributeBase[] HO_Message_1_Attrs() {
 			return new DataObjectDecoratorAttributeBase[] {
-				new CommunicationConfigHARTAttribute((short)0x00db),
+				new CommunicationConfigHARTAttribute(0x00db),
 				new ConstantHelpLinkAttribute("HO_Message_1_1.html"),
 				new ConstantStringDefaultAttribute("5X                              "),
 				new ConstantStringValidationRegexAttribute("^[A-Z0-9\"^ _!@\\\\#$%&'()*+,-./;:<=>?\\[\\]]{0,32}$"),
@@ -56,7 +56,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 		/// </summary>
 		private static DataObjectDecoratorAttributeBase[] HO_QvAssign_1_Attrs() {
 			return new DataObjectDecoratorAttributeBase[] {
-				new CommunicationConfigHARTAttribute((short)0x00e1),
+				new CommunicationConfigHARTAttribute(0x00e1),
 				new ConstantHelpLinkAttribute(""),
 				new ConstantRangeAttribute((byte)0, (byte)255),
 				new ConstraintAttribute(typeof(U8MinMaxRule)),
@@ -74,7 +74,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 		private static DataObjectDecoratorAttributeBase[] HO_RevDevice_1_Attrs() {
 			return new DataObjectDecoratorAttributeBase[] {
 				new DeviceReadableWritableAttribute(true, false, false),
-				new CommunicationConfigHARTAttribute((short)0x00e3),
+				new CommunicationConfigHARTAttribute(0x00e3),
 				new ConstantHelpLinkAttribute("HO_RevDevice_1_1.html"),
 				new ConstantU8DefaultAttribute((byte)1),
 				new ConstantEDDEditFormatAttribute("#x"),
@@ -94,7 +94,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 			return new DataObjectDecoratorAttributeBase[] {
 				new NotPersistentAttribute(),
 				new DeviceReadableWritableAttribute(true, false, false),
-				new CommunicationConfigHARTAttribute((short)0x0233),
+				new CommunicationConfigHARTAttribute(0x0233),
 				new ConstantHelpLinkAttribute(""),
 				new ConstantU16DefaultAttribute(0x8054),
 				new ConstantEDDEnumeratedListAttribute(enabledisable_enum16_list),
@@ -112,7 +112,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 			return new DataObjectDecoratorAttributeBase[] {
 				new NotPersistentAttribute(),
 				new DeviceReadableWritableAttribute(true, false, false),
-				new CommunicationConfigHARTAttribute((short)0x0221),
+				new CommunicationConfigHARTAttribute(0x0221),
 				new ConstantHelpLinkAttribute(""),
 				new ConstantU16DefaultAttribute(0x8189),
 				new ConstantEDDEnumeratedListAttribute(verificationresult_enum16_list),
@@ -150,7 +150,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 			return new DataObjectDecoratorAttributeBase[] {
 				new NotPersistentAttribute(),
 				new DeviceReadableWritableAttribute(true, false, false),
-				new CommunicationConfigHARTAttribute((short)0x0227),
+				new CommunicationConfigHARTAttribute(0x0227),
 				new NotVisibleAttribute(),
 				new ConstantHelpLinkAttribute(""),
 				new ConstantU16DefaultAttribute(0x8189),
@@ -172,7 +172,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 			return new DataObjectDecoratorAttributeBase[] {
 				new NotPersistentAttribute(),
 				new DeviceReadableWritableAttribute(true, false, false),
-				new CommunicationConfigHARTAttribute((short)0x0234),
+				new CommunicationConfigHARTAttribute(0x0234),
 				new ConstantHelpLinkAttribute(""),
 				new ConstantU16DefaultAttribute(0x8054),
 				new ConstantEDDEnumeratedListAttribute(enabledisable_enum16_list),

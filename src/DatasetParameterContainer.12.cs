@@ -80,7 +80,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 			return new DataObjectDecoratorAttributeBase[]{ 
 			 new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NotPersistentAttribute(), 
 			 new global::CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(((bool)true), ((bool)false), ((bool)false)), 
-			 new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.HART.Attributes.CommunicationConfigHARTAttribute(((short)166)), 
+			 new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.HART.Attributes.CommunicationConfigHARTAttribute(166), 
 			 new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.NotVisibleAttribute(), 
 			 new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantHelpLinkAttribute(""), 
 			 new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.ConstraintAttribute(typeof(global::CoDIA.Extension.Frameworks.DataObjects.Rules.U16MinMaxRule)), 
@@ -103,7 +103,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 			return new DataObjectDecoratorAttributeBase[]{ 
 			 new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NotPersistentAttribute(), 
 			 new global::CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(((bool)true), ((bool)false), ((bool)false)), 
-			 new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.HART.Attributes.CommunicationConfigHARTAttribute(((short)151)), 
+			 new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.HART.Attributes.CommunicationConfigHARTAttribute(151), 
 			 new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.NotVisibleAttribute(), 
 			 new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantHelpLinkAttribute(""), 
 			 new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.ConstraintAttribute(typeof(global::CoDIA.Extension.Frameworks.DataObjects.Rules.U32MinMaxRule)), 
@@ -128,7 +128,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 			return new DataObjectDecoratorAttributeBase[]{ 
 			 new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NotPersistentAttribute(), 
 			 new global::CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(((bool)true), ((bool)false), ((bool)false)), 
-			 new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.HART.Attributes.CommunicationConfigHARTAttribute(((short)165)), 
+			 new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.HART.Attributes.CommunicationConfigHARTAttribute(165), 
 			 new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantHelpLinkAttribute(""), 
 			 new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantU8DefaultAttribute(((byte)1)), 
 			 new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.ConstraintAttribute(typeof(global::CoDIA.Extension.Frameworks.DataObjects.Rules.U8MinMaxRule)), 
@@ -147,7 +147,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 			// user level spans 3 to 4.
 			return new DataObjectDecoratorAttributeBase[]{ 
 			 new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NotPersistentAttribute(), 
-			 new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.HART.Attributes.CommunicationConfigHARTAttribute(((short)157)), 
+			 new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.HART.Attributes.CommunicationConfigHARTAttribute(157), 
 			 new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.NotVisibleAttribute(), 
 			 new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantHelpLinkAttribute(""), 
 			 new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantStringDefaultAttribute("AAFFFFAAFFF     "), 
@@ -171,7 +171,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 			// number, and shares its 3 to 4 user-level range.
 			return new DataObjectDecoratorAttributeBase[]{ 
 			 new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NotPersistentAttribute(), 
-			 new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.HART.Attributes.CommunicationConfigHARTAttribute(((short)153)), 
+			 new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.HART.Attributes.CommunicationConfigHARTAttribute(153), 
 			 new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.NotVisibleAttribute(), 
 			 new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantHelpLinkAttribute(""), 
 			 new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantStringDefaultAttribute("- none -        "), 
@@ -197,7 +197,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 			// same way.
 			return new DataObjectDecoratorAttributeBase[]{ 
 			 new global::CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(((bool)true), ((bool)false), ((bool)false)), 
-			 new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.HART.Attributes.CommunicationConfigHARTAttribute(((short)167)), 
+			 new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.HART.Attributes.CommunicationConfigHARTAttribute(167), 
 			 new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantHelpLinkAttribute("MDI_ChecksumPS_1_1.html"), 
 			 new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDEditFormatAttribute("#x"), 
 			 new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDDisplayFormatAttribute("#x"), 
@@ -218,7 +218,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 			return new DataObjectDecoratorAttributeBase[]{ 
 			 new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NotPersistentAttribute(), 
 			 new global::CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(((bool)true), ((bool)false), ((bool)false)), 
-			 new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.HART.Attributes.CommunicationConfigHARTAttribute(((short)166), ((byte)1)), 
+			 new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.HART.Attributes.CommunicationConfigHARTAttribute(166, 1), 
 			 new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.NotVisibleAttribute(), 
 			 new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantHelpLinkAttribute(""), 
 			 new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.ConstraintAttribute(typeof(global::CoDIA.Extension.Frameworks.DataObjects.Rules.U16MinMaxRule)), 
@@ -240,7 +240,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 			return new DataObjectDecoratorAttributeBase[]{ 
 			 new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NotPersistentAttribute(), 
 			 new global::CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(((bool)true), ((bool)false), ((bool)false)), 
-			 new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.HART.Attributes.CommunicationConfigHARTAttribute(((short)151), ((byte)1)), 
+			 new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.HART.Attributes.CommunicationConfigHARTAttribute(151, 1), 
 			 new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.NotVisibleAttribute(), 
 			 new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantHelpLinkAttribute(""), 
 			 new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.ConstraintAttribute(typeof(global::CoDIA.Extension.Frameworks.DataObjects.Rules.U32MinMaxRule)), 
@@ -264,7 +264,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 			return new DataObjectDecoratorAttributeBase[]{ 
 			 new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NotPersistentAttribute(), 
 			 new global::CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(((bool)true), ((bool)false), ((bool)false)), 
-			 new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.HART.Attributes.CommunicationConfigHARTAttribute(((short)165), ((byte)1)), 
+			 new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.HART.Attributes.CommunicationConfigHARTAttribute(165, 1), 
 			 new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantHelpLinkAttribute(""), 
 			 new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantU8DefaultAttribute(((byte)1)), 
 			 new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.ConstraintAttribute(typeof(global::CoDIA.Extension.Frameworks.DataObjects.Rules.U8MinMaxRule)), 
@@ -283,7 +283,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 			// ids here would merge the two entries.
 			return new DataObjectDecoratorAttributeBase[]{ 
 			 new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NotPersistentAttribute(), 
-			 new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.HART.Attributes.CommunicationConfigHARTAttribute(((short)157), ((byte)1)), 
+			 new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.HART.Attributes.CommunicationConfigHARTAttribute(157, 1), 
 			 new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.NotVisibleAttribute(), 
 			 new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantHelpLinkAttribute(""), 
 			 new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantStringDefaultAttribute("AAFFFFAAFFF     "), 
@@ -307,7 +307,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 			// hardware entries together so both modules accept the same text.
 			return new DataObjectDecoratorAttributeBase[]{ 
 			 new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NotPersistentAttribute(), 
-			 new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.HART.Attributes.CommunicationConfigHARTAttribute(((short)153), ((byte)1)), 
+			 new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.HART.Attributes.CommunicationConfigHARTAttribute(153, 1), 
 			 new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.NotVisibleAttribute(), 
 			 new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantHelpLinkAttribute(""), 
 			 new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantStringDefaultAttribute("- none -        "), 
@@ -331,7 +331,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 			// method name when copying entries.
 			return new DataObjectDecoratorAttributeBase[]{ 
 			 new global::CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(((bool)true), ((bool)false), ((bool)false)), 
-			 new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.HART.Attributes.CommunicationConfigHARTAttribute(((short)167), ((byte)1)), 
+			 new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.HART.Attributes.CommunicationConfigHARTAttribute(167, 1), 
 			 new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantHelpLinkAttribute("MDI_ChecksumPS_2_1.html"), 
 			 new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDEditFormatAttribute("#x"), 
 			 new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDDisplayFormatAttribute("#x"), 

@@ -108,7 +108,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 				// Transfer function for the scaled variable; its U16 default 0x819F must be one of
 				// the entries in scaledvariabletransferfunction_enum16_list, because the enum
 				// validation rule rejects any value that is not on the list.
-				return new DataObjectDecoratorAttributeBase[]{ new CommunicationConfigHARTAttribute((short)0x0192), //    402 - SubindexHART - 0x0192
+				return new DataObjectDecoratorAttributeBase[]{ new CommunicationConfigHARTAttribute(0x0192), //    402 - SubindexHART - 0x0192
 					new ConstantHelpLinkAttribute(@"PRES_ScaledVariableTrfFunction_1_1.html"), //HelpLinkAttribute
 					new ConstantU16DefaultAttribute((ushort)0x819F), //UInt16DefaultAttribute
 					new DynamicEDDEnumeratedListAttribute(scaledvariabletransferfunction_enum16_list), // EnumeratedListAttribute
@@ -136,7 +136,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 				// The cutoff is meaningful only for certain transfer functions and PV selections,
 				// which is why it depends on those values; after a write, the operator current
 				// value from SIL is refreshed.
-				return new DataObjectDecoratorAttributeBase[]{ new CommunicationConfigHARTAttribute((short)0x01c8), //    456 - SubindexHART - 0x01c8
+				return new DataObjectDecoratorAttributeBase[]{ new CommunicationConfigHARTAttribute(0x01c8), //    456 - SubindexHART - 0x01c8
 					new NotVisibleAttribute(), //NotVisibleAttribute
 					new ConstantHelpLinkAttribute(@"PRES_PressureLowCut_1_1.html"), //HelpLinkAttribute
 					new ConstantFloatDefaultAttribute((float)5.000000), //FloatDefaultAttribute
@@ -169,7 +169,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 			{
 				// The default of 0 together with the default of 500 for point 2 means that, out of
 				// the box, the characteristic runs from 0 to 500 in the current pressure unit.
-				return new DataObjectDecoratorAttributeBase[]{ new CommunicationConfigHARTAttribute((short)0x0195), //    405 - SubindexHART - 0x0195
+				return new DataObjectDecoratorAttributeBase[]{ new CommunicationConfigHARTAttribute(0x0195), //    405 - SubindexHART - 0x0195
 					new NotVisibleAttribute(), //NotVisibleAttribute
 					new ConstantHelpLinkAttribute(@"PRES_ScaledVariablePoint_1_X_1_1.html"), //HelpLinkAttribute
 					new DynamicFloatDefaultAttribute(0), //FloatDefaultAttribute
@@ -206,7 +206,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 				// The empty help link means this limit has no help page.
 				return new DataObjectDecoratorAttributeBase[]{ new NotPersistentAttribute(),
 					new DeviceReadableWritableAttribute(true, false, false),
-					new CommunicationConfigHARTAttribute((short)0x01b6), //    438 - SubindexHART - 0x01b6
+					new CommunicationConfigHARTAttribute(0x01b6), //    438 - SubindexHART - 0x01b6
 					new NotVisibleAttribute(), //NotVisibleAttribute
 					new ConstantHelpLinkAttribute(@""), //HelpLinkAttribute
 					new DynamicFloatDefaultAttribute(0), //FloatDefaultAttribute
@@ -231,7 +231,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 			{
 				// This refresh has no delay value, unlike the others here, which wait 5000 ms or
 				// 2000 ms before re-reading.
-				return new DataObjectDecoratorAttributeBase[]{ new CommunicationConfigHARTAttribute((short)0x01be), //    446 - SubindexHART - 0x01be
+				return new DataObjectDecoratorAttributeBase[]{ new CommunicationConfigHARTAttribute(0x01be), //    446 - SubindexHART - 0x01be
 					new ConstantHelpLinkAttribute(@"PRES_ScaledVariableProcessAlert_1_1.html"), //HelpLinkAttribute
 					new ConstantU16DefaultAttribute((ushort)0x80EC), //UInt16DefaultAttribute
 					new ConstantEDDEnumeratedListAttribute(offon_enum16_list), // EnumeratedListAttribute
@@ -255,7 +255,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 			/// </summary>
 			private static DataObjectDecoratorAttributeBase[] PRES_PressureProcessAlertHigh_1_Attrs()
 			{
-				return new DataObjectDecoratorAttributeBase[]{ new CommunicationConfigHARTAttribute((short)0x01d6), //    470 - SubindexHART - 0x01d6
+				return new DataObjectDecoratorAttributeBase[]{ new CommunicationConfigHARTAttribute(0x01d6), //    470 - SubindexHART - 0x01d6
 					new NotVisibleAttribute(), //NotVisibleAttribute
 					new ConstantHelpLinkAttribute(@"PRES_PressureProcessAlertHigh_1_1.html"), //HelpLinkAttribute
 					new DynamicFloatDefaultAttribute((float)500.000000), //FloatDefaultAttribute
@@ -291,7 +291,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 				// A refresh 5000 ms after the change keeps both SIL proof snapshots in step with
 				// the live pressure.
 				return new DataObjectDecoratorAttributeBase[]{ new DeviceReadableWritableAttribute(true, false, false),
-					new CommunicationConfigHARTAttribute((short)0x01bb, true), //    443 - SubindexHART - 0x01bb
+					new CommunicationConfigHARTAttribute(0x01bb, true), //    443 - SubindexHART - 0x01bb
 					new ConstantHelpLinkAttribute(@"PRES_PressureAfterDamping_1_1.html"), //HelpLinkAttribute
 					new DynamicFloatDefaultAttribute(0), //FloatDefaultAttribute
 					new DynamicEDDEditDisplayFormatAttribute("6.0f"), // FloatEditDisplayFormatAttribute
@@ -327,7 +327,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 			/// </summary>
 			private static DataObjectDecoratorAttributeBase[] PRES_PressureLowerRangeValue_1_Attrs()
 			{
-				return new DataObjectDecoratorAttributeBase[]{ new CommunicationConfigHARTAttribute((short)0x0170), //    368 - SubindexHART - 0x0170
+				return new DataObjectDecoratorAttributeBase[]{ new CommunicationConfigHARTAttribute(0x0170), //    368 - SubindexHART - 0x0170
 					new ConstantHelpLinkAttribute(@""), //HelpLinkAttribute
 					new DynamicFloatDefaultAttribute((float)0.000000), //FloatDefaultAttribute
 					new DynamicRangeAttribute(float.MinValue, float.MaxValue), // RangeAttribute
@@ -364,7 +364,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 				return new DataObjectDecoratorAttributeBase[]{ new NotPersistentAttribute(),
 					new DeviceReadableWritableAttribute(true, false, false),
 					new NotPrintableAttribute(), // IsPrintableAttribute
-					new CommunicationConfigHARTAttribute((short)0x01ce), //    462 - SubindexHART - 0x01ce
+					new CommunicationConfigHARTAttribute(0x01ce), //    462 - SubindexHART - 0x01ce
 					new ConstantHelpLinkAttribute(@""), //HelpLinkAttribute
 					new DynamicFloatDefaultAttribute((float)3.000000E+36), //FloatDefaultAttribute
 					new DynamicEDDEditDisplayFormatAttribute("6.0f"), // FloatEditDisplayFormatAttribute

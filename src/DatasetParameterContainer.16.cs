@@ -54,7 +54,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
             // calibration commands and its local copy are refreshed with a 5000 interval. A second
             // dependency ties it to the lower output range value and the scaled variable unit.
             return ( new DataObjectDecoratorAttributeBase[] {
-                new CommunicationConfigHARTAttribute((short) 403),
+                new CommunicationConfigHARTAttribute(403),
                 new NotVisibleAttribute(),
                 new ConstantHelpLinkAttribute("PRES_ScaledVariablePoint_1_Y_1_1.html"),
                 new DynamicFloatDefaultAttribute(0),
@@ -89,7 +89,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
             // including the automatic decimal-place switch.
             return ( new DataObjectDecoratorAttributeBase[] {
                 new NotPersistentAttribute(),
-                new CommunicationConfigHARTAttribute((short) 364),
+                new CommunicationConfigHARTAttribute(364),
                 new NotVisibleAttribute(),
                 new ConstantHelpLinkAttribute("PRES_PressureSimulatedValue_1_1.html"),
                 new DynamicFloatDefaultAttribute(0),
@@ -119,7 +119,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
             // initial state. A change to this value refreshes the current, previous and separated
             // condition parameters with a 5000 interval.
             return ( new DataObjectDecoratorAttributeBase[] {
-                new CommunicationConfigHARTAttribute((short) 469),
+                new CommunicationConfigHARTAttribute(469),
                 new NotVisibleAttribute(),
                 new ConstantHelpLinkAttribute(""),
                 new ConstantU16DefaultAttribute(192),
@@ -152,7 +152,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
             // that both operations bring the same view up to date.
             return ( new DataObjectDecoratorAttributeBase[] {
                 new NotPersistentAttribute(),
-                new CommunicationConfigHARTAttribute((short) 457),
+                new CommunicationConfigHARTAttribute(457),
                 new ConstantHelpLinkAttribute("PRES_SpanWetCalibration_1_1.html"),
                 new ConstantU8DefaultAttribute(0),
                 new ConstantEDDEnumeratedListAttribute(spanwetcalibration_enum8_list),
@@ -184,7 +184,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
             return ( new DataObjectDecoratorAttributeBase[] {
                 new NotPersistentAttribute(),
                 new DeviceReadableWritableAttribute( true,  false,  false),
-                new CommunicationConfigHARTAttribute((short) 439),
+                new CommunicationConfigHARTAttribute(439),
                 new NotVisibleAttribute(),
                 new ConstantHelpLinkAttribute(""),
                 new DynamicFloatDefaultAttribute(0),
@@ -212,7 +212,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
             // max parameters. It is gated by the pressure process alert selector and the locking
             // state, and it belongs to dataset 1 for up/download.
             return ( new DataObjectDecoratorAttributeBase[] {
-                new CommunicationConfigHARTAttribute((short) 440),
+                new CommunicationConfigHARTAttribute(440),
                 new NotVisibleAttribute(),
                 new ConstantHelpLinkAttribute("PRES_PressureProcessAlertLow_1_1.html"),
                 new DynamicFloatDefaultAttribute(0),
@@ -247,7 +247,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
                 new NotPersistentAttribute(),
                 new DeviceReadableWritableAttribute( true,  false,  false),
                 new NotPrintableAttribute(),
-                new CommunicationConfigHARTAttribute((short) 464),
+                new CommunicationConfigHARTAttribute(464),
                 new ConstantHelpLinkAttribute(""),
                 new DynamicFloatDefaultAttribute(-3e36f),
                 new DynamicEDDEditDisplayFormatAttribute("6.0f"),
@@ -275,7 +275,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
             // rather than 5000, and it updates the two install-offset limits. Those limits are
             // expected to follow the URV, so a change here must keep that refresh list in place.
             return ( new DataObjectDecoratorAttributeBase[] {
-                new CommunicationConfigHARTAttribute((short) 367),
+                new CommunicationConfigHARTAttribute(367),
                 new ConstantHelpLinkAttribute(""),
                 new DynamicFloatDefaultAttribute(500f),
                 new DynamicRangeAttribute(float.MinValue, float.MaxValue),
@@ -307,7 +307,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
             // pressure process alert selector and is valid from user level 1.
             return ( new DataObjectDecoratorAttributeBase[] {
                 new DeviceReadableWritableAttribute( true,  false,  false),
-                new CommunicationConfigHARTAttribute((short) 507, true),
+                new CommunicationConfigHARTAttribute(507, true),
                 new NotVisibleAttribute(),
                 new ConstantHelpLinkAttribute("PRES_PressureProcessOverCounter_1_1.html"),
                 new ConstraintAttribute(typeof(U16MinMaxRule)),
@@ -333,7 +333,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
             // variable transfer function.
             return ( new DataObjectDecoratorAttributeBase[] {
                 new NotPersistentAttribute(),
-                new CommunicationConfigHARTAttribute((short) 506),
+                new CommunicationConfigHARTAttribute(506),
                 new NotVisibleAttribute(),
                 new ConstantHelpLinkAttribute(""),
                 new ConstantU8DefaultAttribute(22),
@@ -363,7 +363,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
             // together. Otherwise one operation will leave values stale that the other updates.
             return ( new DataObjectDecoratorAttributeBase[] {
                 new NotPersistentAttribute(),
-                new CommunicationConfigHARTAttribute((short) 442),
+                new CommunicationConfigHARTAttribute(442),
                 new ConstantHelpLinkAttribute("PRES_ZeroWetCalibration_1_1.html"),
                 new ConstantU8DefaultAttribute(0),
                 new ConstantEDDEnumeratedListAttribute(zerowetcalibration_enum8_list),
@@ -395,7 +395,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
                 new NotPersistentAttribute(),
                 new DeviceReadableWritableAttribute( true,  false,  false),
                 new NotPrintableAttribute(),
-                new CommunicationConfigHARTAttribute((short) 461),
+                new CommunicationConfigHARTAttribute(461),
                 new ConstantHelpLinkAttribute(""),
                 new DynamicFloatDefaultAttribute(3e36f),
                 new DynamicEDDEditDisplayFormatAttribute("6.0f"),
@@ -424,7 +424,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
             // depends on. Unit and decimal places come from the scaled variable settings, not from
             // the pressure settings.
             return ( new DataObjectDecoratorAttributeBase[] {
-                new CommunicationConfigHARTAttribute((short) 473),
+                new CommunicationConfigHARTAttribute(473),
                 new NotVisibleAttribute(),
                 new ConstantHelpLinkAttribute("PRES_ScaledVariableProcessAlertHigh_1_1.html"),
                 new DynamicFloatDefaultAttribute(100),

@@ -37,7 +37,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 			// shown value depends on the lock must be added to this list, or it stays stale.
 			return new DataObjectDecoratorAttributeBase[] {
 				new NotPersistentAttribute(),
-				new CommunicationConfigHARTAttribute((short)95),
+				new CommunicationConfigHARTAttribute(95),
 				new ConstantHelpLinkAttribute("STD_SetWriteProtection_1_1.html"),
 				new ConstantRangeAttribute((ushort)0, (ushort)65535),
 				new ConstraintAttribute(typeof(U16MinMaxRule)),
@@ -60,7 +60,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 			return new DataObjectDecoratorAttributeBase[] {
 				new NotPersistentAttribute(),
 				new NotPrintableAttribute(),
-				new CommunicationConfigHARTAttribute((short)121),
+				new CommunicationConfigHARTAttribute(121),
 				new ConstantHelpLinkAttribute(""),
 				new ConstantStringDefaultAttribute(@"Deltabar        "),
 				new ConstantStringValidationRegexAttribute("^[\\u0020-\\u007E \\u00A1-\\u00FF]{0,16}$"),
@@ -83,7 +83,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 			// name is added to one copy, the other copies should change with it.
 			return new DataObjectDecoratorAttributeBase[] {
 				new NotPersistentAttribute(),
-				new CommunicationConfigHARTAttribute((short)132),
+				new CommunicationConfigHARTAttribute(132),
 				new NotVisibleAttribute(),
 				new ConstantHelpLinkAttribute("STD_PasswordEnterOld_1_1.html"),
 				new ConstantStringDefaultAttribute(@"                "),
@@ -107,7 +107,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 		{
 			return new DataObjectDecoratorAttributeBase[] {
 				new DeviceReadableWritableAttribute(true, false, false),
-				new CommunicationConfigHARTAttribute((short)108),
+				new CommunicationConfigHARTAttribute(108),
 				new ConstantHelpLinkAttribute(""),
 				new ConstantU16DefaultAttribute((ushort)5),
 				new ConstantUnitAttribute("DeviceModelResources", "Second_s", "83695849-467b-4e44-725a-468777191f2a", @"s", @"UNIT"),
@@ -125,7 +125,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 		private static DataObjectDecoratorAttributeBase[] STD_ENPDeviceOrderCodeAPS1_1_Attrs()
 		{
 			return new DataObjectDecoratorAttributeBase[] {
-				new CommunicationConfigHARTAttribute((short)102),
+				new CommunicationConfigHARTAttribute(102),
 				new ConstantHelpLinkAttribute("STD_ENPDeviceOrderCodeAPS1_1_1.html"),
 				new ConstantStringDefaultAttribute(@"--------------------"),
 				new ConstantStringValidationRegexAttribute("^[\\u0020-\\u007E \\u00A1-\\u00FF]{0,20}$"),
@@ -148,7 +148,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 		{
 			return new DataObjectDecoratorAttributeBase[] {
 				new NotPersistentAttribute(),
-				new CommunicationConfigHARTAttribute((short)133),
+				new CommunicationConfigHARTAttribute(133),
 				new ConstantHelpLinkAttribute("STD_PasswordDefine_1_1.html"),
 				new ConstantStringDefaultAttribute(@"                "),
 				new ConstantStringValidationRegexAttribute(@"^[a-z A-Z 0-9 s]{4,16}$"),
@@ -171,7 +171,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 		{
 			return new DataObjectDecoratorAttributeBase[] {
 				new NotPersistentAttribute(),
-				new CommunicationConfigHARTAttribute((short)136),
+				new CommunicationConfigHARTAttribute(136),
 				new NotVisibleAttribute(),
 				new ConstantHelpLinkAttribute("STD_PasswordEnterRecovery_1_1.html"),
 				new ConstantStringDefaultAttribute(@"                "),
@@ -195,7 +195,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 			return new DataObjectDecoratorAttributeBase[] {
 				new NotPersistentAttribute(),
 				new NotPrintableAttribute(),
-				new CommunicationConfigHARTAttribute((short)124),
+				new CommunicationConfigHARTAttribute(124),
 				new ConstantHelpLinkAttribute(""),
 				new ConstantU16DefaultAttribute((ushort)4577),
 				new ConstantRangeAttribute((ushort)0, (ushort)65535),
@@ -212,7 +212,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 		private static DataObjectDecoratorAttributeBase[] STD_ManufacturerName_1_Attrs()
 		{
 			return new DataObjectDecoratorAttributeBase[] {
-				new CommunicationConfigHARTAttribute((short)78),
+				new CommunicationConfigHARTAttribute(78),
 				new ConstantHelpLinkAttribute("STD_ManufacturerName_1_1.html"),
 				new ConstantStringDefaultAttribute(@"Landezo+Dradalio                  "),
 				new ConstantStringValidationRegexAttribute("^[\\u0020-\\u007E \\u00A1-\\u00FF]{0,32}$"),
@@ -235,7 +235,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 		private static DataObjectDecoratorAttributeBase[] STD_UserLevelDesired_1_Attrs()
 		{
 			return new DataObjectDecoratorAttributeBase[] {
-				new CommunicationConfigHARTAttribute((short)137),
+				new CommunicationConfigHARTAttribute(137),
 				new ConstantHelpLinkAttribute(""),
 				new ConstantU16DefaultAttribute((ushort)33014),
 				new DynamicEDDEnumeratedListAttribute(userleveldesired_enum16_list),
@@ -260,7 +260,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 			// Listed with dataset affinity 1 under the up/download dataset key, as is
 			// STD_HardwareVersion_1.
 			return new DataObjectDecoratorAttributeBase[] {
-				new CommunicationConfigHARTAttribute((short)119, true),
+				new CommunicationConfigHARTAttribute(119, true),
 				new ConstantHelpLinkAttribute(""),
 				new ConstantU32DefaultAttribute((uint)0L),
 				new ConstantEDDBitEnumeratedListAttribute(messageflag_bit_enum32_list),
@@ -282,7 +282,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 		{
 			return new DataObjectDecoratorAttributeBase[] {
 				new DeviceReadableWritableAttribute(true, false, false),
-				new CommunicationConfigHARTAttribute((short)79),
+				new CommunicationConfigHARTAttribute(79),
 				new ConstantHelpLinkAttribute("STD_ENPDeviceFirmwareRevision_1_1.html"),
 				new ConstantStringDefaultAttribute(@"01.00   "),
 				new ConstantStringValidationRegexAttribute("^[\\u0020-\\u007E \\u00A1-\\u00FF]{0,8}$"),
@@ -302,7 +302,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 		private static DataObjectDecoratorAttributeBase[] STD_HardwareVersion_1_Attrs()
 		{
 			return new DataObjectDecoratorAttributeBase[] {
-				new CommunicationConfigHARTAttribute((short)115),
+				new CommunicationConfigHARTAttribute(115),
 				new ConstantHelpLinkAttribute("STD_HardwareVersion_1_1.html"),
 				new ConstantStringDefaultAttribute(@"01.00.00        "),
 				new ConstantStringValidationRegexAttribute("^[\\u0020-\\u007E \\u00A1-\\u00FF]{0,16}$"),

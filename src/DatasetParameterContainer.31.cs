@@ -30,7 +30,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
             // and are not device parameters.
             return new global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] {
                     // Framework handled
-                    new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.HART.Attributes.CommunicationConfigHARTAttribute((System.Int16)257),
+                    new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.HART.Attributes.CommunicationConfigHARTAttribute(257),
 
                     // Data handled
                     new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantHelpLinkAttribute(@"SU_ScaledVariableUnit_1_1.html"), 
@@ -109,7 +109,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
             // neither list.
             return new global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] {
                     // Framework handled
-                    new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.HART.Attributes.CommunicationConfigHARTAttribute((System.Int16)254),
+                    new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.HART.Attributes.CommunicationConfigHARTAttribute(254),
 
                     // Data handled
                     new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantHelpLinkAttribute(@"SU_Temperature_1_1.html"), 
@@ -168,7 +168,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
             // PRES_CT_X_Point_1 entries are spelled out one by one in both lists.
             return new global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] {
                     // Framework handled
-                    new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.HART.Attributes.CommunicationConfigHARTAttribute((System.Int16)255),
+                    new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.HART.Attributes.CommunicationConfigHARTAttribute(255),
 
                     // Data handled
                     new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantHelpLinkAttribute(@"SU_Pressure_1_1.html"), 
