@@ -76,7 +76,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 				new DeviceReadableWritableAttribute(true, false, false),
 				new CommunicationConfigHARTAttribute(0x00e3),
 				new ConstantHelpLinkAttribute("HO_RevDevice_1_1.html"),
-				new ConstantU8DefaultAttribute((byte)1),
+				new ConstantU8DefaultAttribute(1),
 				new ConstantEDDEditFormatAttribute("#x"),
 				new ConstantEDDDisplayFormatAttribute("#x"),
 				new ConstraintAttribute(typeof(U8MinMaxRule)),

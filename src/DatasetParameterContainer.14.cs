@@ -110,7 +110,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 				// validation rule rejects any value that is not on the list.
 				return new DataObjectDecoratorAttributeBase[]{ new CommunicationConfigHARTAttribute(0x0192), //    402 - SubindexHART - 0x0192
 					new ConstantHelpLinkAttribute(@"PRES_ScaledVariableTrfFunction_1_1.html"), //HelpLinkAttribute
-					new ConstantU16DefaultAttribute((ushort)0x819F), //UInt16DefaultAttribute
+					new ConstantU16DefaultAttribute(0x819F), //UInt16DefaultAttribute
 					new DynamicEDDEnumeratedListAttribute(scaledvariabletransferfunction_enum16_list), // EnumeratedListAttribute
 					new ConstraintAttribute(typeof(EDDEnumValidationRule)), //EnumeratedListValidationRuleAttribute
 					new DependencyAttribute(typeof(PRES_ScaledVariableTrfFunction_1_GlobalDep), "SP_Sensor1DeviceType_1", "STD_LockingState_1"), //GlobalDepAttribute
@@ -233,7 +233,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 				// 2000 ms before re-reading.
 				return new DataObjectDecoratorAttributeBase[]{ new CommunicationConfigHARTAttribute(0x01be), //    446 - SubindexHART - 0x01be
 					new ConstantHelpLinkAttribute(@"PRES_ScaledVariableProcessAlert_1_1.html"), //HelpLinkAttribute
-					new ConstantU16DefaultAttribute((ushort)0x80EC), //UInt16DefaultAttribute
+					new ConstantU16DefaultAttribute(0x80EC), //UInt16DefaultAttribute
 					new ConstantEDDEnumeratedListAttribute(offon_enum16_list), // EnumeratedListAttribute
 					new ConstraintAttribute(typeof(EDDEnumValidationRule)), //EnumeratedListValidationRuleAttribute
 					new DependencyAttribute(typeof(PRES_ScaledVariableProcessAlert_1_GlobalDep), "STD_LockingState_1"), //GlobalDepAttribute

@@ -219,7 +219,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel {
 		private static DataObjectDecoratorAttributeBase[] Tag_Attrs() { return new DataObjectDecoratorAttributeBase[]{
 		new ConstantHelpLinkAttribute(""),new ConstantStringDefaultAttribute("DefaultTag"),new ConstantStringValidationRegexAttribute("^[\\u0020-\\u007E \\u00A1-\\u00FF]{1,36}"),new ConstraintAttribute(typeof(StringRegexValidationMatchRule)),new ConstantLabelAttribute("DeviceModelResources","Tag","5952ee00-9445-45f1-842c-c2e839ba3b83","Tag","DTM Tag"),new ConstantHelpAttribute("DeviceModelResources","TagHelp","d325091c-85f1-4ab1-bd92-8e14343ba603","This is the device tag","Tag of business object"),new UserLevelValidityAttribute(1),
 		new ConstantEDDVariableStyleAttribute("userspecific style"),
-		new EDDStringSizeAttribute((byte)36)
+		new EDDStringSizeAttribute(36)
 		 }; }
 
 
@@ -248,7 +248,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel {
 		private static DataObjectDecoratorAttributeBase[] DownloadMode_Attrs() { return new DataObjectDecoratorAttributeBase[]{
 		new NoConstraintsAttribute(),
 		new DeviceReadableWritableAttribute(true, false),
-		new ConstantU8DefaultAttribute((byte) 0  ),
+		new ConstantU8DefaultAttribute(0  ),
 		new ConstantEDDEnumeratedListAttribute(typeof(DownloadMode_ENUM8))
 		 }; }
 
@@ -261,7 +261,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel {
 		new NoConstraintsAttribute(),
 		new NotPersistentAttribute(),
 		new DependencyAttribute(typeof(CountDownloadParameterRule),new string[]{"UpDownloadDatasetParameter"}),
-		new ConstantU16DefaultAttribute((ushort) 225)
+		new ConstantU16DefaultAttribute(225)
 		 }; }
 
 		/// <summary>
@@ -270,7 +270,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel {
 		/// </summary>
 		private static DataObjectDecoratorAttributeBase[] CountUploadParameter_Attrs() { return new DataObjectDecoratorAttributeBase[]{
 		new NoConstraintsAttribute(),
-		new ConstantU16DefaultAttribute((ushort) 225)
+		new ConstantU16DefaultAttribute(225)
 		 }; }
 
 
@@ -280,7 +280,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel {
 		/// default must be a member of that enumeration.
 		/// </summary>
 		private static DataObjectDecoratorAttributeBase[] SerienNrParameter_Attrs() { return new DataObjectDecoratorAttributeBase[]{
-		new ConstantU16DefaultAttribute((ushort) 32979  ),
+		new ConstantU16DefaultAttribute(32979  ),
 		new ConstantEDDEnumeratedListAttribute(typeof(NoYes_ENUM16)),
 		new ConstraintAttribute(typeof(EDDEnumValidationRule))
 		 }; }
@@ -306,7 +306,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel {
 		new DeviceReadableWritableAttribute(true, false),
 		new AutoSynchronizeOnlineOfflineAttribute(),
 		new DependencyAttribute(typeof(UpDownloadDatasetParameter_GlobalDep)),
-		new DynamicU16DefaultAttribute((ushort)0),
+		new DynamicU16DefaultAttribute(0),
 		new ConstantEDDEnumeratedListAttribute(typeof(DownloadDataset_ENUM16)),
 		new ConstraintAttribute(typeof(EDDEnumValidationRule))
 		 }; }
