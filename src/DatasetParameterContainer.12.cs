@@ -22,7 +22,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 			 new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDEnumeratedListAttribute(noyes_enum16_list), 
 			 new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.ConstraintAttribute(typeof(global::CoDIA.Extension.Frameworks.EDDDataObjects.RulesAndDependencies.EDDEnumValidationRule)), 
 			 new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources","SelectionOk","e6dbbad2-e9f9-c8cf-4167-685c5d647f79","Selection ok ?","no description available"), 
-			 new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelAttribute(((byte)1)), 
+			 new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelAttribute(1), 
 			};
 		}
 		/// <summary>
@@ -39,14 +39,14 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 			 new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.NotVisibleAttribute(), 
 			 new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantHelpLinkAttribute(""), 
 			 new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.DynamicFloatDefaultAttribute(0f), 
-			 new global::CoDIA.Extension.Frameworks.DataObjects.DataObjects.Attributes.DynamicRangeAttribute(((float)-3E+38f), ((float)3E+38f)), 
+			 new global::CoDIA.Extension.Frameworks.DataObjects.DataObjects.Attributes.DynamicRangeAttribute(-3E+38f, 3E+38f), 
 			 new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.DynamicEDDEditDisplayFormatAttribute("6.0f"), 
-			 new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.ConstraintAttribute(typeof(global::CoDIA.Extension.Frameworks.DataObjects.Rules.FloatMinMaxRule), ((float)1.00e-5f)), 
+			 new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.ConstraintAttribute(typeof(global::CoDIA.Extension.Frameworks.DataObjects.Rules.FloatMinMaxRule), 1.00e-5f), 
 			 new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.DynamicUnitAttribute("DeviceModelResources","_unit","9e89868c-8e77-6146-6339-6b956e859539","unit","UNIT"), 
 			 new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(Local_ScaledVariablePoint_1_Y_1_GlobalDep), 
 				new string[]{ "SU_DecimalPlacesScaledVariable_1","HO_PVSelector_1","PRES_ScaledVariableTrfFunction_1","SU_ScaledVariableUnit_1"}), 
 			 new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources","ScaledVariableValueX_1","16360241-394c-1ffa-b5c8-eaf38cc8d0df","Scaled variable value 1","no description available"), 
-			 new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelAttribute(((byte)1), ((byte)2)), 
+			 new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelAttribute(1, 2), 
 			};
 		}
 		/// <summary>
@@ -64,7 +64,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 			 new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.ConstraintAttribute(typeof(global::CoDIA.Extension.Frameworks.DataObjects.Constraints.StringRegexValidationMatchRule)), 
 			 new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.EDDStringSizeAttribute(96), 
 			 new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources","Location","7b3d4052-7585-6b6a-5874-7420090c2428","Location","no description available"), 
-			 new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelAttribute(((byte)1)), 
+			 new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelAttribute(1), 
 			};
 		}
 		/// <summary>
@@ -79,7 +79,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 			// read-outs.
 			return new DataObjectDecoratorAttributeBase[]{ 
 			 new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NotPersistentAttribute(), 
-			 new global::CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(((bool)true), ((bool)false), ((bool)false)), 
+			 new global::CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(true, false, false), 
 			 new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.HART.Attributes.CommunicationConfigHARTAttribute(166), 
 			 new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.NotVisibleAttribute(), 
 			 new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantHelpLinkAttribute(""), 
@@ -88,7 +88,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 				new string[]{ "MDI_ModuleAvailable_1"}), 
 			 new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources","BuildNumberSoftware","3944f728-fc02-b8c0-e0c6-e6f6afc409ec","Build no. software","This number must be incremented each time a new firmware is compiled. At release time the last used value for that parameter must be documented on the SW checklist. A version change does not affect this counter it is incremented countinously."), 
 			 new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantHelpAttribute("DeviceModelResources","ModuleBuildNumberSoftware_TT","352c01f5-5358-5603-4e46-41200201f8cf","Shows the build number of the module firmware","This number must be incremented each time a new firmware is compiled. At release time the last used value for that parameter must be documented on the SW checklist. A version change does not affect this counter it is incremented countinously."), 
-			 new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(((byte)3)), 
+			 new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(3), 
 			};
 		}
 		/// <summary>
@@ -102,7 +102,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 			// and the rule width differ.
 			return new DataObjectDecoratorAttributeBase[]{ 
 			 new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NotPersistentAttribute(), 
-			 new global::CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(((bool)true), ((bool)false), ((bool)false)), 
+			 new global::CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(true, false, false), 
 			 new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.HART.Attributes.CommunicationConfigHARTAttribute(151), 
 			 new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.NotVisibleAttribute(), 
 			 new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantHelpLinkAttribute(""), 
@@ -111,7 +111,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 				new string[]{ "MDI_ModuleAvailable_1"}), 
 			 new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources","FirmwareVersion","fcdfc1b7-9ff7-c6c5-dfe6-f1fba9ab866d","Firmware version","Main *10000 + Major *100 + Minor"), 
 			 new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantHelpAttribute("DeviceModelResources","FirmwareVersion_Module_TT","474f22f8-393e-21d3-f3e4-dfd399d7bf15","Displays the firmware version of the module.","Main *10000 + Major *100 + Minor"), 
-			 new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(((byte)3)), 
+			 new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(3), 
 			};
 		}
 		/// <summary>
@@ -127,13 +127,13 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 			// the flag that drives the others.
 			return new DataObjectDecoratorAttributeBase[]{ 
 			 new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NotPersistentAttribute(), 
-			 new global::CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(((bool)true), ((bool)false), ((bool)false)), 
+			 new global::CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(true, false, false), 
 			 new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.HART.Attributes.CommunicationConfigHARTAttribute(165), 
 			 new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantHelpLinkAttribute(""), 
 			 new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantU8DefaultAttribute(1), 
 			 new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.ConstraintAttribute(typeof(global::CoDIA.Extension.Frameworks.DataObjects.Rules.U8MinMaxRule)), 
 			 new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources","ResourceAvailable","c9e3a5b0-bde0-7ed1-be70-82934b8b7988","Resource available","This parameter MUST have Visibility AccessLevel set to Operator since it is used in a lot of dependencies for  making  optional components visible or not, otherwise if the user level is lower some conditionals may not be evaluated dependening on the target system."), 
-			 new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(((byte)1)), 
+			 new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(1), 
 			};
 		}
 		/// <summary>
@@ -158,7 +158,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 				new string[]{ "MDI_ModuleAvailable_1","STD_LockingState_1"}), 
 			 new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources","SerialNumber","e9c6a5bd-bbe7-c278-663c-6e774d7a9084","Serial number","no description available"), 
 			 new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantHelpAttribute("DeviceModelResources","ModuleSerialNumber_TT","ceadc0b6-c5df-cdcf-b6c3-baf3b9e2e88b","Shows the serial number of the module","no description available"), 
-			 new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelAttribute(((byte)3), ((byte)4)), 
+			 new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelAttribute(3, 4), 
 			};
 		}
 		/// <summary>
@@ -182,7 +182,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 				new string[]{ "MDI_ModuleAvailable_1","STD_LockingState_1"}), 
 			 new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources","HardwareVersion","f4dfb8b7-9ff7-c6c5-dfe6-f1fbaba38666","Hardware version","no description available"), 
 			 new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantHelpAttribute("DeviceModelResources","HardwareVersion_Module_TT","474622f8-393e-21d3-f3e4-dfd591d7b80d","Displays the hardware version of the module.","no description available"), 
-			 new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelAttribute(((byte)3), ((byte)4)), 
+			 new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelAttribute(3, 4), 
 			};
 		}
 		/// <summary>
@@ -196,7 +196,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 			// formats must stay alike, or a value shown to the user cannot be entered back the
 			// same way.
 			return new DataObjectDecoratorAttributeBase[]{ 
-			 new global::CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(((bool)true), ((bool)false), ((bool)false)), 
+			 new global::CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(true, false, false), 
 			 new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.HART.Attributes.CommunicationConfigHARTAttribute(167), 
 			 new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantHelpLinkAttribute("MDI_ChecksumPS_1_1.html"), 
 			 new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDEditFormatAttribute("#x"), 
@@ -204,7 +204,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 			 new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.ConstraintAttribute(typeof(global::CoDIA.Extension.Frameworks.DataObjects.Rules.U32MinMaxRule)), 
 			 new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources","Checksum","7b3d411e-5485-446a-7b6e-7b320a10050d","Checksum","This parameter is used to read the checksum of the program storage. If the module does not support this feature, 0x00000000 is returned."), 
 			 new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantHelpAttribute("DeviceModelResources","ChecksumPS_TT","40591c48-6767-716f-7b6e-66875d4b6624","Checksum for Firmware version.","This parameter is used to read the checksum of the program storage. If the module does not support this feature, 0x00000000 is returned."), 
-			 new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(((byte)1)), 
+			 new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(1), 
 			};
 		}
 		/// <summary>
@@ -217,7 +217,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 			// stay separate resource entries.
 			return new DataObjectDecoratorAttributeBase[]{ 
 			 new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NotPersistentAttribute(), 
-			 new global::CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(((bool)true), ((bool)false), ((bool)false)), 
+			 new global::CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(true, false, false), 
 			 new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.HART.Attributes.CommunicationConfigHARTAttribute(166, 1), 
 			 new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.NotVisibleAttribute(), 
 			 new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantHelpLinkAttribute(""), 
@@ -226,7 +226,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 				new string[]{ "MDI_ModuleAvailable_2"}), 
 			 new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources","BuildNumberSoftware","3a44f728-fc02-b8c0-e0c6-e6f6afc409ec","Build no. software","This number must be incremented each time a new firmware is compiled. At release time the last used value for that parameter must be documented on the SW checklist. A version change does not affect this counter it is incremented countinously."), 
 			 new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantHelpAttribute("DeviceModelResources","ModuleBuildNumberSoftware_TT","352c01f5-5358-5603-4e46-41200201f8d0","Shows the build number of the module firmware","This number must be incremented each time a new firmware is compiled. At release time the last used value for that parameter must be documented on the SW checklist. A version change does not affect this counter it is incremented countinously."), 
-			 new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(((byte)3)), 
+			 new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(3), 
 			};
 		}
 		/// <summary>
@@ -239,7 +239,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 			// editing, or the two modules will share texts.
 			return new DataObjectDecoratorAttributeBase[]{ 
 			 new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NotPersistentAttribute(), 
-			 new global::CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(((bool)true), ((bool)false), ((bool)false)), 
+			 new global::CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(true, false, false), 
 			 new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.HART.Attributes.CommunicationConfigHARTAttribute(151, 1), 
 			 new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.NotVisibleAttribute(), 
 			 new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantHelpLinkAttribute(""), 
@@ -248,7 +248,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 				new string[]{ "MDI_ModuleAvailable_2"}), 
 			 new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources","FirmwareVersion","fcdfc1b7-9ff7-c6c5-dfe6-f1fba9ac866d","Firmware version","Main *10000 + Major *100 + Minor"), 
 			 new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantHelpAttribute("DeviceModelResources","FirmwareVersion_Module_TT","474f22f8-393e-21d3-f3e4-dfd39ad7bf15","Displays the firmware version of the module.","Main *10000 + Major *100 + Minor"), 
-			 new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(((byte)3)), 
+			 new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(3), 
 			};
 		}
 		/// <summary>
@@ -263,13 +263,13 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 			// changed in its twin.
 			return new DataObjectDecoratorAttributeBase[]{ 
 			 new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NotPersistentAttribute(), 
-			 new global::CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(((bool)true), ((bool)false), ((bool)false)), 
+			 new global::CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(true, false, false), 
 			 new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.HART.Attributes.CommunicationConfigHARTAttribute(165, 1), 
 			 new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantHelpLinkAttribute(""), 
 			 new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantU8DefaultAttribute(1), 
 			 new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.ConstraintAttribute(typeof(global::CoDIA.Extension.Frameworks.DataObjects.Rules.U8MinMaxRule)), 
 			 new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources","ResourceAvailable","c9e3a5b0-bde0-7fd1-be70-82934b8b7988","Resource available","This parameter MUST have Visibility AccessLevel set to Operator since it is used in a lot of dependencies for  making  optional components visible or not, otherwise if the user level is lower some conditionals may not be evaluated dependening on the target system."), 
-			 new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(((byte)1)), 
+			 new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(1), 
 			};
 		}
 		/// <summary>
@@ -294,7 +294,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 				new string[]{ "MDI_ModuleAvailable_2","STD_LockingState_1"}), 
 			 new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources","SerialNumber","e9c6a5bd-bbe7-c278-663d-6e774d7a9084","Serial number","no description available"), 
 			 new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantHelpAttribute("DeviceModelResources","ModuleSerialNumber_TT","ceadc0b6-c5df-cdcf-b7c3-baf3b9e2e88b","Shows the serial number of the module","no description available"), 
-			 new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelAttribute(((byte)3), ((byte)4)), 
+			 new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelAttribute(3, 4), 
 			};
 		}
 		/// <summary>
@@ -318,7 +318,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 				new string[]{ "MDI_ModuleAvailable_2","STD_LockingState_1"}), 
 			 new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources","HardwareVersion","f4dfb8b7-9ff7-c6c5-dfe6-f1fbaba48666","Hardware version","no description available"), 
 			 new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantHelpAttribute("DeviceModelResources","HardwareVersion_Module_TT","474622f8-393e-21d3-f3e4-dfd592d7b80d","Displays the hardware version of the module.","no description available"), 
-			 new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelAttribute(((byte)3), ((byte)4)), 
+			 new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelAttribute(3, 4), 
 			};
 		}
 		/// <summary>
@@ -330,7 +330,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 			// The help link file name carries the module suffix _2. Keep it in step with the
 			// method name when copying entries.
 			return new DataObjectDecoratorAttributeBase[]{ 
-			 new global::CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(((bool)true), ((bool)false), ((bool)false)), 
+			 new global::CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(true, false, false), 
 			 new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.HART.Attributes.CommunicationConfigHARTAttribute(167, 1), 
 			 new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantHelpLinkAttribute("MDI_ChecksumPS_2_1.html"), 
 			 new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDEditFormatAttribute("#x"), 
@@ -338,7 +338,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 			 new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.ConstraintAttribute(typeof(global::CoDIA.Extension.Frameworks.DataObjects.Rules.U32MinMaxRule)), 
 			 new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources","Checksum","7b3e411e-5485-446a-7b6e-7b320a10050d","Checksum","This parameter is used to read the checksum of the program storage. If the module does not support this feature, 0x00000000 is returned."), 
 			 new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantHelpAttribute("DeviceModelResources","ChecksumPS_TT","41591c48-6767-716f-7b6e-66875d4b6624","Checksum for Firmware version.","This parameter is used to read the checksum of the program storage. If the module does not support this feature, 0x00000000 is returned."), 
-			 new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(((byte)1)), 
+			 new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(1), 
 			};
 		}
 	}

@@ -30,7 +30,7 @@ public partial class DatasetParameterContainer : DataObjectContainerBase
                 new ConstantEDDEditDisplayFormatAttribute("6.4f"),
                 new ConstraintAttribute(typeof(FloatMinMaxRule), 1e-5f),
                 new DependencyAttribute(typeof(SP_PressureMaxTurnDown_1_GlobalDep)),
-                new RefreshParametersAttribute((int)5000, new string[] {
+                new RefreshParametersAttribute(5000, new string[] {
                     "SP_Pressure1MinSpan_1"}
                 ),
                 new DependencyAttribute(typeof(SP_PressureMaxTurnDown_1_FarValueDep), new string[] {
@@ -39,7 +39,7 @@ public partial class DatasetParameterContainer : DataObjectContainerBase
                     "SU_Pressure_1"}
                 ),
                 new ConstantLabelAttribute("DeviceModelResources", "PressureMaxTurnDown", "e5f3bfa2-a7f8-dbdf-e7a8-bbf0e3c389a5", "PressureMaxTurnDown", "no description available"),
-                new UserLevelValidityAttribute((int)1)
+                new UserLevelValidityAttribute(1)
             };
         }
 
@@ -57,7 +57,7 @@ public partial class DatasetParameterContainer : DataObjectContainerBase
                 new ConstraintAttribute(typeof(U16MinMaxRule)),
                 new DependencyAttribute(typeof(SP_Pressure1OverPressureCounter_1_GlobalDep)),
                 new ConstantLabelAttribute("DeviceModelResources", "Pressure1OverPressureCounter", "662edb1e-2b6a-5e57-6127-3d7b0f06546d", "Counter limit overruns sensor Pmax", "no description available"),
-            	 new UserLevelValidityAttribute((int)1)
+            	 new UserLevelValidityAttribute(1)
 		 	 };
         }
 
@@ -77,7 +77,7 @@ public partial class DatasetParameterContainer : DataObjectContainerBase
             	 new ConstantEDDEnumeratedListAttribute(sensor1measurementtype_enum8_list),
                 new ConstraintAttribute(typeof(EDDEnumValidationRule)),
                 new ConstantLabelAttribute("DeviceModelResources", "Sensor1MeasurementType", "546b2d2c-98cf-dcba-03ea-ecb480ccd707", "Sensor1 measurement type", "no description available"),
-            	 new UserLevelValidityAttribute((int)1)
+            	 new UserLevelValidityAttribute(1)
 		 	 };
         }
 
@@ -101,7 +101,7 @@ public partial class DatasetParameterContainer : DataObjectContainerBase
 						"SU_DecimalPlacesPressure_1",
 						"SU_DecimalPlacesPressureAuto_1",
 						"SU_Pressure_1"}),
-				new UserLevelAttribute((int)5)
+				new UserLevelAttribute(5)
 			};
 		}
 
@@ -124,7 +124,7 @@ public partial class DatasetParameterContainer : DataObjectContainerBase
 						"SU_DecimalPlacesPressure_1",
 						"SU_DecimalPlacesPressureAuto_1",
 						"SU_Pressure_1"}),
-				new UserLevelAttribute((int)5)
+				new UserLevelAttribute(5)
 			};
 		}
 
@@ -149,7 +149,7 @@ public partial class DatasetParameterContainer : DataObjectContainerBase
                 "SU_DecimalPlacesPressure_1",
                 "SU_DecimalPlacesPressureAuto_1",
                 "SU_Pressure_1"}),
-				 new UserLevelAttribute((int)5)
+				 new UserLevelAttribute(5)
 		 	 };
         }
 
@@ -173,7 +173,7 @@ public partial class DatasetParameterContainer : DataObjectContainerBase
                 "SU_DecimalPlacesPressure_1",
                 "SU_DecimalPlacesPressureAuto_1",
                 "SU_Pressure_1"}),
-				 new UserLevelAttribute((int)5)
+				 new UserLevelAttribute(5)
 		 	 };
         }
 
@@ -192,7 +192,7 @@ public partial class DatasetParameterContainer : DataObjectContainerBase
 				 new ConstantU8DefaultAttribute(1),
             	 new ConstantEDDEnumeratedListAttribute(sensor1devicetype_enum8_list),
                 new ConstraintAttribute(typeof(EDDEnumValidationRule)),
-                new RefreshParametersAttribute((int)5000, new string[] {
+                new RefreshParametersAttribute(5000, new string[] {
                     "HO_ExpandedDeviceType_1"}
                 ),
                 new DependencyAttribute(typeof(SP_Sensor1DeviceType_1_FarValueDep), new string[] {
@@ -201,7 +201,7 @@ public partial class DatasetParameterContainer : DataObjectContainerBase
                     "STD_OEMDeviceTypeDeltabar_1",
                     "STD_OEMDeviceTypeDeltapilot_1"}
                 ),               new ConstantLabelAttribute("DeviceModelResources", "DeviceType", "f8e1a160-7279-6236-7549-7a66426b9077", "Device type", "no description available"),
-            	 new UserLevelValidityAttribute((int)1)
+            	 new UserLevelValidityAttribute(1)
 		 	 };
         }
 
@@ -228,7 +228,7 @@ public partial class DatasetParameterContainer : DataObjectContainerBase
                     "SP_Sensor1DeviceType_1",
                     "STD_LockingState_1"}
                 ),
-                new RefreshParametersAttribute((int)5000, new string[] {
+                new RefreshParametersAttribute(5000, new string[] {
                     "SP_Pressure1InstallOffset_1",
                     "SP_Pressure1InstallOffsetMax_1",
                     "SP_Pressure1InstallOffsetMin_1",
@@ -240,9 +240,9 @@ public partial class DatasetParameterContainer : DataObjectContainerBase
                     "PRES_PressureSimulatedValueMin_1",
                     "SIL_CRCOperatorCurrent_1"}
                 ),
-            	 new DatasetAffinityAttribute((int)1, _String_UpDownloadDatasetParameter),
+            	 new DatasetAffinityAttribute(1, _String_UpDownloadDatasetParameter),
             	 new ConstantLabelAttribute("DeviceModelResources", "PressureInputInverted", "715b3508-e5f9-dab7-f7e2-fc14a273d3dd", "HP/LP swap", "no description available"),
-            	 new UserLevelAttribute((int)1,(int)2)
+            	 new UserLevelAttribute(1,2)
 		 	 };
         }
 
@@ -261,7 +261,7 @@ public partial class DatasetParameterContainer : DataObjectContainerBase
 				new DependencyAttribute(typeof(SP_Temperature1ProcessUnderCounter_1_GlobalDep),new string[] {
 					"SP_Temperature1ProcessAlert_1"}),
 				new ConstantLabelAttribute("DeviceModelResources", "Temperature1ProcessUnderCounter", "9dab5f8d-9c8d-3931-414a-3f5952227d4d", "Counter underruns of user limit Tmin", "no description available"),
-				new UserLevelValidityAttribute((int)1)
+				new UserLevelValidityAttribute(1)
 			};
 		}
 
@@ -284,7 +284,7 @@ public partial class DatasetParameterContainer : DataObjectContainerBase
                     "SU_DecimalPlacesPressureAuto_1",
                     "SU_Pressure_1"}),
                 new ConstantLabelAttribute("DeviceModelResources", "Pressure1LowerRangeLimit", "524b25f8-4062-533b-93be-f412d3a584e9", "Lower Range Limit", "no description available"),
-                new UserLevelValidityAttribute((int)1)
+                new UserLevelValidityAttribute(1)
             };
         }
 
@@ -308,13 +308,13 @@ public partial class DatasetParameterContainer : DataObjectContainerBase
                 new DependencyAttribute(typeof(SP_SensorRangeBehaviour_1_GlobalDep), new string[] {
                     "STD_LockingState_1"}
                 ),
-                new RefreshParametersAttribute((int)5000, new string[] {
+                new RefreshParametersAttribute(5000, new string[] {
                     "SP_AdjEventSensorRange_1",
                     "SIL_CRCOperatorCurrent_1"}
                 ),
-            	 new DatasetAffinityAttribute((int)1, _String_UpDownloadDatasetParameter),
+            	 new DatasetAffinityAttribute(1, _String_UpDownloadDatasetParameter),
             	 new ConstantLabelAttribute("DeviceModelResources", "SensorPressureRangeBehavior", "334c0231-4760-58ef-fac9-98d1b7ddefd4", "Sensor pressure range behavior", "no description available"),
-            	 new UserLevelAttribute((int)1,(int)2)
+            	 new UserLevelAttribute(1,2)
 		 	 };
         }
 
@@ -343,9 +343,9 @@ public partial class DatasetParameterContainer : DataObjectContainerBase
                     "SP_Pressure1SensorRangeLimitMax_1",
                     "SP_Pressure1SensorRangeLimitMin_1",
                     "STD_LockingState_1"}),
-            	 new DatasetAffinityAttribute((int)1, _String_UpDownloadDatasetParameter),
+            	 new DatasetAffinityAttribute(1, _String_UpDownloadDatasetParameter),
             	 new ConstantLabelAttribute("DeviceModelResources", "LowerSensorTrimMeasuredValue", "40232b15-3e62-162b-3c51-698b19aac9c7", "Lower sensor trim measured value", "no description available"),
-            	 new UserLevelAttribute((int)1,(int)4)
+            	 new UserLevelAttribute(1,4)
 		 	 };
         }
 
@@ -362,7 +362,7 @@ public partial class DatasetParameterContainer : DataObjectContainerBase
                 new ConstraintAttribute(typeof(U16MinMaxRule)),
                 new DependencyAttribute(typeof(SP_Temperature1UnderTempCounter_1_GlobalDep)),
                 new ConstantLabelAttribute("DeviceModelResources", "Temperature1UnderTempCounter", "152feb10-2e41-2a47-5621-2979626d6628", "Counter limit underruns sensor Tmin", "no description available"),
-            	 new UserLevelValidityAttribute((int)1)
+            	 new UserLevelValidityAttribute(1)
 		 	 };
         }
 
@@ -381,8 +381,8 @@ public partial class DatasetParameterContainer : DataObjectContainerBase
 				new ConstantEDDEditDisplayFormatAttribute("6.4f"),
 				new ConstraintAttribute(typeof(FloatMinMaxRule), 1e-5f),
 				new DependencyAttribute(typeof(SP_Pressure1ScaleSensorGain_1_GlobalDep)),
-				new DatasetAffinityAttribute((int)1, _String_UpDownloadDatasetParameter),
-				new UserLevelAttribute((int)5)
+				new DatasetAffinityAttribute(1, _String_UpDownloadDatasetParameter),
+				new UserLevelAttribute(5)
 			};
 		}
 
@@ -400,7 +400,7 @@ public partial class DatasetParameterContainer : DataObjectContainerBase
 				new ConstantEDDEnumeratedListAttribute(eventclassalarmwarningremark_enum16_list),
 				new ConstraintAttribute(typeof(EDDEnumValidationRule)),
 				new ConstantLabelAttribute("DeviceModelResources", "XDiagnosticBehavior_822", "49111f1d-2b5f-36e7-0c05-ea1dbbdad902", "822  Diagnostic behavior", "Used for Systemintegration to have a Diagnostic Behavoir Parameter which may not be changeable"),
-				new UserLevelValidityAttribute((int)1)
+				new UserLevelValidityAttribute(1)
 			};
 		}
 
