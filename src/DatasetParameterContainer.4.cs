@@ -22,10 +22,10 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 		/// </summary>
 		static DataObjectDecoratorAttributeBase[] DISP_InputSelector04_1_Attrs() {
             return new DataObjectDecoratorAttributeBase[] {
-				new CommunicationConfigHARTAttribute((short)184),
+				new CommunicationConfigHARTAttribute(184),
 				new NotVisibleAttribute(),
 				new ConstantHelpLinkAttribute(""),
-				new ConstantU16DefaultAttribute((ushort)32989),
+				new ConstantU16DefaultAttribute(32989),
 				new ConstantEDDEnumeratedListAttribute(displayinputselector_enum16_list),
 				new ConstraintAttribute(typeof(EDDEnumValidationRule)),
 				new DependencyAttribute(typeof(DISP_InputSelector04_1_GlobalDep), new string[] { "MDI_ModuleAvailable_3", "STD_LockingState_1" }),
@@ -42,10 +42,10 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 		/// </summary>
 		static DataObjectDecoratorAttributeBase[] DISP_DecimalPlaces04_1_Attrs() {
             return new DataObjectDecoratorAttributeBase[] {
-				new CommunicationConfigHARTAttribute((short)191),
+				new CommunicationConfigHARTAttribute(191),
 				new NotVisibleAttribute(),
 				new ConstantHelpLinkAttribute(""),
-				new ConstantU16DefaultAttribute((ushort)33134),
+				new ConstantU16DefaultAttribute(33134),
 				new ConstantEDDEnumeratedListAttribute(decimalplacesselector_enum16_list),
 				new ConstraintAttribute(typeof(EDDEnumValidationRule)),
 				new DependencyAttribute(typeof(DISP_DecimalPlaces04_1_GlobalDep), new string[] { "MDI_ModuleAvailable_3", "STD_LockingState_1" }),
@@ -63,10 +63,10 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 		/// </summary>
 		static DataObjectDecoratorAttributeBase[] DISP_Language_1_Attrs() {
             return new DataObjectDecoratorAttributeBase[] {
-				new CommunicationConfigHARTAttribute((short)185),
+				new CommunicationConfigHARTAttribute(185),
 				new NotVisibleAttribute(),
 				new ConstantHelpLinkAttribute(""),
-				new ConstantU16DefaultAttribute((ushort)32888),
+				new ConstantU16DefaultAttribute(32888),
 				new DynamicEDDEnumeratedListAttribute(languageselector_enum16_list),
 				new ConstraintAttribute(typeof(EDDEnumValidationRule)),
 				new DependencyAttribute(typeof(DISP_Language_1_GlobalDep), new string[] { "DISP_DotMatrixDisplayAvailable_1", "STD_LanguagesSupported_1", "MDI_ModuleAvailable_3", "STD_LockingState_1" }),
@@ -82,10 +82,10 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 		/// </summary>
 		static DataObjectDecoratorAttributeBase[] HBM_BurstDeviceVariableCode4_1_Attrs() {
             return new DataObjectDecoratorAttributeBase[] {
-				new CommunicationConfigHARTAttribute((short)527),
+				new CommunicationConfigHARTAttribute(527),
 				new NotVisibleAttribute(),
 				new ConstantHelpLinkAttribute("HBM_BurstDeviceVariableCode4_1_1.html"),
-				new ConstantU8DefaultAttribute((byte)3),
+				new ConstantU8DefaultAttribute(3),
 				new DynamicEDDEnumeratedListAttribute(devicevariables_enum8_list),
 				new ConstraintAttribute(typeof(EDDEnumValidationRule)),
 				new DependencyAttribute(typeof(HBM_BurstDeviceVariableCode4_1_GlobalDep), new string[] { "HBM_BurstCommand_1", "LocalUserLevel", "STD_LockingState_1", "STD_SWOptionActiveOverview_1" }),
@@ -101,9 +101,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 		/// </summary>
 		static DataObjectDecoratorAttributeBase[] HBM_BurstTriggerMode_1_Attrs() {
             return new DataObjectDecoratorAttributeBase[] {
-				new CommunicationConfigHARTAttribute((short)530),
+				new CommunicationConfigHARTAttribute(530),
 				new ConstantHelpLinkAttribute("HBM_BurstTriggerMode_1_1.html"),
-				new ConstantU8DefaultAttribute((byte)0),
+				new ConstantU8DefaultAttribute(0),
 				new DynamicEDDEnumeratedListAttribute(bursttriggermode_enum8_list),
 				new ConstraintAttribute(typeof(EDDEnumValidationRule)),
 				new DependencyAttribute(typeof(HBM_BurstTriggerMode_1_GlobalDep), new string[] { "HBM_BurstCommand_1", "STD_LockingState_1" }),
@@ -119,10 +119,10 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 		/// </summary>
 		static DataObjectDecoratorAttributeBase[] HBM_BurstDeviceVariableCode7_1_Attrs() {
             return new DataObjectDecoratorAttributeBase[] {
-				new CommunicationConfigHARTAttribute((short)534),
+				new CommunicationConfigHARTAttribute(534),
 				new NotVisibleAttribute(),
 				new ConstantHelpLinkAttribute("HBM_BurstDeviceVariableCode7_1_1.html"),
-				new ConstantU8DefaultAttribute((byte)250),
+				new ConstantU8DefaultAttribute(250),
 				new DynamicEDDEnumeratedListAttribute(devicevariables_enum8_list),
 				new ConstraintAttribute(typeof(EDDEnumValidationRule)),
 				new DependencyAttribute(typeof(HBM_BurstDeviceVariableCode7_1_GlobalDep), new string[] { "HBM_BurstCommand_1", "LocalUserLevel", "STD_LockingState_1", "STD_SWOptionActiveOverview_1" }),
@@ -140,12 +140,12 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 		/// </summary>
 		static DataObjectDecoratorAttributeBase[] HBM_BurstTriggerLevel_1_Attrs() {
             return new DataObjectDecoratorAttributeBase[] {
-				new CommunicationConfigHARTAttribute((short)531),
+				new CommunicationConfigHARTAttribute(531),
 				new NotVisibleAttribute(),
 				new ConstantHelpLinkAttribute("HBM_BurstTriggerLevel_1_1.html"),
 				new ConstantFloatDefaultAttribute((float)1.999999962439702E-38),
 				new ConstantRangeAttribute(-3.4e+38f, 3.4e+38f),
-				new ConstantEDDEditDisplayFormatAttribute((string)"6.2f"),
+				new ConstantEDDEditDisplayFormatAttribute("6.2f"),
 				new ConstraintAttribute(typeof(FloatMinMaxRule), (float)1.000000047497451E-05),
 				new DependencyAttribute(typeof(HBM_BurstTriggerLevel_1_GlobalDep), new string[] { "HBM_BurstCommand_1", "HBM_BurstTriggerMode_1", "STD_LockingState_1" }),
 				new DatasetAffinityAttribute(1, _String_UpDownloadDatasetParameter),
@@ -160,10 +160,10 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 		/// </summary>
 		static DataObjectDecoratorAttributeBase[] HBM_BurstDeviceVariableCode3_1_Attrs() {
             return new DataObjectDecoratorAttributeBase[] {
-				new CommunicationConfigHARTAttribute((short)526),
+				new CommunicationConfigHARTAttribute(526),
 				new NotVisibleAttribute(),
 				new ConstantHelpLinkAttribute("HBM_BurstDeviceVariableCode3_1_1.html"),
-				new ConstantU8DefaultAttribute((byte)2),
+				new ConstantU8DefaultAttribute(2),
 				new DynamicEDDEnumeratedListAttribute(devicevariables_enum8_list),
 				new ConstraintAttribute(typeof(EDDEnumValidationRule)),
 				new DependencyAttribute(typeof(HBM_BurstDeviceVariableCode3_1_GlobalDep), new string[] { "HBM_BurstCommand_1", "LocalUserLevel", "STD_LockingState_1", "STD_SWOptionActiveOverview_1" }),
@@ -180,9 +180,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 		/// </summary>
 		static DataObjectDecoratorAttributeBase[] HBM_BurstMinPeriod_1_Attrs() {
             return new DataObjectDecoratorAttributeBase[] {
-				new CommunicationConfigHARTAttribute((short)528),
+				new CommunicationConfigHARTAttribute(528),
 				new ConstantHelpLinkAttribute("HBM_BurstMinPeriod_1_1.html"),
-				new ConstantU32DefaultAttribute((uint)1000),
+				new ConstantU32DefaultAttribute(1000),
 				new ConstantRangeAttribute(1U, 3600000U),
 				new ConstantUnitAttribute("DeviceModelResources", "milliSecond_ms", "78643b43-3362-807c-160a-ef280c00213b", "ms", "UNIT"),
 				new ConstraintAttribute(typeof(U32MinMaxRule)),
@@ -201,10 +201,10 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 		/// </summary>
 		static DataObjectDecoratorAttributeBase[] HBM_BurstDeviceVariableCode6_1_Attrs() {
             return new DataObjectDecoratorAttributeBase[] {
-				new CommunicationConfigHARTAttribute((short)533),
+				new CommunicationConfigHARTAttribute(533),
 				new NotVisibleAttribute(),
 				new ConstantHelpLinkAttribute("HBM_BurstDeviceVariableCode6_1_1.html"),
-				new ConstantU8DefaultAttribute((byte)245),
+				new ConstantU8DefaultAttribute(245),
 				new DynamicEDDEnumeratedListAttribute(devicevariables_enum8_list),
 				new ConstraintAttribute(typeof(EDDEnumValidationRule)),
 				new DependencyAttribute(typeof(HBM_BurstDeviceVariableCode6_1_GlobalDep), new string[] { "HBM_BurstCommand_1", "LocalUserLevel", "STD_LockingState_1", "STD_SWOptionActiveOverview_1" }),
@@ -221,9 +221,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 		/// </summary>
 		static DataObjectDecoratorAttributeBase[] HBM_BurstCommand_1_Attrs() {
             return new DataObjectDecoratorAttributeBase[] {
-				new CommunicationConfigHARTAttribute((short)523),
+				new CommunicationConfigHARTAttribute(523),
 				new ConstantHelpLinkAttribute("HBM_BurstCommand_1_1.html"),
-				new ConstantU8DefaultAttribute((byte)2),
+				new ConstantU8DefaultAttribute(2),
 				new ConstantEDDEnumeratedListAttribute(burstcmdcodes_enum8_list),
 				new ConstraintAttribute(typeof(EDDEnumValidationRule)),
 				new DependencyAttribute(typeof(HBM_BurstCommand_1_GlobalDep), new string[] { "STD_LockingState_1" }),
@@ -240,10 +240,10 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 		/// </summary>
 		static DataObjectDecoratorAttributeBase[] HBM_BurstMaxPeriod_1_Attrs() {
             return new DataObjectDecoratorAttributeBase[] {
-				new CommunicationConfigHARTAttribute((short)529),
+				new CommunicationConfigHARTAttribute(529),
 				new NotVisibleAttribute(),
 				new ConstantHelpLinkAttribute("HBM_BurstMaxPeriod_1_1.html"),
-				new ConstantU32DefaultAttribute((uint)2000),
+				new ConstantU32DefaultAttribute(2000),
 				new ConstantRangeAttribute(1U, 3600000U),
 				new ConstantUnitAttribute("DeviceModelResources", "milliSecond_ms", "78643b43-3362-807c-160a-ef201600213b", "ms", "UNIT"),
 				new ConstraintAttribute(typeof(U32MinMaxRule)),
@@ -261,10 +261,10 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 		/// </summary>
 		static DataObjectDecoratorAttributeBase[] HBM_BurstDeviceVariableCode2_1_Attrs() {
             return new DataObjectDecoratorAttributeBase[] {
-				new CommunicationConfigHARTAttribute((short)525),
+				new CommunicationConfigHARTAttribute(525),
 				new NotVisibleAttribute(),
 				new ConstantHelpLinkAttribute("HBM_BurstDeviceVariableCode2_1_1.html"),
-				new ConstantU8DefaultAttribute((byte)1),
+				new ConstantU8DefaultAttribute(1),
 				new DynamicEDDEnumeratedListAttribute(devicevariables_enum8_list),
 				new ConstraintAttribute(typeof(EDDEnumValidationRule)),
 				new DependencyAttribute(typeof(HBM_BurstDeviceVariableCode2_1_GlobalDep), new string[] { "HBM_BurstCommand_1", "LocalUserLevel", "STD_LockingState_1", "STD_SWOptionActiveOverview_1" }),

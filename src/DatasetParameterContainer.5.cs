@@ -172,7 +172,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
                 new NotVisibleAttribute(),
                 new ConstantHelpLinkAttribute("HBM_BurstTriggerLevel_2_1.html"),
                 new ConstantFloatDefaultAttribute(2E-38F),
-                new ConstantRangeAttribute((float)-3.4E+38F, (float)3.4E+38F),
+                new ConstantRangeAttribute(-3.4E+38F, 3.4E+38F),
                 new ConstantEDDEditDisplayFormatAttribute("6.2f"),
                 new ConstraintAttribute(typeof(FloatMinMaxRule), 1E-05F),
                 new DependencyAttribute(typeof(HBM_BurstTriggerLevel_2_GlobalDep), "HBM_BurstCommand_2", "HBM_BurstTriggerMode_2", "STD_LockingState_1"),

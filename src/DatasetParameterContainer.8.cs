@@ -44,9 +44,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 			// label, help text or user level.
 			return new DataObjectDecoratorAttributeBase[] {
 					new DeviceReadableWritableAttribute(true, false, false), 
-					new CommunicationConfigHARTAttribute(((short)(221)), true), 
+					new CommunicationConfigHARTAttribute(221, true), 
 					new ConstantHelpLinkAttribute(""), 
-					new ConstantFloatDefaultAttribute(((float)(0))), 
+					new ConstantFloatDefaultAttribute(0f), 
 					new ConstantEDDEditDisplayFormatAttribute("6.2f"), 
 					new ConstantUnitAttribute("DeviceModelResources", "Percent_%", "765a4327-524b-10f9-0804-170e04021d37", "%", "UNIT"), 
 					new ConstraintAttribute(typeof(FloatMinMaxRule), 1E-05F), 
@@ -66,7 +66,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 			// Unlike the read-only values, there is no DeviceReadableWritableAttribute here, and
 			// UserLevelAttribute(1, 2) is used instead of UserLevelValidityAttribute.
 			return new DataObjectDecoratorAttributeBase[] {
-					new CommunicationConfigHARTAttribute(((short)(244))), 
+					new CommunicationConfigHARTAttribute(244), 
 					new ConstantHelpLinkAttribute("HO_Longitude_1_1.html"), 
 					new ConstantRangeAttribute(-180F, 180F), 
 					new ConstantEDDEditDisplayFormatAttribute("6.4f"), 
@@ -88,9 +88,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 			// The label and help text share the resource key "ManufacturerID" family but use
 			// separate keys for label and tooltip.
 			return new DataObjectDecoratorAttributeBase[] {
-					new CommunicationConfigHARTAttribute(((short)(242))), 
+					new CommunicationConfigHARTAttribute(242), 
 					new ConstantHelpLinkAttribute(""), 
-					new ConstantU16DefaultAttribute(((ushort)(17))), 
+					new ConstantU16DefaultAttribute(17), 
 					new ConstantRangeAttribute(((ushort)(0)), ((ushort)(65535))), 
 					new ConstantEDDEditFormatAttribute("#x"), 
 					new ConstantEDDDisplayFormatAttribute("#x"), 
@@ -117,9 +117,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 			return new DataObjectDecoratorAttributeBase[] {
 					new NotPersistentAttribute(), 
 					new DeviceReadableWritableAttribute(true, false, false), 
-					new CommunicationConfigHARTAttribute(((short)(224)), true), 
+					new CommunicationConfigHARTAttribute(224, true), 
 					new ConstantHelpLinkAttribute("HO_PvValue_1_1.html"), 
-					new DynamicFloatDefaultAttribute(((float)(0))), 
+					new DynamicFloatDefaultAttribute(0f), 
 					new DynamicEDDEditDisplayFormatAttribute("6.0f"), 
 					new ConstraintAttribute(typeof(FloatMinMaxRule), 1E-05F), 
 					new DynamicUnitAttribute("DeviceModelResources", "_unit", "2f1d2b0d-244d-13fb-02c6-02340c1930e8", "unit", "UNIT"), 
@@ -139,7 +139,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 			// There is no help text attribute, only a label, so the tooltip has nothing to show
 			// beyond the label's description.
 			return new DataObjectDecoratorAttributeBase[] {
-					new CommunicationConfigHARTAttribute(((short)(217))), 
+					new CommunicationConfigHARTAttribute(217), 
 					new ConstantHelpLinkAttribute(""), 
 					new ConstantRangeAttribute(((uint)(0)), ((uint)(16777215))), 
 					new ConstraintAttribute(typeof(U32MinMaxRule)), 
@@ -158,7 +158,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 			// The dependency on STD_LockingState_1 is the same one every writable configuration
 			// parameter in this container declares.
 			return new DataObjectDecoratorAttributeBase[] {
-					new CommunicationConfigHARTAttribute(((short)(222))), 
+					new CommunicationConfigHARTAttribute(222), 
 					new ConstantHelpLinkAttribute("HO_PollingAddress_1_1.html"), 
 					new ConstantRangeAttribute(((byte)(0)), ((byte)(63))), 
 					new ConstraintAttribute(typeof(U8MinMaxRule)), 
@@ -179,9 +179,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 			// range and HART revision.
 			return new DataObjectDecoratorAttributeBase[] {
 					new DeviceReadableWritableAttribute(true, false, false), 
-					new CommunicationConfigHARTAttribute(((short)(230))), 
+					new CommunicationConfigHARTAttribute(230), 
 					new ConstantHelpLinkAttribute(""), 
-					new ConstantU8DefaultAttribute(((byte)(1))), 
+					new ConstantU8DefaultAttribute(1), 
 					new ConstraintAttribute(typeof(U8MinMaxRule)), 
 					new ConstantLabelAttribute("DeviceModelResources", "SoftwareRevision", "90833e58-6765-6883-5f60-6b5f62f52420", "Software revision", "Software Revision"), 
 					new ConstantHelpAttribute("DeviceModelResources", "HARTSoftwareRevision_TT", "c1b89e6a-6c87-864f-4c5a-4a874c518087", "Displays the software revision of the device.", "Software Revision"), 
@@ -198,7 +198,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 			// The label's description is the placeholder "no description available", and there is
 			// no help attribute.
 			return new DataObjectDecoratorAttributeBase[] {
-					new CommunicationConfigHARTAttribute(((short)(236))), 
+					new CommunicationConfigHARTAttribute(236), 
 					new ConstantHelpLinkAttribute(""), 
 					new ConstantRangeAttribute(((byte)(0)), ((byte)(255))), 
 					new ConstraintAttribute(typeof(U8MinMaxRule)), 
@@ -219,10 +219,10 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 			return new DataObjectDecoratorAttributeBase[] {
 					new NotPersistentAttribute(), 
 					new DeviceReadableWritableAttribute(true, false, false), 
-					new CommunicationConfigHARTAttribute(((short)(232)), true), 
+					new CommunicationConfigHARTAttribute(232, true), 
 					new NotVisibleAttribute(), 
 					new ConstantHelpLinkAttribute("HO_SvValue_1_1.html"), 
-					new DynamicFloatDefaultAttribute(((float)(0))), 
+					new DynamicFloatDefaultAttribute(0f), 
 					new DynamicEDDEditDisplayFormatAttribute("6.0f"), 
 					new ConstraintAttribute(typeof(FloatMinMaxRule), 1E-05F), 
 					new DynamicUnitAttribute("DeviceModelResources", "_unit", "2f202b0d-244d-13fb-02c6-02340c1930e8", "unit", "UNIT"), 
@@ -241,7 +241,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 		{
 			// There is no help attribute, only a label describing the DV code.
 			return new DataObjectDecoratorAttributeBase[] {
-					new CommunicationConfigHARTAttribute(((short)(231))), 
+					new CommunicationConfigHARTAttribute(231), 
 					new ConstantHelpLinkAttribute(""), 
 					new ConstantRangeAttribute(((byte)(0)), ((byte)(255))), 
 					new ConstraintAttribute(typeof(U8MinMaxRule)), 
@@ -260,7 +260,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 			// The unit resource entry uses its own identifier, distinct from the one in Longitude,
 			// although the key "Degree_°" is the same.
 			return new DataObjectDecoratorAttributeBase[] {
-					new CommunicationConfigHARTAttribute(((short)(243))), 
+					new CommunicationConfigHARTAttribute(243), 
 					new ConstantHelpLinkAttribute("HO_Latitude_1_1.html"), 
 					new ConstantRangeAttribute(-90F, 90F), 
 					new ConstantEDDEditDisplayFormatAttribute("6.4f"), 
@@ -285,7 +285,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 			// 0x7F to 0xA0, and anything above 0xFF are rejected. An empty string passes because
 			// the count may be zero.
 			return new DataObjectDecoratorAttributeBase[] {
-					new CommunicationConfigHARTAttribute(((short)(248))), 
+					new CommunicationConfigHARTAttribute(248), 
 					new ConstantHelpLinkAttribute("HO_ProcessUnitTag_1_1.html"), 
 					new ConstantStringDefaultAttribute("Process Unit Tag                "), 
 					new ConstantStringValidationRegexAttribute("^[\\u0020-\\u007E \\u00A1-\\u00FF]{0,32}$"), 
@@ -306,7 +306,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 		{
 			// The unit is meters ("Meter_m"), not degrees as for the other two coordinates.
 			return new DataObjectDecoratorAttributeBase[] {
-					new CommunicationConfigHARTAttribute(((short)(245))), 
+					new CommunicationConfigHARTAttribute(245), 
 					new ConstantHelpLinkAttribute("HO_Altitude_1_1.html"), 
 					new ConstantRangeAttribute(-10000000F, 300000000F), 
 					new ConstantEDDEditDisplayFormatAttribute("6.4f"), 
@@ -329,9 +329,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 			// read-only revision.
 			return new DataObjectDecoratorAttributeBase[] {
 					new DeviceReadableWritableAttribute(true, false, false), 
-					new CommunicationConfigHARTAttribute(((short)(228))), 
+					new CommunicationConfigHARTAttribute(228), 
 					new ConstantHelpLinkAttribute("HO_RevHART_1_1.html"), 
-					new ConstantU8DefaultAttribute(((byte)(7))), 
+					new ConstantU8DefaultAttribute(7), 
 					new ConstraintAttribute(typeof(U8MinMaxRule)), 
 					new ConstantLabelAttribute("DeviceModelResources", "HARTRevision", "5d5e3138-6789-6c80-5446-6313f3d31402", "HART revision", "Universal Command Major Revision"), 
 					new ConstantHelpAttribute("DeviceModelResources", "HARTRevision_TT", "6149365b-6b8f-8748-5356-567216060706", "Displays the revision of the HART protocol for the device.", "Universal Command Major Revision"), 
