@@ -70,7 +70,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
             return new DataObjectDecoratorAttributeBase[]
             {
                 new DeviceReadableWritableAttribute(true, false)
-                , new ConstantU16DefaultAttribute((ushort)2)
+                , new ConstantU16DefaultAttribute(2)
                 , new DynamicEDDBitEnumeratedListAttribute(typeof(EnableDisable_LoopCurrentMode_SILPrecondition_BIT_ENUM16))
                 , new ConstraintAttribute(typeof(EDDBitEnumValidationRule))
                 , new DependencyAttribute(typeof(Local_LoopCurrentMode_1_SILPrecondition_GlobalDep)
@@ -84,7 +84,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
             return new DataObjectDecoratorAttributeBase[]
             {
                 new DeviceReadableWritableAttribute(true, false)
-                , new ConstantU16DefaultAttribute((ushort)1)
+                , new ConstantU16DefaultAttribute(1)
                 , new DynamicEDDBitEnumeratedListAttribute(typeof(CurrentInputSelector_PVSelector_SILPrecondition_BIT_ENUM16))
                 , new ConstraintAttribute(typeof(EDDBitEnumValidationRule))
                 , new DependencyAttribute(typeof(Local_PVSelector_1_SILPrecondition_GlobalDep)
@@ -98,7 +98,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
             return new DataObjectDecoratorAttributeBase[]
             {
                 new DeviceReadableWritableAttribute(true, false)
-                , new ConstantU16DefaultAttribute((ushort)1)
+                , new ConstantU16DefaultAttribute(1)
                 , new DynamicEDDBitEnumeratedListAttribute(typeof(OffOn_PressureSimulationActivation_SILPrecondition_BIT_ENUM16))
                 , new ConstraintAttribute(typeof(EDDBitEnumValidationRule))
                 , new DependencyAttribute(typeof(Local_PressureSimulationActivation_1_SILPrecondition_GlobalDep)
@@ -112,7 +112,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
             return new DataObjectDecoratorAttributeBase[]
             {
                 new DeviceReadableWritableAttribute(true, false)
-                , new ConstantU16DefaultAttribute((ushort)1)
+                , new ConstantU16DefaultAttribute(1)
                 , new DynamicEDDBitEnumeratedListAttribute(typeof(ValueSimulationActivation_SimulationActivation_SILPrecondition_BIT_ENUM16))
                 , new ConstraintAttribute(typeof(EDDBitEnumValidationRule))
                 , new DependencyAttribute(typeof(Local_SimulationActivation_1_SILPrecondition_GlobalDep)
@@ -126,7 +126,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
             return new DataObjectDecoratorAttributeBase[]
             {
                 new DeviceReadableWritableAttribute(true, false)
-                , new ConstantU16DefaultAttribute((ushort)1)
+                , new ConstantU16DefaultAttribute(1)
                 , new DynamicEDDBitEnumeratedListAttribute(typeof(OffOn_CurrentOutputSimulation_SILPrecondition_BIT_ENUM16))
                 , new ConstraintAttribute(typeof(EDDBitEnumValidationRule))
                 , new DependencyAttribute(typeof(Local_CurrentOutputSimulation_1_SILPrecondition_GlobalDep)
@@ -145,7 +145,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
             return new DataObjectDecoratorAttributeBase[]
             {
                 new DeviceReadableWritableAttribute(true, false)
-                , new ConstantU16DefaultAttribute((ushort)7)
+                , new ConstantU16DefaultAttribute(7)
                 , new DynamicEDDBitEnumeratedListAttribute(typeof(StdCurrentOperatingMode_CurrentRangeOutput_SILPrecondition_BIT_ENUM16))
                 , new ConstraintAttribute(typeof(EDDBitEnumValidationRule))
                 , new DependencyAttribute(typeof(Local_CurrentRangeOutput_1_SILPrecondition_Org_GlobalDep)
