@@ -42,7 +42,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 				new ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.readOnly),
 				new ConstantEDDMenuValueListAttribute(typeof(Online_501_Record_PRES_AdjEventAlertSVDetected_1_MenuItemsList)),
 				new ConstantLabelAttribute("DeviceModelResources", "501XProcessAlertScaledVariable", "24d5d7c7-f415-07f6-f208-0d34eb1a1dc6", "501@1 Process alert scaled variable", "Event"),
-				new UserLevelValidityAttribute((int)1, _String_Parameters_LocalUserLevel), };
+				new UserLevelValidityAttribute(1, _String_Parameters_LocalUserLevel), };
         }
 
         /// <summary>
@@ -70,7 +70,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 				new ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.readOnly),
 				new ConstantEDDMenuValueListAttribute(typeof(Online_502_Record_SP_AdjEventAlertTemperatureDetected_1_MenuItemsList)),
 				new ConstantLabelAttribute("DeviceModelResources", "502XProcessAlertTemperature", "24d6d9d4-f815-1502-060b-163889adb7c6", "502@1 Process alert temperature", "Event"),
-				new UserLevelValidityAttribute((int)1, _String_Parameters_LocalUserLevel), };
+				new UserLevelValidityAttribute(1, _String_Parameters_LocalUserLevel), };
         }
 
         /// <summary>
@@ -97,7 +97,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 				new ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.readOnly),
 				new ConstantEDDMenuValueListAttribute(typeof(Online_822_Record_SP_AdjEventProcessTemperature_1_MenuItemsList)),
 				new ConstantLabelAttribute("DeviceModelResources", "822SensorTemperatureOutOfRange", "11f9ebd9-e814-1419-ec09-d62624191dc6", "822Sensor temperature out of range", "Event"),
-				new UserLevelValidityAttribute((int)1, _String_Parameters_LocalUserLevel), };
+				new UserLevelValidityAttribute(1, _String_Parameters_LocalUserLevel), };
         }
 
         /// <summary>
@@ -111,7 +111,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 				new ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.readOnly),
 				new ConstantEDDMenuValueListAttribute(typeof(Online_841_Record_SP_AdjEventSensorRange_1_MenuItemsList)),
 				new ConstantLabelAttribute("DeviceModelResources", "841OperatingRange", "17ea7866-7fcf-95a3-8fa4-99cdaf93b3c2", "841Operating range", "Event"),
-				new UserLevelValidityAttribute((int)1, _String_Parameters_LocalUserLevel), };
+				new UserLevelValidityAttribute(1, _String_Parameters_LocalUserLevel), };
         }
 
         /// <summary>
@@ -142,7 +142,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 				new DynamicEDDMenuValueListAttribute(typeof(Online_ImportExport_WizardStartPage_0_1_MenuItemsList), new bool[] { true, true, true, true, true }, new bool[] { true, true, true, true, true }),
 				new DependencyAttribute(typeof(Online_ImportExport_1926171425_543711749_1_MenuItemsList_MenuTextDep), new string[] { "Parameters.LocalUserLevel" }),
 				new ConstantLabelAttribute("DeviceModelResources", "ImportExport", "", "Import/Export", "wizard start page"),
-				new UserLevelValidityAttribute((int)1, _String_Parameters_LocalUserLevel), };
+				new UserLevelValidityAttribute(1, _String_Parameters_LocalUserLevel), };
         }
 
         /// <summary>
@@ -159,7 +159,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 				new ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.readOnly),
 				new ConstantEDDMenuValueListAttribute(typeof(Online_Commissioning20_WizardStartPage_0_1_MenuItemsList)),
 				new ConstantLabelAttribute("DeviceModelResources", "Commissioning", "", "Commissioning", "wizard start page"),
-				new UserLevelValidityAttribute((int)2, _String_Parameters_LocalUserLevel), };
+				new UserLevelValidityAttribute(2, _String_Parameters_LocalUserLevel), };
         }
 
         /// <summary>
@@ -175,7 +175,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 				new ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.readOnly),
 				new ConstantEDDMenuValueListAttribute(typeof(Online_SILLocking_WizardStartPage_0_1_MenuItemsList)),
 				new ConstantLabelAttribute("DeviceModelResources", "SILWHGSafetyMode", "", "Safety mode", "wizard start page"),
-				new UserLevelValidityAttribute((int)2, _String_Parameters_LocalUserLevel), };
+				new UserLevelValidityAttribute(2, _String_Parameters_LocalUserLevel), };
         }
 
         /// <summary>
@@ -190,7 +190,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 				new ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.readOnly),
 				new ConstantEDDMenuValueListAttribute(typeof(Online_Compare_WizardStartPage_0_1_MenuItemsList)),
 				new ConstantLabelAttribute("DeviceModelResources", "Compare", "", "Compare", "wizard start page"),
-				new UserLevelValidityAttribute((int)1, _String_Parameters_LocalUserLevel), };
+				new UserLevelValidityAttribute(1, _String_Parameters_LocalUserLevel), };
         }
 
         /// <summary>
