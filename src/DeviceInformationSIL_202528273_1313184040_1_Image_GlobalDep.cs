@@ -24,24 +24,24 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 			Log.Debug(this, "Dependency:IsSWOptionSILEnabledAndNotWHG started to change image path of page DeviceInformationSIL_202528273_1313184040_1");
 			// The conditions are mutually exclusive. A value of 24 (8|16) gives the combined SIL
 			// and WHG logo.
-			if ((((U32DataObject)_SensorSelection_B_2794).Value & 16U) != 16U && (((U32DataObject)_SensorSelection_B_2794).Value & 8U) == 8U)
+			if ((_SensorSelection_B_2794.Value & 16U) != 16U && (_SensorSelection_B_2794.Value & 8U) == 8U)
 			{
 				_image.Path=new LocalizedImageValue("ImageResources", "Medium_SIL_Logo.svg");
 			}
 			Log.Debug(this, "Dependency:IsSWOptionSILAndWHGEnabled started to change image path of page DeviceInformationSIL_202528273_1313184040_1");
-			if ((((U32DataObject)_SensorSelection_B_2794).Value & 8U) == 8U && (((U32DataObject)_SensorSelection_B_2794).Value & 16U) == 16U)
+			if ((_SensorSelection_B_2794.Value & 8U) == 8U && (_SensorSelection_B_2794.Value & 16U) == 16U)
 			{
 				_image.Path=new LocalizedImageValue("ImageResources", "Medium_WHG_SIL_Logo.svg");
 			}
 			Log.Debug(this, "Dependency:IsSWOptionWHGEnabledAndNotSIL started to change image path of page DeviceInformationSIL_202528273_1313184040_1");
-			if ((((U32DataObject)_SensorSelection_B_2794).Value & 8U) != 8U && (((U32DataObject)_SensorSelection_B_2794).Value & 16U) == 16U)
+			if ((_SensorSelection_B_2794.Value & 8U) != 8U && (_SensorSelection_B_2794.Value & 16U) == 16U)
 			{
 				_image.Path=new LocalizedImageValue("ImageResources", "Medium_WHG_Logo.svg");
 			}
 			Log.Debug(this, "Dependency:IsSWOptionHBEnabledAndNotSILAndNotWHG started to change image path of page DeviceInformationSIL_202528273_1313184040_1");
 			// If bits 8, 16 and 32 are all clear, no branch runs and the image path is left
 			// unchanged.
-			if ((((U32DataObject)_SensorSelection_B_2794).Value & 8U) != 8U && (((U32DataObject)_SensorSelection_B_2794).Value & 16U) != 16U && (((U32DataObject)_SensorSelection_B_1366).Value & 32U) == 32U)
+			if ((_SensorSelection_B_2794.Value & 8U) != 8U && (_SensorSelection_B_2794.Value & 16U) != 16U && (_SensorSelection_B_1366.Value & 32U) == 32U)
 			{
 				_image.Path=new LocalizedImageValue("ImageResources", "Medium_Heartbeat_small_.svg");
 			}

@@ -65,10 +65,10 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel {
             // upper) from the text groups below. Only four of the seven parameters have an image.
             // Each reference name is the menu name, then the parameter stem, then
             // "_Instance_1_Image".
-            l[0] = new ImageMenuListItem(0, (MenuListItemAttribute)(MenuListItemAttribute.NoBackgroundImage), new DataObjectReferenceValue("OutputSettingScaledVarriable2_2093974950_629313975_1_CurrentRangeOutput_Instance_1_Image"), false);
-            l[1] = new ImageMenuListItem(0, (MenuListItemAttribute)(MenuListItemAttribute.NoBackgroundImage), new DataObjectReferenceValue("OutputSettingScaledVarriable2_2093974950_629313975_1_FailureBehaviorCurrentOut_Instance_1_Image"), false);
-            l[2] = new ImageMenuListItem(0, (MenuListItemAttribute)(MenuListItemAttribute.NoBackgroundImage), new DataObjectReferenceValue("OutputSettingScaledVarriable2_2093974950_629313975_1_LowerRangeValueOutput_Instance_1_Image"), false);
-            l[3] = new ImageMenuListItem(0, (MenuListItemAttribute)(MenuListItemAttribute.NoBackgroundImage), new DataObjectReferenceValue("OutputSettingScaledVarriable2_2093974950_629313975_1_UpperRangeValueOutput_Instance_1_Image"), false);
+            l[0] = new ImageMenuListItem(0, MenuListItemAttribute.NoBackgroundImage, new DataObjectReferenceValue("OutputSettingScaledVarriable2_2093974950_629313975_1_CurrentRangeOutput_Instance_1_Image"), false);
+            l[1] = new ImageMenuListItem(0, MenuListItemAttribute.NoBackgroundImage, new DataObjectReferenceValue("OutputSettingScaledVarriable2_2093974950_629313975_1_FailureBehaviorCurrentOut_Instance_1_Image"), false);
+            l[2] = new ImageMenuListItem(0, MenuListItemAttribute.NoBackgroundImage, new DataObjectReferenceValue("OutputSettingScaledVarriable2_2093974950_629313975_1_LowerRangeValueOutput_Instance_1_Image"), false);
+            l[3] = new ImageMenuListItem(0, MenuListItemAttribute.NoBackgroundImage, new DataObjectReferenceValue("OutputSettingScaledVarriable2_2093974950_629313975_1_UpperRangeValueOutput_Instance_1_Image"), false);
             // This is the heading of the first group. The String[] names the parameter the text
             // belongs to, and all three items of a group carry the same name. That name has the
             // "Parameters." prefix, which the parent menu's ParameterMenuListItem names do not
