@@ -317,8 +317,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
             // Each entry has a display index and a value that coincide (0 and 1), matching the
             // values of DownloadMode_ENUM8_List.
             EnumListItem[] itemsArray = new EnumListItem[]{new EnumListItem(0, 0, new LocalizedString("DeviceModelResources","DownloadToDifferentDevice","7e3d616e-6f9f-6e4a-6d80-42767c616746","Download to different device","no description available"), new LocalizedString("DeviceModelResources","DownloadToDifferentDevice","e0dec2cf-c2a9-4052-5b67-657640748b3f","Download to different device","no description available")), new EnumListItem(1, 1, new LocalizedString("DeviceModelResources","DownloadToIdenticalDevice","7e425c6d-77ae-6548-6078-42767c616746","Download to identical device","no description available"), new LocalizedString("DeviceModelResources","DownloadToIdenticalDevice","e0dec2cf-c2a9-454d-5a6f-746d3e67833f","Download to identical device","no description available"))};
-            EnumItemsList list = new EnumItemsList(itemsArray);
-            return list;
+            return new EnumItemsList(itemsArray);
         }
         public enum DownloadMode_ENUM8_List
         {
@@ -334,8 +333,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
             // Only a single dataset choice exists, with value 0; BitDownloadDataset_ENUM16_List
             // gives the same entry as bit value 1.
             EnumListItem[] itemsArray = new EnumListItem[]{new EnumListItem(0, 0, new LocalizedString("DeviceModelResources","Dataset_AllParameters","834d3a5f-4d7c-4038-5c3e-4a9a90892b2e","Restore","no description available"))};
-            EnumItemsList list = new EnumItemsList(itemsArray);
-            return list;
+            return new EnumItemsList(itemsArray);
         }
         public enum DownloadDataset_ENUM16_List
         {
