@@ -17,31 +17,31 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 		public override void DoCalculate(CalcInfo calcInfo)
 		{
 			var _image = DataObject as EDDImageDataObject;
-			var _SensorSelection_B_1366 = _arguments[0] as EDDBitEnumerated32DataObject;
-			var _SensorSelection_B_2794 = _arguments[1] as EDDBitEnumerated32DataObject;
-			calcInfo.CheckArgument(_SensorSelection_B_1366);
-			calcInfo.CheckArgument(_SensorSelection_B_2794);
+			var _swOptionActiveOverview = _arguments[0] as EDDBitEnumerated32DataObject;
+			var _swOptionEnabledOverview = _arguments[1] as EDDBitEnumerated32DataObject;
+			calcInfo.CheckArgument(_swOptionActiveOverview);
+			calcInfo.CheckArgument(_swOptionEnabledOverview);
 			Log.Debug(this, "Dependency:IsSWOptionSILEnabledAndNotWHG started to change image path of page DeviceInformationSIL_202528273_1313184040_1");
 			// The conditions are mutually exclusive. A value of 24 (8|16) gives the combined SIL
 			// and WHG logo.
-			if ((_SensorSelection_B_2794.Value & 16U) != 16U && (_SensorSelection_B_2794.Value & 8U) == 8U)
+			if ((_swOptionEnabledOverview.Value & 16U) != 16U && (_swOptionEnabledOverview.Value & 8U) == 8U)
 			{
 				_image.Path=new LocalizedImageValue("ImageResources", "Medium_SIL_Logo.svg");
 			}
 			Log.Debug(this, "Dependency:IsSWOptionSILAndWHGEnabled started to change image path of page DeviceInformationSIL_202528273_1313184040_1");
-			if ((_SensorSelection_B_2794.Value & 8U) == 8U && (_SensorSelection_B_2794.Value & 16U) == 16U)
+			if ((_swOptionEnabledOverview.Value & 8U) == 8U && (_swOptionEnabledOverview.Value & 16U) == 16U)
 			{
 				_image.Path=new LocalizedImageValue("ImageResources", "Medium_WHG_SIL_Logo.svg");
 			}
 			Log.Debug(this, "Dependency:IsSWOptionWHGEnabledAndNotSIL started to change image path of page DeviceInformationSIL_202528273_1313184040_1");
-			if ((_SensorSelection_B_2794.Value & 8U) != 8U && (_SensorSelection_B_2794.Value & 16U) == 16U)
+			if ((_swOptionEnabledOverview.Value & 8U) != 8U && (_swOptionEnabledOverview.Value & 16U) == 16U)
 			{
 				_image.Path=new LocalizedImageValue("ImageResources", "Medium_WHG_Logo.svg");
 			}
 			Log.Debug(this, "Dependency:IsSWOptionHBEnabledAndNotSILAndNotWHG started to change image path of page DeviceInformationSIL_202528273_1313184040_1");
 			// If bits 8, 16 and 32 are all clear, no branch runs and the image path is left
 			// unchanged.
-			if ((_SensorSelection_B_2794.Value & 8U) != 8U && (_SensorSelection_B_2794.Value & 16U) != 16U && (_SensorSelection_B_1366.Value & 32U) == 32U)
+			if ((_swOptionEnabledOverview.Value & 8U) != 8U && (_swOptionEnabledOverview.Value & 16U) != 16U && (_swOptionActiveOverview.Value & 32U) == 32U)
 			{
 				_image.Path=new LocalizedImageValue("ImageResources", "Medium_Heartbeat_small_.svg");
 			}

@@ -213,17 +213,17 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
             EDDMenuDataObject menuIN = DataObject as EDDMenuDataObject;
             // Arguments are used without a null check, so each must be an
             // EDDEnumerated16DataObject or the Value reads below throw.
-            EDDEnumerated16DataObject ddDownloadModeTEMP = _arguments[0] as EDDEnumerated16DataObject;
-            EDDEnumerated16DataObject ddDataset_namesTEMP = _arguments[1] as EDDEnumerated16DataObject;
-            EDDEnumerated16DataObject ddApply_valuesTEMP = _arguments[2] as EDDEnumerated16DataObject;
+            EDDEnumerated16DataObject upDownloadDataset = _arguments[0] as EDDEnumerated16DataObject;
+            EDDEnumerated16DataObject sameSerialNumber = _arguments[1] as EDDEnumerated16DataObject;
+            EDDEnumerated16DataObject electronicModuleReplacement = _arguments[2] as EDDEnumerated16DataObject;
             global::CoDIA.Infrastructure.Logging.Log.Debug(this, "Dependency:Download started to change menu item visibility from Download_Root");
 
             // Item 0 is valid only when the download mode is 0 and either the dataset or apply
             // value equals 33138; every other combination invalidates it, so both else branches
             // are needed to clear an earlier true.
-            if (ddDownloadModeTEMP.Value == 0)
+            if (upDownloadDataset.Value == 0)
             {
-                if (ddDataset_namesTEMP.Value == 33138 || ddApply_valuesTEMP.Value == 33138)
+                if (sameSerialNumber.Value == 33138 || electronicModuleReplacement.Value == 33138)
                 {
                     menuIN.SetItemValidity(0, true);
                 }
@@ -232,7 +232,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
             else { menuIN.SetItemValidity(0, false); }
             // Item 1 depends only on mode 0 together with a dataset value of 32979; the apply
             // value plays no part here.
-            if (ddDownloadModeTEMP.Value == 0 && ddDataset_namesTEMP.Value == 32979)
+            if (upDownloadDataset.Value == 0 && sameSerialNumber.Value == 32979)
             {
                 menuIN.SetItemValidity(1, true);
             }
@@ -254,11 +254,11 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         {
             EDDMenuDataObject menu = DataObject as EDDMenuDataObject;
             // Only this single enumerated argument is read, and it is not null-checked.
-            EDDEnumerated16DataObject row = _arguments[0] as EDDEnumerated16DataObject;
+            EDDEnumerated16DataObject selectionOk = _arguments[0] as EDDEnumerated16DataObject;
             // Both branches set items 1 to 5 explicitly, so the menu state never depends on a
             // previous evaluation. Item 1 is valid and printable either way; items 2 to 5 are
             // shown only when the value differs from 32979.
-            if (row.Value == 32979)
+            if (selectionOk.Value == 32979)
             {
                 menu.SetItemValidity(1, true);
                 menu.SetItemPrintability(1, true);

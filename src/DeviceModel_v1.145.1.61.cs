@@ -60,92 +60,92 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel {
             // The size is 4 image items plus 7 parameter groups of 3 strings each: 4 + 7 × 3 = 25.
             // Adding a group means raising this by 3. Writing past index 24 throws
             // IndexOutOfRangeException, and any slot left unset stays null in the returned array.
-            MenuListItem[] l = new MenuListItem[25];
+            MenuListItem[] menuItems = new MenuListItem[25];
             // The image slots follow a different order (current range, failure behavior, lower,
             // upper) from the text groups below. Only four of the seven parameters have an image.
             // Each reference name is the menu name, then the parameter stem, then
             // "_Instance_1_Image".
-            l[0] = new ImageMenuListItem(0, MenuListItemAttribute.NoBackgroundImage, new DataObjectReferenceValue("OutputSettingScaledVarriable2_2093974950_629313975_1_CurrentRangeOutput_Instance_1_Image"), false);
-            l[1] = new ImageMenuListItem(0, MenuListItemAttribute.NoBackgroundImage, new DataObjectReferenceValue("OutputSettingScaledVarriable2_2093974950_629313975_1_FailureBehaviorCurrentOut_Instance_1_Image"), false);
-            l[2] = new ImageMenuListItem(0, MenuListItemAttribute.NoBackgroundImage, new DataObjectReferenceValue("OutputSettingScaledVarriable2_2093974950_629313975_1_LowerRangeValueOutput_Instance_1_Image"), false);
-            l[3] = new ImageMenuListItem(0, MenuListItemAttribute.NoBackgroundImage, new DataObjectReferenceValue("OutputSettingScaledVarriable2_2093974950_629313975_1_UpperRangeValueOutput_Instance_1_Image"), false);
+            menuItems[0] = new ImageMenuListItem(0, MenuListItemAttribute.NoBackgroundImage, new DataObjectReferenceValue("OutputSettingScaledVarriable2_2093974950_629313975_1_CurrentRangeOutput_Instance_1_Image"), false);
+            menuItems[1] = new ImageMenuListItem(0, MenuListItemAttribute.NoBackgroundImage, new DataObjectReferenceValue("OutputSettingScaledVarriable2_2093974950_629313975_1_FailureBehaviorCurrentOut_Instance_1_Image"), false);
+            menuItems[2] = new ImageMenuListItem(0, MenuListItemAttribute.NoBackgroundImage, new DataObjectReferenceValue("OutputSettingScaledVarriable2_2093974950_629313975_1_LowerRangeValueOutput_Instance_1_Image"), false);
+            menuItems[3] = new ImageMenuListItem(0, MenuListItemAttribute.NoBackgroundImage, new DataObjectReferenceValue("OutputSettingScaledVarriable2_2093974950_629313975_1_UpperRangeValueOutput_Instance_1_Image"), false);
             // This is the heading of the first group. The String[] names the parameter the text
             // belongs to, and all three items of a group carry the same name. That name has the
             // "Parameters." prefix, which the parent menu's ParameterMenuListItem names do not
             // use. String.Empty + literal leaves the key unchanged. The heading font differs from
             // the body font only in its first and third flags.
-            l[4] = new StringMenuListItem(0, new LocalizedString("DeviceModelResources", String.Empty + "44_LowerRangeValueOutputX", "83714a29-6e6a-3745-6479-8a997b4d1628", "Lower range value output (44)", "Wizard help text"), 
+            menuItems[4] = new StringMenuListItem(0, new LocalizedString("DeviceModelResources", String.Empty + "44_LowerRangeValueOutputX", "83714a29-6e6a-3745-6479-8a997b4d1628", "Lower range value output (44)", "Wizard help text"), 
                     new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(true, false, true, 100, Color.@Black, Color.@Empty), true, new String[] {
                             "Parameters.STDCO_LowerRangeValueOutput_1"});
             // The resource key LowerUpperRangeValue_OH is used here and again at index 8, with
             // identical default text. Only the third argument differs between the two, so a change
             // to the wording has to be made in both places.
-            l[5] = new StringMenuListItem(0, new LocalizedString("DeviceModelResources", String.Empty + "LowerUpperRangeValue_OH", "4e3ae221-f4fb-beaa-e7eb-e40b9fbe0912", "Depending on which variable has been selected as \"Process variable output current \", define the related lower (4 mA) and upper range values (20 mA).", "Wizard help text"), 
+            menuItems[5] = new StringMenuListItem(0, new LocalizedString("DeviceModelResources", String.Empty + "LowerUpperRangeValue_OH", "4e3ae221-f4fb-beaa-e7eb-e40b9fbe0912", "Depending on which variable has been selected as \"Process variable output current \", define the related lower (4 mA) and upper range values (20 mA).", "Wizard help text"), 
                     new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(false, false, false, 100, Color.@Black, Color.@Empty), true, new String[] {
                             "Parameters.STDCO_LowerRangeValueOutput_1"});
             // This separator closes the group. Its key is the heading's English text followed by
             // "WizardEmptyLine", and its third argument is empty. Its text is a line break plus
             // three asterisks. Every group ends with a separator keyed the same way.
-            l[6] = new StringMenuListItem(0, new LocalizedString("DeviceModelResources", String.Empty + "Lower range value output (44)WizardEmptyLine", "", "\n*    *    *", "Lower range value output (44)Test "), 
+            menuItems[6] = new StringMenuListItem(0, new LocalizedString("DeviceModelResources", String.Empty + "Lower range value output (44)WizardEmptyLine", "", "\n*    *    *", "Lower range value output (44)Test "), 
                     new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(false, false, false, 100, Color.@Black, Color.@Empty), true, new String[] {
                             "Parameters.STDCO_LowerRangeValueOutput_1"});
-            l[7] = new StringMenuListItem(0, new LocalizedString("DeviceModelResources", String.Empty + "39_UpperRangeValueOutputX", "83714a29-6e69-3c45-6d7a-83997b4d1628", "Upper range value output (39)", "Wizard help text"), 
+            menuItems[7] = new StringMenuListItem(0, new LocalizedString("DeviceModelResources", String.Empty + "39_UpperRangeValueOutputX", "83714a29-6e69-3c45-6d7a-83997b4d1628", "Upper range value output (39)", "Wizard help text"), 
                     new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(true, false, true, 100, Color.@Black, Color.@Empty), true, new String[] {
                             "Parameters.STDCO_UpperRangeValueOutput_1"});
-            l[8] = new StringMenuListItem(0, new LocalizedString("DeviceModelResources", String.Empty + "LowerUpperRangeValue_OH", "4e3ae221-f4fb-beb3-e8e4-e40b9fbe0912", "Depending on which variable has been selected as \"Process variable output current \", define the related lower (4 mA) and upper range values (20 mA).", "Wizard help text"), 
+            menuItems[8] = new StringMenuListItem(0, new LocalizedString("DeviceModelResources", String.Empty + "LowerUpperRangeValue_OH", "4e3ae221-f4fb-beb3-e8e4-e40b9fbe0912", "Depending on which variable has been selected as \"Process variable output current \", define the related lower (4 mA) and upper range values (20 mA).", "Wizard help text"), 
                     new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(false, false, false, 100, Color.@Black, Color.@Empty), true, new String[] {
                             "Parameters.STDCO_UpperRangeValueOutput_1"});
-            l[9] = new StringMenuListItem(0, new LocalizedString("DeviceModelResources", String.Empty + "Upper range value output (39)WizardEmptyLine", "", "\n*    *    *", "Upper range value output (39)Test "), 
+            menuItems[9] = new StringMenuListItem(0, new LocalizedString("DeviceModelResources", String.Empty + "Upper range value output (39)WizardEmptyLine", "", "\n*    *    *", "Upper range value output (39)Test "), 
                     new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(false, false, false, 100, Color.@Black, Color.@Empty), true, new String[] {
                             "Parameters.STDCO_UpperRangeValueOutput_1"});
-            l[10] = new StringMenuListItem(0, new LocalizedString("DeviceModelResources", String.Empty + "37_CurrentRangeOutputX", "7d7a5b2d-5169-4966-5b7f-6d31f911290c", "Current range output (37)", "Wizard help text"), 
+            menuItems[10] = new StringMenuListItem(0, new LocalizedString("DeviceModelResources", String.Empty + "37_CurrentRangeOutputX", "7d7a5b2d-5169-4966-5b7f-6d31f911290c", "Current range output (37)", "Wizard help text"), 
                     new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(true, false, true, 100, Color.@Black, Color.@Empty), true, new String[] {
                             "Parameters.STDCO_CurrentRangeOutput_1"});
-            l[11] = new StringMenuListItem(0, new LocalizedString("DeviceModelResources", String.Empty + "StdOperatingMode_OH", "fedab6b4-f20d-babe-f0cc-c7e7b2738184", "Defines the current range used to transmit the measured or calculated value.\nIn brackets are indicated the “low saturation value” and the “high saturation value”.\nIf Measured value ≤ “low saturation”, the output current is set to “low saturation”.\nIf Measured value ≥ “high saturation”, the output current is set to ”high saturation”.\n\nNote:\nCurrents below 3.6 mA or above 21.5 mA can be used to signal an alarm.", "Wizard help text"), 
+            menuItems[11] = new StringMenuListItem(0, new LocalizedString("DeviceModelResources", String.Empty + "StdOperatingMode_OH", "fedab6b4-f20d-babe-f0cc-c7e7b2738184", "Defines the current range used to transmit the measured or calculated value.\nIn brackets are indicated the “low saturation value” and the “high saturation value”.\nIf Measured value ≤ “low saturation”, the output current is set to “low saturation”.\nIf Measured value ≥ “high saturation”, the output current is set to ”high saturation”.\n\nNote:\nCurrents below 3.6 mA or above 21.5 mA can be used to signal an alarm.", "Wizard help text"), 
                     new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(false, false, false, 100, Color.@Black, Color.@Empty), true, new String[] {
                             "Parameters.STDCO_CurrentRangeOutput_1"});
-            l[12] = new StringMenuListItem(0, new LocalizedString("DeviceModelResources", String.Empty + "Current range output (37)WizardEmptyLine", "", "\n*    *    *", "Current range output (37)Test "), 
+            menuItems[12] = new StringMenuListItem(0, new LocalizedString("DeviceModelResources", String.Empty + "Current range output (37)WizardEmptyLine", "", "\n*    *    *", "Current range output (37)Test "), 
                     new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(false, false, false, 100, Color.@Black, Color.@Empty), true, new String[] {
                             "Parameters.STDCO_CurrentRangeOutput_1"});
-            l[13] = new StringMenuListItem(0, new LocalizedString("DeviceModelResources", String.Empty + "FailureBehaviorCurrentOutputX", "07cd633a-457c-7172-7479-89734c7c8d90", "Failure behavior current output", "Wizard help text"), 
+            menuItems[13] = new StringMenuListItem(0, new LocalizedString("DeviceModelResources", String.Empty + "FailureBehaviorCurrentOutputX", "07cd633a-457c-7172-7479-89734c7c8d90", "Failure behavior current output", "Wizard help text"), 
                     new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(true, false, true, 100, Color.@Black, Color.@Empty), true, new String[] {
                             "Parameters.STDCO_FailureBehaviorCurrentOut_1"});
-            l[14] = new StringMenuListItem(0, new LocalizedString("DeviceModelResources", String.Empty + "StandardCurrentOutputFailsafeMode_OH", "99a19b86-aa7c-e726-4421-5d76572f327b", "Defines which current the output assumes in the case of an error.\nMin: < 3.6 mA\nMax: >21.5 mA\n\nNote: The hardware DIP Switch for alarm current (if available) has priority over software setting.\n", "Wizard help text"), 
+            menuItems[14] = new StringMenuListItem(0, new LocalizedString("DeviceModelResources", String.Empty + "StandardCurrentOutputFailsafeMode_OH", "99a19b86-aa7c-e726-4421-5d76572f327b", "Defines which current the output assumes in the case of an error.\nMin: < 3.6 mA\nMax: >21.5 mA\n\nNote: The hardware DIP Switch for alarm current (if available) has priority over software setting.\n", "Wizard help text"), 
                     new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(false, false, false, 100, Color.@Black, Color.@Empty), true, new String[] {
                             "Parameters.STDCO_FailureBehaviorCurrentOut_1"});
-            l[15] = new StringMenuListItem(0, new LocalizedString("DeviceModelResources", String.Empty + "Failure behavior current outputWizardEmptyLine", "", "\n*    *    *", "Failure behavior current outputTest "), 
+            menuItems[15] = new StringMenuListItem(0, new LocalizedString("DeviceModelResources", String.Empty + "Failure behavior current outputWizardEmptyLine", "", "\n*    *    *", "Failure behavior current outputTest "), 
                     new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(false, false, false, 100, Color.@Black, Color.@Empty), true, new String[] {
                             "Parameters.STDCO_FailureBehaviorCurrentOut_1"});
-            l[16] = new StringMenuListItem(0, new LocalizedString("DeviceModelResources", String.Empty + "35_FailureCurrent", "917e662d-7068-d2f5-e8f6-0c2b0a151afc", "Failure current (35)", "Wizard help text"), 
+            menuItems[16] = new StringMenuListItem(0, new LocalizedString("DeviceModelResources", String.Empty + "35_FailureCurrent", "917e662d-7068-d2f5-e8f6-0c2b0a151afc", "Failure current (35)", "Wizard help text"), 
                     new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(true, false, true, 100, Color.@Black, Color.@Empty), true, new String[] {
                             "Parameters.STDCO_FailureCurrent_1"});
-            l[17] = new StringMenuListItem(0, new LocalizedString("DeviceModelResources", String.Empty + "FailureCurrent_TT", "03e9b0de-e2e4-973e-6d6b-84a66f5877a5", "Enter current output value in alarm condition", "Wizard help text"), 
+            menuItems[17] = new StringMenuListItem(0, new LocalizedString("DeviceModelResources", String.Empty + "FailureCurrent_TT", "03e9b0de-e2e4-973e-6d6b-84a66f5877a5", "Enter current output value in alarm condition", "Wizard help text"), 
                     new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(false, false, false, 100, Color.@Black, Color.@Empty), true, new String[] {
                             "Parameters.STDCO_FailureCurrent_1"});
-            l[18] = new StringMenuListItem(0, new LocalizedString("DeviceModelResources", String.Empty + "Failure current (35)WizardEmptyLine", "", "\n*    *    *", "Failure current (35)Test "), 
+            menuItems[18] = new StringMenuListItem(0, new LocalizedString("DeviceModelResources", String.Empty + "Failure current (35)WizardEmptyLine", "", "\n*    *    *", "Failure current (35)Test "), 
                     new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(false, false, false, 100, Color.@Black, Color.@Empty), true, new String[] {
                             "Parameters.STDCO_FailureCurrent_1"});
-            l[19] = new StringMenuListItem(0, new LocalizedString("DeviceModelResources", String.Empty + "LoopCurrentMode", "697b582d-020d-0d06-13d8-18310708232e", "Loop current mode", "Wizard help text"), 
+            menuItems[19] = new StringMenuListItem(0, new LocalizedString("DeviceModelResources", String.Empty + "LoopCurrentMode", "697b582d-020d-0d06-13d8-18310708232e", "Loop current mode", "Wizard help text"), 
                     new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(true, false, true, 100, Color.@Black, Color.@Empty), true, new String[] {
                             "Parameters.Local_LoopCurrentMode_1"});
-            l[20] = new StringMenuListItem(0, new LocalizedString("DeviceModelResources", String.Empty + "PSLoopCurrentMode_OH", "feeb98df-c006-c098-c4a0-ca717d65a695", "If Loop current mode is disabled, Multi-drop communication mode is activated. Multi-drop is a HART digital communication mode where multiple devices may share the same pair of wires for power and communications.\nIn this mode the output current is fixed.", "Wizard help text"), 
+            menuItems[20] = new StringMenuListItem(0, new LocalizedString("DeviceModelResources", String.Empty + "PSLoopCurrentMode_OH", "feeb98df-c006-c098-c4a0-ca717d65a695", "If Loop current mode is disabled, Multi-drop communication mode is activated. Multi-drop is a HART digital communication mode where multiple devices may share the same pair of wires for power and communications.\nIn this mode the output current is fixed.", "Wizard help text"), 
                     new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(false, false, false, 100, Color.@Black, Color.@Empty), true, new String[] {
                             "Parameters.Local_LoopCurrentMode_1"});
-            l[21] = new StringMenuListItem(0, new LocalizedString("DeviceModelResources", String.Empty + "Loop current modeWizardEmptyLine", "", "\n*    *    *", "Loop current modeTest "), 
+            menuItems[21] = new StringMenuListItem(0, new LocalizedString("DeviceModelResources", String.Empty + "Loop current modeWizardEmptyLine", "", "\n*    *    *", "Loop current modeTest "), 
                     new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(false, false, false, 100, Color.@Black, Color.@Empty), true, new String[] {
                             "Parameters.Local_LoopCurrentMode_1"});
-            l[22] = new StringMenuListItem(0, new LocalizedString("DeviceModelResources", String.Empty + "AssignHartVariables", "7d7e5d29-646e-767d-0cfc-1107f5152910", "Assign HART variables?", "Wizard help text"), 
+            menuItems[22] = new StringMenuListItem(0, new LocalizedString("DeviceModelResources", String.Empty + "AssignHartVariables", "7d7e5d29-646e-767d-0cfc-1107f5152910", "Assign HART variables?", "Wizard help text"), 
                     new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(true, false, true, 100, Color.@Black, Color.@Empty), true, new String[] {
                             "Parameters.Local_AssignHartVariables_1"});
-            l[23] = new StringMenuListItem(0, new LocalizedString("DeviceModelResources", String.Empty + "AssignHartVariablesPS_OH", "6000e7e0-ece8-c0b6-e4dd-cdd3deded9ea", "Up to four HART variables can be transmitted via the HART protocol.\n\nSelect \"Yes\" to show/assign measuring variables to these HART variables.", "Wizard help text"), 
+            menuItems[23] = new StringMenuListItem(0, new LocalizedString("DeviceModelResources", String.Empty + "AssignHartVariablesPS_OH", "6000e7e0-ece8-c0b6-e4dd-cdd3deded9ea", "Up to four HART variables can be transmitted via the HART protocol.\n\nSelect \"Yes\" to show/assign measuring variables to these HART variables.", "Wizard help text"), 
                     new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(false, false, false, 100, Color.@Black, Color.@Empty), true, new String[] {
                             "Parameters.Local_AssignHartVariables_1"});
-            l[24] = new StringMenuListItem(0, new LocalizedString("DeviceModelResources", String.Empty + "Assign HART variables?WizardEmptyLine", "", "\n*    *    *", "Assign HART variables?Test "), 
+            menuItems[24] = new StringMenuListItem(0, new LocalizedString("DeviceModelResources", String.Empty + "Assign HART variables?WizardEmptyLine", "", "\n*    *    *", "Assign HART variables?Test "), 
                     new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(false, false, false, 100, Color.@Black, Color.@Empty), true, new String[] {
                             "Parameters.Local_AssignHartVariables_1"});
             // All 25 slots are filled when the array is returned, and the items keep their index
             // order.
-            return l;
+            return menuItems;
         }
     }
     
