@@ -221,9 +221,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
             // Item 0 is valid only when the download mode is 0 and either the dataset or apply
             // value equals 33138; every other combination invalidates it, so both else branches
             // are needed to clear an earlier true.
-            if (upDownloadDataset.Value == 0)
+            if (upDownloadDataset.Value == (uint)DownloadDataset_ENUM16.DownloadDataset_ENUM16_List.DownloadDataset_Restore)
             {
-                if (sameSerialNumber.Value == 33138 || electronicModuleReplacement.Value == 33138)
+                if (sameSerialNumber.Value == (uint)NoYes_ENUM16.NoYes_ENUM16_List.NoYes_Yes || electronicModuleReplacement.Value == (uint)NoYes_ENUM16.NoYes_ENUM16_List.NoYes_Yes)
                 {
                     menuIN.SetItemValidity(0, true);
                 }
@@ -232,7 +232,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
             else { menuIN.SetItemValidity(0, false); }
             // Item 1 depends only on mode 0 together with a dataset value of 32979; the apply
             // value plays no part here.
-            if (upDownloadDataset.Value == 0 && sameSerialNumber.Value == 32979)
+            if (upDownloadDataset.Value == (uint)DownloadDataset_ENUM16.DownloadDataset_ENUM16_List.DownloadDataset_Restore && sameSerialNumber.Value == (uint)NoYes_ENUM16.NoYes_ENUM16_List.NoYes_No)
             {
                 menuIN.SetItemValidity(1, true);
             }
@@ -258,7 +258,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
             // Both branches set items 1 to 5 explicitly, so the menu state never depends on a
             // previous evaluation. Item 1 is valid and printable either way; items 2 to 5 are
             // shown only when the value differs from 32979.
-            if (selectionOk.Value == 32979)
+            if (selectionOk.Value == (uint)NoYes_ENUM16.NoYes_ENUM16_List.NoYes_No)
             {
                 menu.SetItemValidity(1, true);
                 menu.SetItemPrintability(1, true);

@@ -189,7 +189,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
          CoDIA.Infrastructure.Logging.Log.Debug(this, "Dependency:IsOfflinePreselectionModeByUser started to change menu item visibility from Offline_OfflinePreselection_1710024421_0_1");
          // Item 1 is shown and printed only when the enum equals 3946. Every other value hides it,
          // and so does a value that has not been set.
-         if (_argumentDO0.Value == 3946) {
+         if (_argumentDO0.Value == (uint)OfflinePreselectionMode_ENUM16.OfflinePreselectionMode_ENUM16_List.OfflinePreselectionMode_ByUser) {
             itemsAttribute.SetItemValidity(1, true);
             itemsAttribute.SetItemPrintability(1, true);
          }
@@ -257,7 +257,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
          CoDIA.Infrastructure.Logging.Log.Debug(this, "Dependency:IsOfflinePreselectionModeByUser started to change menu item visibility from Offline_OfflinePreselection_1710024421_0_1");
          // The same enum check as the menu dependency for OfflinePreselection, so the sequence's
          // item 1 and the menu's item 1 stay valid together.
-         if (_argumentDO0.Value == 3946) {
+         if (_argumentDO0.Value == (uint)OfflinePreselectionMode_ENUM16.OfflinePreselectionMode_ENUM16_List.OfflinePreselectionMode_ByUser) {
             SetItemValidity(1, true);
          }
          else {
@@ -310,7 +310,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
             // Next starts disabled and is enabled only while the second argument is not 451. Page
             // 1 therefore cannot be left forward in that state.
             Next.Disable();
-            if (_argumentDO1.Value != 451) {
+            if (_argumentDO1.Value != (uint)OfflineSensorRangeSelection_ENUM16.OfflineSensorRangeSelection_ENUM16_List.OfflineSensorRangeSelection_PleaseSelect) {
                Next.Enable();
             }
             if (button != null) {
@@ -325,17 +325,17 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
                      _preventRecursion = true;
                      // Writing 33138 starts the transfer. The Next busy text set above is shown
                      // while it is in progress.
-                     _argumentDO2.Value = 33138;
+                     _argumentDO2.Value = (ushort)NoYes_ENUM16.NoYes_ENUM16_List.NoYes_Yes;
                      _preventRecursion = false;
                      }
-                     if(!WriteParameterFlag && ( _argumentDO1.Value != 451))
+                     if(!WriteParameterFlag && ( _argumentDO1.Value != (uint)OfflineSensorRangeSelection_ENUM16.OfflineSensorRangeSelection_ENUM16_List.OfflineSensorRangeSelection_PleaseSelect))
                      {
                         JumpTo(2);
                      }
                   }
                   // The completion notification for Next also advances to page 2, under the same
                   // 451 condition as the start.
-                  if(button.Success && ( _argumentDO1.Value != 451))
+                  if(button.Success && ( _argumentDO1.Value != (uint)OfflineSensorRangeSelection_ENUM16.OfflineSensorRangeSelection_ENUM16_List.OfflineSensorRangeSelection_PleaseSelect))
                   {
                         JumpTo(2);
                   }

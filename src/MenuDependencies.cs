@@ -91,7 +91,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
             EDDEnumerated16DataObject transferFunction = _arguments[0] as EDDEnumerated16DataObject;
             calcInfo.CheckArgument(transferFunction);
             Log.Debug(this, "Dependency:IsNotScaledVariableTransferFunctionTable started to change menu item visibility from " + GetType().Name);
-            if (transferFunction.Value != 33171)
+            if (transferFunction.Value != (uint)ScaledVariableTransferFunction_ENUM16.ScaledVariableTransferFunction_ENUM16_List.ScaledVariableTransferFunction_CustomTable)
             {
                 menu.SetItemValidity(0, true);
                 menu.SetItemPrintability(0, true);
@@ -223,28 +223,28 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
             Log.Debug(this, "Dependency:IsDeviceWithHartOut started to change menu item visibility from Offline_Commissioning20_629313975_1237899744_1");
             SetItemValidity(1, deviceIdentifier.Value <= 16777215U);
             Log.Debug(this, "Dependency:IsPVSelectorPressure started to change menu item visibility from Offline_Commissioning20_629313975_1237899744_1");
-            SetItemValidity(3, pvSelector.Value == 1119);
+            SetItemValidity(3, pvSelector.Value == (uint)CurrentInputSelector_ENUM16.CurrentInputSelector_ENUM16_List.CurrentInputSelector_Pressure);
             Log.Debug(this, "Dependency:IsPVSelectorScaledVariableOutVal started to change menu item visibility from Offline_Commissioning20_629313975_1237899744_1");
-            SetItemValidity(4, pvSelector.Value == 3031);
+            SetItemValidity(4, pvSelector.Value == (uint)CurrentInputSelector_ENUM16.CurrentInputSelector_ENUM16_List.CurrentInputSelector_ScaledVariableOutVal);
             Log.Debug(this, "Dependency:IsSensor1MeasurementTypeNotAbsolute started to change menu item visibility from Offline_Commissioning20_629313975_1237899744_1");
-            SetItemValidity(5, sensor1MeasurementType.Value != 3);
+            SetItemValidity(5, sensor1MeasurementType.Value != (uint)Sensor1MeasurementType_ENUM8.Sensor1MeasurementType_ENUM8_List.Sensor1MeasurementType_Sensor1MeasurementTypeAbsolute);
             Log.Debug(this, "Dependency:IsPVSelectorPressureAndDeviceTypeDeltabar started to change menu item visibility from Offline_Commissioning20_629313975_1237899744_1");
-            SetItemValidity(6, pvSelector.Value == 1119 && deviceType.Value == 1);
+            SetItemValidity(6, pvSelector.Value == (uint)CurrentInputSelector_ENUM16.CurrentInputSelector_ENUM16_List.CurrentInputSelector_Pressure && deviceType.Value == (uint)Sensor1DeviceType_ENUM8.Sensor1DeviceType_ENUM8_List.Sensor1DeviceType_Sensor1DeviceTypeDeltabar);
             Log.Debug(this, "Dependency:IsPVSelectorScaledVariableOutVal started to change menu item visibility from Offline_Commissioning20_629313975_1237899744_1");
-            SetItemValidity(7, pvSelector.Value == 3031);
+            SetItemValidity(7, pvSelector.Value == (uint)CurrentInputSelector_ENUM16.CurrentInputSelector_ENUM16_List.CurrentInputSelector_ScaledVariableOutVal);
             Log.Debug(this, "Dependency:IsPVScaledVariableAndTransFuncTable started to change menu item visibility from Offline_Commissioning20_629313975_1237899744_1");
-            SetItemValidity(8, pvSelector.Value == 3031 && transferFunction.Value == 33171);
+            SetItemValidity(8, pvSelector.Value == (uint)CurrentInputSelector_ENUM16.CurrentInputSelector_ENUM16_List.CurrentInputSelector_ScaledVariableOutVal && transferFunction.Value == (uint)ScaledVariableTransferFunction_ENUM16.ScaledVariableTransferFunction_ENUM16_List.ScaledVariableTransferFunction_CustomTable);
             Log.Debug(this, "Dependency:IsPVSelectorPressureAndLoopCurrentModeEnable started to change menu item visibility from Offline_Commissioning20_629313975_1237899744_1");
             // The loop current mode is STDCO_LoopCurrentMode_1, as in the online sequence.
-            SetItemValidity(9, loopCurrentMode.Value == 32887 && pvSelector.Value == 1119);
+            SetItemValidity(9, loopCurrentMode.Value == (uint)EnableDisable_ENUM16.EnableDisable_ENUM16_List.EnableDisable_Enable && pvSelector.Value == (uint)CurrentInputSelector_ENUM16.CurrentInputSelector_ENUM16_List.CurrentInputSelector_Pressure);
             Log.Debug(this, "Dependency:IsNotScaledVariableTransferFunctionTableAndPVScaledVariable started to change menu item visibility from Offline_Commissioning20_629313975_1237899744_1");
-            SetItemValidity(10, transferFunction.Value != 33171 && pvSelector.Value == 3031);
+            SetItemValidity(10, transferFunction.Value != (uint)ScaledVariableTransferFunction_ENUM16.ScaledVariableTransferFunction_ENUM16_List.ScaledVariableTransferFunction_CustomTable && pvSelector.Value == (uint)CurrentInputSelector_ENUM16.CurrentInputSelector_ENUM16_List.CurrentInputSelector_ScaledVariableOutVal);
             Log.Debug(this, "Dependency:IsPVSelectorScaledVariableOutVal started to change menu item visibility from Offline_Commissioning20_629313975_1237899744_1");
-            SetItemValidity(11, pvSelector.Value == 3031);
+            SetItemValidity(11, pvSelector.Value == (uint)CurrentInputSelector_ENUM16.CurrentInputSelector_ENUM16_List.CurrentInputSelector_ScaledVariableOutVal);
             Log.Debug(this, "Dependency:IsPVSelectorPressure started to change menu item visibility from Offline_Commissioning20_629313975_1237899744_1");
-            SetItemValidity(12, pvSelector.Value == 1119);
+            SetItemValidity(12, pvSelector.Value == (uint)CurrentInputSelector_ENUM16.CurrentInputSelector_ENUM16_List.CurrentInputSelector_Pressure);
             Log.Debug(this, "Dependency:IsAssignHARTVariablesYes started to change menu item visibility from Offline_Commissioning20_629313975_1237899744_1");
-            SetItemValidity(13, assignHartVariables.Value == 33138);
+            SetItemValidity(13, assignHartVariables.Value == (uint)NoYes_ENUM16.NoYes_ENUM16_List.NoYes_Yes);
 
             Abort.Enable();
 
@@ -415,19 +415,19 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
             Log.Debug(this, "Dependency:IsLockingStateSILLocked started to change menu item visibility from Online_SILLocking_1313184040_1237899744_1");
             SetItemValidity(1, silLocked);
             Log.Debug(this, "Dependency:IsBluetoothDisplayAvailable started to change menu item visibility from Online_SILLocking_1313184040_1237899744_1");
-            SetItemValidity(2, bluetoothDisplayAvailable.Value == 33138 && displayModuleAvailable.Value == 1);
+            SetItemValidity(2, bluetoothDisplayAvailable.Value == (uint)NoYes_ENUM16.NoYes_ENUM16_List.NoYes_Yes && displayModuleAvailable.Value == 1);
             Log.Debug(this, "Dependency:IsSILPreparationFailedOrSILStepHelperFailed started to change menu item visibility from Online_SILLocking_1313184040_1237899744_1");
-            SetItemValidity(4, silState.Value == 7 || silStepHelper.Value == 275);
+            SetItemValidity(4, silState.Value == (uint)SILState_ENUM8.SILState_ENUM8_List.SILState_failed || silStepHelper.Value == (uint)SILStepHelper_ENUM16.SILStepHelper_ENUM16_List.SILStepHelper_failed);
             Log.Debug(this, "Dependency:IsCRCCheckDoneAndNotEqualOrSILLocked started to change menu item visibility from Online_SILLocking_1313184040_1237899744_1");
-            SetItemValidity(8, crcEqual.Value == 32979 || silLocked);
+            SetItemValidity(8, crcEqual.Value == (uint)SILChecksum_ENUM16.SILChecksum_ENUM16_List.SILChecksum_No || silLocked);
             Log.Debug(this, "Dependency:IsCRCCheckDoneAndNotEqualAndNotSILLocked started to change menu item visibility from Online_SILLocking_1313184040_1237899744_1");
-            SetItemValidity(9, crcEqual.Value == 32979 && !silLocked);
+            SetItemValidity(9, crcEqual.Value == (uint)SILChecksum_ENUM16.SILChecksum_ENUM16_List.SILChecksum_No && !silLocked);
             Log.Debug(this, "Dependency:IsCRCCheckDoneAndNotEqualOrSILLocked started to change menu item visibility from Online_SILLocking_1313184040_1237899744_1");
-            SetItemValidity(10, crcEqual.Value == 32979 || silLocked);
+            SetItemValidity(10, crcEqual.Value == (uint)SILChecksum_ENUM16.SILChecksum_ENUM16_List.SILChecksum_No || silLocked);
             Log.Debug(this, "Dependency:IsCRCCheckDoneAndEqual started to change menu item visibility from Online_SILLocking_1313184040_1237899744_1");
-            SetItemValidity(11, crcEqual.Value == 33138);
+            SetItemValidity(11, crcEqual.Value == (uint)SILChecksum_ENUM16.SILChecksum_ENUM16_List.SILChecksum_Yes);
             Log.Debug(this, "Dependency:IsPrintHBProtocolYes started to change menu item visibility from Online_SILLocking_1313184040_1237899744_1");
-            SetItemValidity(13, printProtocol.Value == 33138);
+            SetItemValidity(13, printProtocol.Value == (uint)NoYes_ENUM16.NoYes_ENUM16_List.NoYes_Yes);
 
             Abort.Enable();
 
@@ -516,7 +516,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         /// </summary>
         private void ConfirmationPage(ButtonControl button, EDDEnumerated16DataObject confirm)
         {
-            bool nextAllowed = confirm == null || confirm.Value == 33138;
+            bool nextAllowed = confirm == null || confirm.Value == (uint)NoYes_ENUM16.NoYes_ENUM16_List.NoYes_Yes;
             Previous.Show();
             Previous.Enable();
             SetCancelButton();
