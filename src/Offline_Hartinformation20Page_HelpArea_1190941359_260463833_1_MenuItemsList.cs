@@ -22,7 +22,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
             // parameter there needs its block of three added or removed here as well.
             return new MenuListItem[]
             {
-                ((MenuListItem)new ImageMenuListItem(0, MenuListItemAttribute.BookMark, new global::CoDIA.BasicDataTypes.DataObjectReferenceValue("Hartinformation20Page_1190941359_260463833_1_Image"), false)),
+                new ImageMenuListItem(0, MenuListItemAttribute.BookMark, new global::CoDIA.BasicDataTypes.DataObjectReferenceValue("Hartinformation20Page_1190941359_260463833_1_Image"), false),
                 new StringMenuListItem(0, new global::CoDIA.Infrastructure.Localization.LocalizedString("DeviceModelResources", "DeviceID", "1c0cf3c7-0205-030d-0cf8-0808d8a2b4b9", "Device ID", "Wizard help text"), new Font(true, false, true, 100D, System.Drawing.Color.Black, System.Drawing.Color.Empty), true, new string[] { "Parameters.HO_DeviceID_1" }),
                 new StringMenuListItem(0, new global::CoDIA.Infrastructure.Localization.LocalizedString("DeviceModelResources", "DeviceIDHART_TT", "62775365-7296-461f-504d-5e765c4d571d", "Shows the device ID for identifying the device in a HART network", "Wizard help text"), new Font(false, false, false, 100D, System.Drawing.Color.Black, System.Drawing.Color.Empty), true, new string[] { "Parameters.HO_DeviceID_1" }),
                 new StringMenuListItem(0, new global::CoDIA.Infrastructure.Localization.LocalizedString("DeviceModelResources", "Device IDWizardEmptyLine", "", "\n*    *    *", "Device IDTest "), new Font(false, false, false, 100D, System.Drawing.Color.Black, System.Drawing.Color.Empty), true, new string[] { "Parameters.HO_DeviceID_1" }),

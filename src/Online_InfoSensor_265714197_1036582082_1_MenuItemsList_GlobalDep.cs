@@ -19,7 +19,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 			Log.Debug(this, "Dependency:IsModule2SensorAvailable started to change menu item visibility from Online_InfoSensor_265714197_1036582082_1");
 			// Only the value 1 shows the entry. Zero and every other value, such as 2 or 255, hide
 			// it.
-			if ((((U8DataObject)__1_Sensors_IsModuleAvailable_2_41).Value == 1))
+			if ((__1_Sensors_IsModuleAvailable_2_41.Value == 1))
 			{
 				// Validity and printability are set together, so a hidden entry never appears in a
 				// printout.
