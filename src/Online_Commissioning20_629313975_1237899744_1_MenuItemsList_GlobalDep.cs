@@ -29,9 +29,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel {
             
             EDDU32DataObject device_commissioning_ID = _arguments[1] as EDDU32DataObject;
             
-            EDDEnumerated16DataObject PrimaryVar_PVUnit = _arguments[2] as EDDEnumerated16DataObject;
+            EDDEnumerated16DataObject pvSelector = _arguments[2] as EDDEnumerated16DataObject;
             
-            EDDEnumerated8DataObject senso_input1_measurementType = _arguments[3] as EDDEnumerated8DataObject;
+            EDDEnumerated8DataObject sensor1MeasurementType = _arguments[3] as EDDEnumerated8DataObject;
             
             EDDEnumerated8DataObject deviceType = _arguments[4] as EDDEnumerated8DataObject;
             
@@ -39,7 +39,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel {
             
             EDDEnumerated16DataObject loop_CurModeCommand = _arguments[6] as EDDEnumerated16DataObject;
             
-            EDDEnumerated16DataObject hgtAssgnHART = _arguments[7] as EDDEnumerated16DataObject;
+            EDDEnumerated16DataObject assignHartVariables = _arguments[7] as EDDEnumerated16DataObject;
             #endregion
             
             // All eight arguments are checked before any item is touched, so every input is
@@ -48,12 +48,12 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel {
             // would throw.
             calcInfo.CheckArgument(device_status);
             calcInfo.CheckArgument(device_commissioning_ID);
-            calcInfo.CheckArgument(PrimaryVar_PVUnit);
-            calcInfo.CheckArgument(senso_input1_measurementType);
+            calcInfo.CheckArgument(pvSelector);
+            calcInfo.CheckArgument(sensor1MeasurementType);
             calcInfo.CheckArgument(deviceType);
             calcInfo.CheckArgument(PrimaryVarScaling);
             calcInfo.CheckArgument(loop_CurModeCommand);
-            calcInfo.CheckArgument(hgtAssgnHART);
+            calcInfo.CheckArgument(assignHartVariables);
             
             #region Calculate MenuItems Attribute of the CurrentDataObject
             Log.Debug(this, "Dependency:IsAnyLockingState started to change menu item visibility from Online_Commissioning20_629313975_1237899744_1");
@@ -106,7 +106,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel {
             Log.Debug(this, "Menu Item Visibility Dependencies of menu Commissioning20");
             
             Log.Debug(this,"Dependency:IsPVSelectorPressure started to change menu item visibility from Online_Commissioning20_629313975_1237899744_1");
-            if ((PrimaryVar_PVUnit.Value == 1119)) {
+            if ((pvSelector.Value == 1119)) {
                 dataObject.SetItemValidity(4, true);
                 dataObject.SetItemPrintability(4, true);
                 
@@ -120,7 +120,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel {
             Log.Debug(this, "Menu Item Visibility Dependencies of menu Commissioning20");
             
             Log.Debug(this,"Dependency:IsPVSelectorScaledVariableOutVal started to change menu item visibility from Online_Commissioning20_629313975_1237899744_1");
-            if ((PrimaryVar_PVUnit.Value == 3031)) {
+            if ((pvSelector.Value == 3031)) {
                 dataObject.SetItemValidity(5, true);
                 dataObject.SetItemPrintability(5, true);
                 
@@ -136,7 +136,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel {
             Log.Debug(this,"Dependency:IsSensor1MeasurementTypeNotAbsolute started to change menu item visibility from Online_Commissioning20_629313975_1237899744_1");
             // This is the only negated test on the sensor, so any measurement type other than 3,
             // including 0 or an unexpected value, shows item 6.
-            if ((senso_input1_measurementType.Value != 3)) {
+            if ((sensor1MeasurementType.Value != 3)) {
                 dataObject.SetItemValidity(6, true);
                 dataObject.SetItemPrintability(6, true);
                 
@@ -152,7 +152,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel {
             Log.Debug(this,"Dependency:IsPVSelectorPressureAndDeviceTypeDeltabar started to change menu item visibility from Online_Commissioning20_629313975_1237899744_1");
             // This is item 4's condition narrowed by device type 1, so item 7 is never shown
             // without item 4 also being shown.
-            if ((PrimaryVar_PVUnit.Value == 1119) 
+            if ((pvSelector.Value == 1119) 
                         && (deviceType.Value == 1)) {
                 dataObject.SetItemValidity(7, true);
                 dataObject.SetItemPrintability(7, true);
@@ -170,7 +170,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel {
             // Items 5, 8 and 12 share one condition and always switch together. Items 4 and 13
             // share another, and since 1119 and 3031 exclude each other, at most one of these two
             // groups is shown at a time.
-            if ((PrimaryVar_PVUnit.Value == 3031)) {
+            if ((pvSelector.Value == 3031)) {
                 dataObject.SetItemValidity(8, true);
                 dataObject.SetItemPrintability(8, true);
                 
@@ -187,7 +187,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel {
             // Items 9 and 11 are complementary whenever the primary variable is 3031: exactly one
             // of them is shown, chosen by whether the scaling equals 33171. When the primary
             // variable is anything else, both are hidden.
-            if ((PrimaryVar_PVUnit.Value == 3031) 
+            if ((pvSelector.Value == 3031) 
                         && (PrimaryVarScaling.Value == 33171)) {
                 dataObject.SetItemValidity(9, true);
                 dataObject.SetItemPrintability(9, true);
@@ -206,7 +206,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel {
             // either one alone hides it, and the order of the two tests does not change the
             // result.
             if ((loop_CurModeCommand.Value == 32887) 
-                        && (PrimaryVar_PVUnit.Value == 1119)) {
+                        && (pvSelector.Value == 1119)) {
                 dataObject.SetItemValidity(10, true);
                 dataObject.SetItemPrintability(10, true);
                 
@@ -221,7 +221,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel {
             
             Log.Debug(this,"Dependency:IsNotScaledVariableTransferFunctionTableAndPVScaledVariable started to change menu item visibility from Online_Commissioning20_629313975_1237899744_1");
             if ((PrimaryVarScaling.Value != 33171) 
-                        && (PrimaryVar_PVUnit.Value == 3031)) {
+                        && (pvSelector.Value == 3031)) {
                 dataObject.SetItemValidity(11, true);
                 dataObject.SetItemPrintability(11, true);
                 
@@ -235,7 +235,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel {
             Log.Debug(this, "Menu Item Visibility Dependencies of menu Commissioning20");
             
             Log.Debug(this,"Dependency:IsPVSelectorScaledVariableOutVal started to change menu item visibility from Online_Commissioning20_629313975_1237899744_1");
-            if ((PrimaryVar_PVUnit.Value == 3031)) {
+            if ((pvSelector.Value == 3031)) {
                 dataObject.SetItemValidity(12, true);
                 dataObject.SetItemPrintability(12, true);
                 
@@ -249,7 +249,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel {
             Log.Debug(this, "Menu Item Visibility Dependencies of menu Commissioning20");
             
             Log.Debug(this,"Dependency:IsPVSelectorPressure started to change menu item visibility from Online_Commissioning20_629313975_1237899744_1");
-            if ((PrimaryVar_PVUnit.Value == 1119)) {
+            if ((pvSelector.Value == 1119)) {
                 dataObject.SetItemValidity(13, true);
                 dataObject.SetItemPrintability(13, true);
                 
@@ -265,7 +265,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel {
             Log.Debug(this,"Dependency:IsAssignHARTVariablesYes started to change menu item visibility from Online_Commissioning20_629313975_1237899744_1");
             // Item 14 is shown only for the single value 33138; every other assignment value hides
             // it.
-            if ((hgtAssgnHART.Value == 33138)) {
+            if ((assignHartVariables.Value == 33138)) {
                 dataObject.SetItemValidity(14, true);
                 dataObject.SetItemPrintability(14, true);
                 

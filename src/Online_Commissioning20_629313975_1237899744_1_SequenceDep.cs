@@ -83,11 +83,11 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 		{
 			#region Convert the arguments in Custom Data Objects
 			
-			// The casts use as, so a wrong type gives null. Every argument except Vs, HART_Enable
-			// and Assign_HART_variables is null-checked through CheckArgument. A null Vs,
+			// The casts use as, so a wrong type gives null. Every argument except localLoopCurrentMode, HART_Enable
+			// and Assign_HART_variables is null-checked through CheckArgument. A null localLoopCurrentMode,
 			// HART_Enable or Assign_HART_variables would throw later, when it is dereferenced.
-			EDDEnumerated16DataObject Vs = this._arguments[0] as EDDEnumerated16DataObject;
-			EDDEnumerated16DataObject Devices_all_params = this._arguments[1] as EDDEnumerated16DataObject;
+			EDDEnumerated16DataObject localLoopCurrentMode = this._arguments[0] as EDDEnumerated16DataObject;
+			EDDEnumerated16DataObject loopCurrentMode = this._arguments[1] as EDDEnumerated16DataObject;
 			EDDBitEnumerated16DataObject Operativemode_activelocking_state = this._arguments[2] as EDDBitEnumerated16DataObject;
 			EDDU32DataObject Device_capabilities = this._arguments[3] as EDDU32DataObject;
 			EDDEnumerated16DataObject Process_variable_selector = this._arguments[4] as EDDEnumerated16DataObject;
@@ -106,7 +106,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 			Log.Debug(this, "Menu Item Visibility Dependencies of menu "+ "Commissioning20");
 			// Root_Menu_HART_output_Assign_HART_variables and HART_Enable are not checked here,
 			// yet the page-14 dependency reads Assign_HART_variables.
-			calcInfo.CheckArgument(Devices_all_params);
+			calcInfo.CheckArgument(loopCurrentMode);
 			calcInfo.CheckArgument(Operativemode_activelocking_state);
 			calcInfo.CheckArgument(Device_capabilities);
 			calcInfo.CheckArgument(Process_variable_selector);
@@ -210,7 +210,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 				this.SetItemValidity(9, false);
 			}
 			Log.Debug(this,"Dependency:IsPVSelectorPressureAndLoopCurrentModeEnable started to change menu item visibility from "+"Online_Commissioning20_629313975_1237899744_1");
-			if ( Devices_all_params.Value == 32887 && Process_variable_selector.Value == 1119)
+			if ( loopCurrentMode.Value == 32887 && Process_variable_selector.Value == 1119)
 			{
 				this.SetItemValidity(10, true);
 			}
@@ -294,18 +294,18 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 								WriteParameterFlag = false;
 
 							#region Page: Off Line / Button / Next / Read
-							// The read and the assignment to Vs can trigger a recalculation while
+							// The read and the assignment to localLoopCurrentMode can trigger a recalculation while
 							// this method is still running. The guard stops that nested call from
 							// reading again.
 							if (!_preventRecursion)
 						{
 							_preventRecursion = true;
 
-							ReadParameter(Devices_all_params, EButtonType.Next);
-							// Vs is a copy of Devices_all_params. Vs is not passed to
+							ReadParameter(loopCurrentMode, EButtonType.Next);
+							// localLoopCurrentMode is a copy of loopCurrentMode. localLoopCurrentMode is not passed to
 							// CheckArgument, so only the source object's availability gates this
 							// method.
-							Vs.Value = Devices_all_params.Value;
+							localLoopCurrentMode.Value = loopCurrentMode.Value;
 
 							_preventRecursion = false;
 						}
