@@ -59,7 +59,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
             Log.Debug(this, "Dependency:IsPVSelectorPressure started to change menu item visibility from Offline_Commissioning20_629313975_1237899744_1");
             // Entries 3 and 12 share the same condition, and entries 4, 7 and 11 share another;
             // change them together if the selector codes change.
-            if (pvSelector.Value == 1119)
+            if (pvSelector.Value == (uint)CurrentInputSelector_ENUM16.CurrentInputSelector_ENUM16_List.CurrentInputSelector_Pressure)
             {
                 menu.SetItemValidity(3, true);
                 menu.SetItemPrintability(3, true);
@@ -72,7 +72,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
             calcInfo.CheckAttribute(menu, "MenuItems");
             Log.Debug(this, "Menu Item Visibility Dependencies of menu Commissioning20");
             Log.Debug(this, "Dependency:IsPVSelectorScaledVariableOutVal started to change menu item visibility from Offline_Commissioning20_629313975_1237899744_1");
-            if (pvSelector.Value == 3031)
+            if (pvSelector.Value == (uint)CurrentInputSelector_ENUM16.CurrentInputSelector_ENUM16_List.CurrentInputSelector_ScaledVariableOutVal)
             {
                 menu.SetItemValidity(4, true);
                 menu.SetItemPrintability(4, true);
@@ -87,7 +87,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
             Log.Debug(this, "Dependency:IsSensor1MeasurementTypeNotAbsolute started to change menu item visibility from Offline_Commissioning20_629313975_1237899744_1");
             // Inverse test: any type other than 3 shows entry 5, including values not defined in
             // the device's enumeration.
-            if (sensor1MeasurementType.Value != 3)
+            if (sensor1MeasurementType.Value != (uint)Sensor1MeasurementType_ENUM8.Sensor1MeasurementType_ENUM8_List.Sensor1MeasurementType_Sensor1MeasurementTypeAbsolute)
             {
                 menu.SetItemValidity(5, true);
                 menu.SetItemPrintability(5, true);
@@ -101,7 +101,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
             Log.Debug(this, "Menu Item Visibility Dependencies of menu Commissioning20");
             Log.Debug(this, "Dependency:IsPVSelectorPressureAndDeviceTypeDeltabar started to change menu item visibility from Offline_Commissioning20_629313975_1237899744_1");
             // Both conditions must hold; a pressure selector alone shows entry 3 but not entry 6.
-            if (pvSelector.Value == 1119 && deviceType.Value == 1)
+            if (pvSelector.Value == (uint)CurrentInputSelector_ENUM16.CurrentInputSelector_ENUM16_List.CurrentInputSelector_Pressure && deviceType.Value == (uint)Sensor1DeviceType_ENUM8.Sensor1DeviceType_ENUM8_List.Sensor1DeviceType_Sensor1DeviceTypeDeltabar)
             {
                 menu.SetItemValidity(6, true);
                 menu.SetItemPrintability(6, true);
@@ -114,7 +114,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
             calcInfo.CheckAttribute(menu, "MenuItems");
             Log.Debug(this, "Menu Item Visibility Dependencies of menu Commissioning20");
             Log.Debug(this, "Dependency:IsPVSelectorScaledVariableOutVal started to change menu item visibility from Offline_Commissioning20_629313975_1237899744_1");
-            if (pvSelector.Value == 3031)
+            if (pvSelector.Value == (uint)CurrentInputSelector_ENUM16.CurrentInputSelector_ENUM16_List.CurrentInputSelector_ScaledVariableOutVal)
             {
                 menu.SetItemValidity(7, true);
                 menu.SetItemPrintability(7, true);
@@ -130,7 +130,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
             // Entries 8 and 10 split the scaled-variable case on the same transfer-function code:
             // with selector 3031 exactly one of them is shown, and with any other selector both
             // are hidden.
-            if (pvSelector.Value == 3031 && transferFunction.Value == 33171)
+            if (pvSelector.Value == (uint)CurrentInputSelector_ENUM16.CurrentInputSelector_ENUM16_List.CurrentInputSelector_ScaledVariableOutVal && transferFunction.Value == (uint)ScaledVariableTransferFunction_ENUM16.ScaledVariableTransferFunction_ENUM16_List.ScaledVariableTransferFunction_CustomTable)
             {
                 menu.SetItemValidity(8, true);
                 menu.SetItemPrintability(8, true);
@@ -145,7 +145,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
             Log.Debug(this, "Dependency:IsPVSelectorPressureAndLoopCurrentModeEnable started to change menu item visibility from Offline_Commissioning20_629313975_1237899744_1");
             // Operand order differs from the other pressure tests but, with no side effects in
             // either operand, the outcome is the same.
-            if (loopCurrentMode.Value == 32887 && pvSelector.Value == 1119)
+            if (loopCurrentMode.Value == (uint)EnableDisable_ENUM16.EnableDisable_ENUM16_List.EnableDisable_Enable && pvSelector.Value == (uint)CurrentInputSelector_ENUM16.CurrentInputSelector_ENUM16_List.CurrentInputSelector_Pressure)
             {
                 menu.SetItemValidity(9, true);
                 menu.SetItemPrintability(9, true);
@@ -160,7 +160,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
             Log.Debug(this, "Dependency:IsNotScaledVariableTransferFunctionTableAndPVScaledVariable started to change menu item visibility from Offline_Commissioning20_629313975_1237899744_1");
             // Mirror of the entry 8 test; keep the transfer-function code identical in both or the
             // two entries can show or hide together.
-            if (transferFunction.Value != 33171 && pvSelector.Value == 3031)
+            if (transferFunction.Value != (uint)ScaledVariableTransferFunction_ENUM16.ScaledVariableTransferFunction_ENUM16_List.ScaledVariableTransferFunction_CustomTable && pvSelector.Value == (uint)CurrentInputSelector_ENUM16.CurrentInputSelector_ENUM16_List.CurrentInputSelector_ScaledVariableOutVal)
             {
                 menu.SetItemValidity(10, true);
                 menu.SetItemPrintability(10, true);
@@ -173,7 +173,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
             calcInfo.CheckAttribute(menu, "MenuItems");
             Log.Debug(this, "Menu Item Visibility Dependencies of menu Commissioning20");
             Log.Debug(this, "Dependency:IsPVSelectorScaledVariableOutVal started to change menu item visibility from Offline_Commissioning20_629313975_1237899744_1");
-            if (pvSelector.Value == 3031)
+            if (pvSelector.Value == (uint)CurrentInputSelector_ENUM16.CurrentInputSelector_ENUM16_List.CurrentInputSelector_ScaledVariableOutVal)
             {
                 menu.SetItemValidity(11, true);
                 menu.SetItemPrintability(11, true);
@@ -186,7 +186,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
             calcInfo.CheckAttribute(menu, "MenuItems");
             Log.Debug(this, "Menu Item Visibility Dependencies of menu Commissioning20");
             Log.Debug(this, "Dependency:IsPVSelectorPressure started to change menu item visibility from Offline_Commissioning20_629313975_1237899744_1");
-            if (pvSelector.Value == 1119)
+            if (pvSelector.Value == (uint)CurrentInputSelector_ENUM16.CurrentInputSelector_ENUM16_List.CurrentInputSelector_Pressure)
             {
                 menu.SetItemValidity(12, true);
                 menu.SetItemPrintability(12, true);
@@ -201,7 +201,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
             Log.Debug(this, "Dependency:IsAssignHARTVariablesYes started to change menu item visibility from Offline_Commissioning20_629313975_1237899744_1");
             // Only this exact code shows entry 13; every other value, including an unset one,
             // hides it.
-            if (assignHartVariables.Value == 33138)
+            if (assignHartVariables.Value == (uint)NoYes_ENUM16.NoYes_ENUM16_List.NoYes_Yes)
             {
                 menu.SetItemValidity(13, true);
                 menu.SetItemPrintability(13, true);

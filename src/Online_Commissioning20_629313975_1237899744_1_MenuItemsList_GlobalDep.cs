@@ -106,7 +106,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel {
             Log.Debug(this, "Menu Item Visibility Dependencies of menu Commissioning20");
             
             Log.Debug(this,"Dependency:IsPVSelectorPressure started to change menu item visibility from Online_Commissioning20_629313975_1237899744_1");
-            if ((pvSelector.Value == 1119)) {
+            if ((pvSelector.Value == (uint)CurrentInputSelector_ENUM16.CurrentInputSelector_ENUM16_List.CurrentInputSelector_Pressure)) {
                 dataObject.SetItemValidity(4, true);
                 dataObject.SetItemPrintability(4, true);
                 
@@ -120,7 +120,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel {
             Log.Debug(this, "Menu Item Visibility Dependencies of menu Commissioning20");
             
             Log.Debug(this,"Dependency:IsPVSelectorScaledVariableOutVal started to change menu item visibility from Online_Commissioning20_629313975_1237899744_1");
-            if ((pvSelector.Value == 3031)) {
+            if ((pvSelector.Value == (uint)CurrentInputSelector_ENUM16.CurrentInputSelector_ENUM16_List.CurrentInputSelector_ScaledVariableOutVal)) {
                 dataObject.SetItemValidity(5, true);
                 dataObject.SetItemPrintability(5, true);
                 
@@ -136,7 +136,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel {
             Log.Debug(this,"Dependency:IsSensor1MeasurementTypeNotAbsolute started to change menu item visibility from Online_Commissioning20_629313975_1237899744_1");
             // This is the only negated test on the sensor, so any measurement type other than 3,
             // including 0 or an unexpected value, shows item 6.
-            if ((sensor1MeasurementType.Value != 3)) {
+            if ((sensor1MeasurementType.Value != (uint)Sensor1MeasurementType_ENUM8.Sensor1MeasurementType_ENUM8_List.Sensor1MeasurementType_Sensor1MeasurementTypeAbsolute)) {
                 dataObject.SetItemValidity(6, true);
                 dataObject.SetItemPrintability(6, true);
                 
@@ -152,8 +152,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel {
             Log.Debug(this,"Dependency:IsPVSelectorPressureAndDeviceTypeDeltabar started to change menu item visibility from Online_Commissioning20_629313975_1237899744_1");
             // This is item 4's condition narrowed by device type 1, so item 7 is never shown
             // without item 4 also being shown.
-            if ((pvSelector.Value == 1119) 
-                        && (deviceType.Value == 1)) {
+            if ((pvSelector.Value == (uint)CurrentInputSelector_ENUM16.CurrentInputSelector_ENUM16_List.CurrentInputSelector_Pressure) 
+                        && (deviceType.Value == (uint)Sensor1DeviceType_ENUM8.Sensor1DeviceType_ENUM8_List.Sensor1DeviceType_Sensor1DeviceTypeDeltabar)) {
                 dataObject.SetItemValidity(7, true);
                 dataObject.SetItemPrintability(7, true);
                 
@@ -170,7 +170,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel {
             // Items 5, 8 and 12 share one condition and always switch together. Items 4 and 13
             // share another, and since 1119 and 3031 exclude each other, at most one of these two
             // groups is shown at a time.
-            if ((pvSelector.Value == 3031)) {
+            if ((pvSelector.Value == (uint)CurrentInputSelector_ENUM16.CurrentInputSelector_ENUM16_List.CurrentInputSelector_ScaledVariableOutVal)) {
                 dataObject.SetItemValidity(8, true);
                 dataObject.SetItemPrintability(8, true);
                 
@@ -187,8 +187,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel {
             // Items 9 and 11 are complementary whenever the primary variable is 3031: exactly one
             // of them is shown, chosen by whether the scaling equals 33171. When the primary
             // variable is anything else, both are hidden.
-            if ((pvSelector.Value == 3031) 
-                        && (PrimaryVarScaling.Value == 33171)) {
+            if ((pvSelector.Value == (uint)CurrentInputSelector_ENUM16.CurrentInputSelector_ENUM16_List.CurrentInputSelector_ScaledVariableOutVal) 
+                        && (PrimaryVarScaling.Value == (uint)ScaledVariableTransferFunction_ENUM16.ScaledVariableTransferFunction_ENUM16_List.ScaledVariableTransferFunction_CustomTable)) {
                 dataObject.SetItemValidity(9, true);
                 dataObject.SetItemPrintability(9, true);
                 
@@ -205,8 +205,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel {
             // Item 10 needs both the loop current mode value 32887 and primary variable 1119;
             // either one alone hides it, and the order of the two tests does not change the
             // result.
-            if ((loop_CurModeCommand.Value == 32887) 
-                        && (pvSelector.Value == 1119)) {
+            if ((loop_CurModeCommand.Value == (uint)EnableDisable_ENUM16.EnableDisable_ENUM16_List.EnableDisable_Enable) 
+                        && (pvSelector.Value == (uint)CurrentInputSelector_ENUM16.CurrentInputSelector_ENUM16_List.CurrentInputSelector_Pressure)) {
                 dataObject.SetItemValidity(10, true);
                 dataObject.SetItemPrintability(10, true);
                 
@@ -220,8 +220,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel {
             Log.Debug(this, "Menu Item Visibility Dependencies of menu Commissioning20");
             
             Log.Debug(this,"Dependency:IsNotScaledVariableTransferFunctionTableAndPVScaledVariable started to change menu item visibility from Online_Commissioning20_629313975_1237899744_1");
-            if ((PrimaryVarScaling.Value != 33171) 
-                        && (pvSelector.Value == 3031)) {
+            if ((PrimaryVarScaling.Value != (uint)ScaledVariableTransferFunction_ENUM16.ScaledVariableTransferFunction_ENUM16_List.ScaledVariableTransferFunction_CustomTable) 
+                        && (pvSelector.Value == (uint)CurrentInputSelector_ENUM16.CurrentInputSelector_ENUM16_List.CurrentInputSelector_ScaledVariableOutVal)) {
                 dataObject.SetItemValidity(11, true);
                 dataObject.SetItemPrintability(11, true);
                 
@@ -235,7 +235,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel {
             Log.Debug(this, "Menu Item Visibility Dependencies of menu Commissioning20");
             
             Log.Debug(this,"Dependency:IsPVSelectorScaledVariableOutVal started to change menu item visibility from Online_Commissioning20_629313975_1237899744_1");
-            if ((pvSelector.Value == 3031)) {
+            if ((pvSelector.Value == (uint)CurrentInputSelector_ENUM16.CurrentInputSelector_ENUM16_List.CurrentInputSelector_ScaledVariableOutVal)) {
                 dataObject.SetItemValidity(12, true);
                 dataObject.SetItemPrintability(12, true);
                 
@@ -249,7 +249,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel {
             Log.Debug(this, "Menu Item Visibility Dependencies of menu Commissioning20");
             
             Log.Debug(this,"Dependency:IsPVSelectorPressure started to change menu item visibility from Online_Commissioning20_629313975_1237899744_1");
-            if ((pvSelector.Value == 1119)) {
+            if ((pvSelector.Value == (uint)CurrentInputSelector_ENUM16.CurrentInputSelector_ENUM16_List.CurrentInputSelector_Pressure)) {
                 dataObject.SetItemValidity(13, true);
                 dataObject.SetItemPrintability(13, true);
                 
@@ -265,7 +265,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel {
             Log.Debug(this,"Dependency:IsAssignHARTVariablesYes started to change menu item visibility from Online_Commissioning20_629313975_1237899744_1");
             // Item 14 is shown only for the single value 33138; every other assignment value hides
             // it.
-            if ((assignHartVariables.Value == 33138)) {
+            if ((assignHartVariables.Value == (uint)NoYes_ENUM16.NoYes_ENUM16_List.NoYes_Yes)) {
                 dataObject.SetItemValidity(14, true);
                 dataObject.SetItemPrintability(14, true);
                 

@@ -154,7 +154,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 			Log.Debug(this,"Dependency:IsPVSelectorPressure started to change menu item visibility from "+"Online_Commissioning20_629313975_1237899744_1");
 			// Page 4 and page 13 depend on the same selector value, 1119. Pages 5, 8 and 12 all
 			// depend on 3031.
-			if (Process_variable_selector.Value == 1119)
+			if (Process_variable_selector.Value == (uint)CurrentInputSelector_ENUM16.CurrentInputSelector_ENUM16_List.CurrentInputSelector_Pressure)
 			{
 				this.SetItemValidity(4, true);
 			}
@@ -163,7 +163,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 				this.SetItemValidity(4, false);
 			}
 			Log.Debug(this,"Dependency:IsPVSelectorScaledVariableOutVal started to change menu item visibility from "+"Online_Commissioning20_629313975_1237899744_1");
-			if (Process_variable_selector.Value == 3031)
+			if (Process_variable_selector.Value == (uint)CurrentInputSelector_ENUM16.CurrentInputSelector_ENUM16_List.CurrentInputSelector_ScaledVariableOutVal)
 			{
 				this.SetItemValidity(5, true);
 			}
@@ -172,7 +172,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 				this.SetItemValidity(5, false);
 			}
 			Log.Debug(this,"Dependency:IsSensor1MeasurementTypeNotAbsolute started to change menu item visibility from "+"Online_Commissioning20_629313975_1237899744_1");
-			if (Sensor_1_Measurement_Type.Value != 3)
+			if (Sensor_1_Measurement_Type.Value != (uint)Sensor1MeasurementType_ENUM8.Sensor1MeasurementType_ENUM8_List.Sensor1MeasurementType_Sensor1MeasurementTypeAbsolute)
 			{
 				this.SetItemValidity(6, true);
 			}
@@ -181,7 +181,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 				this.SetItemValidity(6, false);
 			}
 			Log.Debug(this,"Dependency:IsPVSelectorPressureAndDeviceTypeDeltabar started to change menu item visibility from "+"Online_Commissioning20_629313975_1237899744_1");
-			if (Process_variable_selector.Value == 1119 && Root_Menu_Device_Information_Tag_Info_Device_type.Value == 1)
+			if (Process_variable_selector.Value == (uint)CurrentInputSelector_ENUM16.CurrentInputSelector_ENUM16_List.CurrentInputSelector_Pressure && Root_Menu_Device_Information_Tag_Info_Device_type.Value == (uint)Sensor1DeviceType_ENUM8.Sensor1DeviceType_ENUM8_List.Sensor1DeviceType_Sensor1DeviceTypeDeltabar)
 			{
 				this.SetItemValidity(7, true);
 			}
@@ -190,7 +190,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 				this.SetItemValidity(7, false);
 			}
 			Log.Debug(this,"Dependency:IsPVSelectorScaledVariableOutVal started to change menu item visibility from "+"Online_Commissioning20_629313975_1237899744_1");
-			if (Process_variable_selector.Value == 3031)
+			if (Process_variable_selector.Value == (uint)CurrentInputSelector_ENUM16.CurrentInputSelector_ENUM16_List.CurrentInputSelector_ScaledVariableOutVal)
 			{
 				this.SetItemValidity(8, true);
 			}
@@ -201,7 +201,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 			Log.Debug(this,"Dependency:IsPVScaledVariableAndTransFuncTable started to change menu item visibility from "+"Online_Commissioning20_629313975_1237899744_1");
 			// Pages 9 and 11 are complementary: with selector 3031, exactly one of them is valid,
 			// depending on whether the transfer function is 33171.
-			if (Process_variable_selector.Value == 3031 && PV_scaled_variable_and_transfer_function.Value == 33171)
+			if (Process_variable_selector.Value == (uint)CurrentInputSelector_ENUM16.CurrentInputSelector_ENUM16_List.CurrentInputSelector_ScaledVariableOutVal && PV_scaled_variable_and_transfer_function.Value == (uint)ScaledVariableTransferFunction_ENUM16.ScaledVariableTransferFunction_ENUM16_List.ScaledVariableTransferFunction_CustomTable)
 			{
 				this.SetItemValidity(9, true);
 			}
@@ -210,7 +210,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 				this.SetItemValidity(9, false);
 			}
 			Log.Debug(this,"Dependency:IsPVSelectorPressureAndLoopCurrentModeEnable started to change menu item visibility from "+"Online_Commissioning20_629313975_1237899744_1");
-			if ( loopCurrentMode.Value == 32887 && Process_variable_selector.Value == 1119)
+			if ( loopCurrentMode.Value == (uint)EnableDisable_ENUM16.EnableDisable_ENUM16_List.EnableDisable_Enable && Process_variable_selector.Value == (uint)CurrentInputSelector_ENUM16.CurrentInputSelector_ENUM16_List.CurrentInputSelector_Pressure)
 			{
 				this.SetItemValidity(10, true);
 			}
@@ -219,7 +219,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 				this.SetItemValidity(10, false);
 			}
 			Log.Debug(this,"Dependency:IsNotScaledVariableTransferFunctionTableAndPVScaledVariable started to change menu item visibility from "+"Online_Commissioning20_629313975_1237899744_1");
-			if (PV_scaled_variable_and_transfer_function.Value != 33171 && Process_variable_selector.Value == 3031)
+			if (PV_scaled_variable_and_transfer_function.Value != (uint)ScaledVariableTransferFunction_ENUM16.ScaledVariableTransferFunction_ENUM16_List.ScaledVariableTransferFunction_CustomTable && Process_variable_selector.Value == (uint)CurrentInputSelector_ENUM16.CurrentInputSelector_ENUM16_List.CurrentInputSelector_ScaledVariableOutVal)
 			{
 				this.SetItemValidity(11, true);
 			}
@@ -228,7 +228,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 				this.SetItemValidity(11, false);
 			}
 			Log.Debug(this,"Dependency:IsPVSelectorScaledVariableOutVal started to change menu item visibility from "+"Online_Commissioning20_629313975_1237899744_1");
-			if (Process_variable_selector.Value == 3031)
+			if (Process_variable_selector.Value == (uint)CurrentInputSelector_ENUM16.CurrentInputSelector_ENUM16_List.CurrentInputSelector_ScaledVariableOutVal)
 			{
 				this.SetItemValidity(12, true);
 			}
@@ -237,7 +237,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 				this.SetItemValidity(12, false);
 			}
 			Log.Debug(this,"Dependency:IsPVSelectorPressure started to change menu item visibility from "+"Online_Commissioning20_629313975_1237899744_1");
-			if (Process_variable_selector.Value == 1119)
+			if (Process_variable_selector.Value == (uint)CurrentInputSelector_ENUM16.CurrentInputSelector_ENUM16_List.CurrentInputSelector_Pressure)
 			{
 				this.SetItemValidity(13, true);
 			}
@@ -246,7 +246,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 				this.SetItemValidity(13, false);
 			}
 			Log.Debug(this,"Dependency:IsAssignHARTVariablesYes started to change menu item visibility from "+"Online_Commissioning20_629313975_1237899744_1");
-			if (Root_Menu_HART_output_Assign_HART_variables.Value == 33138)
+			if (Root_Menu_HART_output_Assign_HART_variables.Value == (uint)NoYes_ENUM16.NoYes_ENUM16_List.NoYes_Yes)
 			{
 				this.SetItemValidity(14, true);
 			}
