@@ -35,9 +35,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel {
             
             EDDEnumerated8DataObject deviceType = _arguments[4] as EDDEnumerated8DataObject;
             
-            EDDEnumerated16DataObject PrimaryVarScaling = _arguments[5] as EDDEnumerated16DataObject;
+            EDDEnumerated16DataObject transferFunction = _arguments[5] as EDDEnumerated16DataObject;
             
-            EDDEnumerated16DataObject loop_CurModeCommand = _arguments[6] as EDDEnumerated16DataObject;
+            EDDEnumerated16DataObject loopCurrentMode = _arguments[6] as EDDEnumerated16DataObject;
             
             EDDEnumerated16DataObject assignHartVariables = _arguments[7] as EDDEnumerated16DataObject;
             #endregion
@@ -51,8 +51,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel {
             calcInfo.CheckArgument(pvSelector);
             calcInfo.CheckArgument(sensor1MeasurementType);
             calcInfo.CheckArgument(deviceType);
-            calcInfo.CheckArgument(PrimaryVarScaling);
-            calcInfo.CheckArgument(loop_CurModeCommand);
+            calcInfo.CheckArgument(transferFunction);
+            calcInfo.CheckArgument(loopCurrentMode);
             calcInfo.CheckArgument(assignHartVariables);
             
             #region Calculate MenuItems Attribute of the CurrentDataObject
@@ -188,7 +188,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel {
             // of them is shown, chosen by whether the scaling equals 33171. When the primary
             // variable is anything else, both are hidden.
             if ((pvSelector.Value == (uint)CurrentInputSelector_ENUM16.CurrentInputSelector_ENUM16_List.CurrentInputSelector_ScaledVariableOutVal) 
-                        && (PrimaryVarScaling.Value == (uint)ScaledVariableTransferFunction_ENUM16.ScaledVariableTransferFunction_ENUM16_List.ScaledVariableTransferFunction_CustomTable)) {
+                        && (transferFunction.Value == (uint)ScaledVariableTransferFunction_ENUM16.ScaledVariableTransferFunction_ENUM16_List.ScaledVariableTransferFunction_CustomTable)) {
                 dataObject.SetItemValidity(9, true);
                 dataObject.SetItemPrintability(9, true);
                 
@@ -205,7 +205,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel {
             // Item 10 needs both the loop current mode value 32887 and primary variable 1119;
             // either one alone hides it, and the order of the two tests does not change the
             // result.
-            if ((loop_CurModeCommand.Value == (uint)EnableDisable_ENUM16.EnableDisable_ENUM16_List.EnableDisable_Enable) 
+            if ((loopCurrentMode.Value == (uint)EnableDisable_ENUM16.EnableDisable_ENUM16_List.EnableDisable_Enable) 
                         && (pvSelector.Value == (uint)CurrentInputSelector_ENUM16.CurrentInputSelector_ENUM16_List.CurrentInputSelector_Pressure)) {
                 dataObject.SetItemValidity(10, true);
                 dataObject.SetItemPrintability(10, true);
@@ -220,7 +220,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel {
             Log.Debug(this, "Menu Item Visibility Dependencies of menu Commissioning20");
             
             Log.Debug(this,"Dependency:IsNotScaledVariableTransferFunctionTableAndPVScaledVariable started to change menu item visibility from Online_Commissioning20_629313975_1237899744_1");
-            if ((PrimaryVarScaling.Value != (uint)ScaledVariableTransferFunction_ENUM16.ScaledVariableTransferFunction_ENUM16_List.ScaledVariableTransferFunction_CustomTable) 
+            if ((transferFunction.Value != (uint)ScaledVariableTransferFunction_ENUM16.ScaledVariableTransferFunction_ENUM16_List.ScaledVariableTransferFunction_CustomTable) 
                         && (pvSelector.Value == (uint)CurrentInputSelector_ENUM16.CurrentInputSelector_ENUM16_List.CurrentInputSelector_ScaledVariableOutVal)) {
                 dataObject.SetItemValidity(11, true);
                 dataObject.SetItemPrintability(11, true);
