@@ -16,39 +16,39 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
     {
         public override void DoCalculate(CalcInfo calcInfo)
         {
-            EDDImageDataObject EDDWHG_1 = this.DataObject as EDDImageDataObject;
-            EDDBitEnumerated32DataObject _deviceUsageChecksumCalculatedVar = _arguments[0] as EDDBitEnumerated32DataObject;
+            EDDImageDataObject _image = this.DataObject as EDDImageDataObject;
+            EDDBitEnumerated32DataObject _swOptionActiveVar = _arguments[0] as EDDBitEnumerated32DataObject;
             EDDBitEnumerated32DataObject _swOptionVar = _arguments[1] as EDDBitEnumerated32DataObject;
-            calcInfo.CheckArgument(_deviceUsageChecksumCalculatedVar);
+            calcInfo.CheckArgument(_swOptionActiveVar);
             calcInfo.CheckArgument(_swOptionVar);
             // calculation
             Log.Debug(this, "Dependency:IsSWOptionSILEnabledAndNotWHG started to change image path of page SILChecksumComparison_1186267081_1313184040_1");
             // Value 0x08 gives the SIL logo and 0x18 the combined one; these cases never overlap.
             if ((_swOptionVar.Value & 0x00000010) != 0x00000010 && (_swOptionVar.Value & 0x00000008) == 0x00000008)
             {
-                EDDWHG_1.Path = new global::CoDIA.BasicDataTypes.LocalizedImageValue("ImageResources", "Medium_SIL_Logo.svg");
+                _image.Path = new global::CoDIA.BasicDataTypes.LocalizedImageValue("ImageResources", "Medium_SIL_Logo.svg");
             }
             // calculation
             Log.Debug(this, "Dependency:IsSWOptionSILAndWHGEnabled started to change image path of page SILChecksumComparison_1186267081_1313184040_1");
             if ((_swOptionVar.Value & 0x00000008) == 0x00000008 && (_swOptionVar.Value & 0x00000010) == 0x00000010)
             {
-                EDDWHG_1.Path = new global::CoDIA.BasicDataTypes.LocalizedImageValue("ImageResources", "Medium_WHG_SIL_Logo.svg");
+                _image.Path = new global::CoDIA.BasicDataTypes.LocalizedImageValue("ImageResources", "Medium_WHG_SIL_Logo.svg");
             }
             // calculation
             Log.Debug(this, "Dependency:IsSWOptionWHGEnabledAndNotSIL started to change image path of page SILChecksumComparison_1186267081_1313184040_1");
             if ((_swOptionVar.Value & 0x00000008) != 0x00000008 && (_swOptionVar.Value & 0x00000010) == 0x00000010)
             {
-                EDDWHG_1.Path = new global::CoDIA.BasicDataTypes.LocalizedImageValue("ImageResources", "Medium_WHG_Logo.svg");
+                _image.Path = new global::CoDIA.BasicDataTypes.LocalizedImageValue("ImageResources", "Medium_WHG_Logo.svg");
             }
             // calculation
             Log.Debug(this, "Dependency:IsSWOptionHBEnabledAndNotSILAndNotWHG started to change image path of page SILChecksumComparison_1186267081_1313184040_1");
             // Heartbeat only when neither option bit is set and bit 0x20 is set; otherwise the
             // previous Path stays.
-            if ((_swOptionVar.Value & 0x00000008) != 0x00000008 && (_swOptionVar.Value & 0x00000010) != 0x00000010 && (_deviceUsageChecksumCalculatedVar.Value & 0x00000020) == 0x00000020)
+            if ((_swOptionVar.Value & 0x00000008) != 0x00000008 && (_swOptionVar.Value & 0x00000010) != 0x00000010 && (_swOptionActiveVar.Value & 0x00000020) == 0x00000020)
             {
-                EDDWHG_1.Path = new global::CoDIA.BasicDataTypes.LocalizedImageValue("ImageResources", "Medium_Heartbeat_small_.svg");
+                _image.Path = new global::CoDIA.BasicDataTypes.LocalizedImageValue("ImageResources", "Medium_Heartbeat_small_.svg");
             }
-            calcInfo.CheckAttribute(EDDWHG_1, "Path");
+            calcInfo.CheckAttribute(_image, "Path");
             Log.Debug(this, "Image Dependencies of menu SILChecksumComparison");
         }
     }
@@ -60,8 +60,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
     {
         public override void DoCalculate(CalcInfo calcInfo)
         {
-            EDDMenuDataObject EDDWHG_1 = this.DataObject as EDDMenuDataObject;
-            EDDWHG_1.SetItemPrintability(6, false);
+            EDDMenuDataObject _menuItems = this.DataObject as EDDMenuDataObject;
+            _menuItems.SetItemPrintability(6, false);
         }
     }
 }

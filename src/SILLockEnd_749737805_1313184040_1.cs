@@ -16,10 +16,10 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
     {
         public override void DoCalculate(CalcInfo calcInfo)
         {
-            EDDImageDataObject EDDWHG_1 = this.DataObject as EDDImageDataObject;
-            EDDBitEnumerated32DataObject _deviceUsageChecksumCalculatedVar = _arguments[0] as EDDBitEnumerated32DataObject;
+            EDDImageDataObject _image = this.DataObject as EDDImageDataObject;
+            EDDBitEnumerated32DataObject _swOptionActiveVar = _arguments[0] as EDDBitEnumerated32DataObject;
             EDDBitEnumerated32DataObject _swOptionVar = _arguments[1] as EDDBitEnumerated32DataObject;
-            calcInfo.CheckArgument(_deviceUsageChecksumCalculatedVar);
+            calcInfo.CheckArgument(_swOptionActiveVar);
             calcInfo.CheckArgument(_swOptionVar);
             // calculation
             Log.Debug(this, "Dependency:IsSWOptionSILEnabledAndNotWHG started to change image path of page SILLockEnd_749737805_1313184040_1");
@@ -27,7 +27,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
             // gives the SIL logo.
             if ((_swOptionVar.Value & 0x00000010) != 0x00000010 && (_swOptionVar.Value & 0x00000008) == 0x00000008)
             {
-                EDDWHG_1.Path = new global::CoDIA.BasicDataTypes.LocalizedImageValue("ImageResources", "Medium_SIL_Logo.svg");
+                _image.Path = new global::CoDIA.BasicDataTypes.LocalizedImageValue("ImageResources", "Medium_SIL_Logo.svg");
             }
             // calculation
             Log.Debug(this, "Dependency:IsSWOptionSILAndWHGEnabled started to change image path of page SILLockEnd_749737805_1313184040_1");
@@ -35,26 +35,26 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
             // other, so their order does not matter.
             if ((_swOptionVar.Value & 0x00000008) == 0x00000008 && (_swOptionVar.Value & 0x00000010) == 0x00000010)
             {
-                EDDWHG_1.Path = new global::CoDIA.BasicDataTypes.LocalizedImageValue("ImageResources", "Medium_WHG_SIL_Logo.svg");
+                _image.Path = new global::CoDIA.BasicDataTypes.LocalizedImageValue("ImageResources", "Medium_WHG_SIL_Logo.svg");
             }
             // calculation
             Log.Debug(this, "Dependency:IsSWOptionWHGEnabledAndNotSIL started to change image path of page SILLockEnd_749737805_1313184040_1");
             // Bit 0x10 alone, as in 0x10, selects the WHG logo.
             if ((_swOptionVar.Value & 0x00000008) != 0x00000008 && (_swOptionVar.Value & 0x00000010) == 0x00000010)
             {
-                EDDWHG_1.Path = new global::CoDIA.BasicDataTypes.LocalizedImageValue("ImageResources", "Medium_WHG_Logo.svg");
+                _image.Path = new global::CoDIA.BasicDataTypes.LocalizedImageValue("ImageResources", "Medium_WHG_Logo.svg");
             }
             // calculation
             Log.Debug(this, "Dependency:IsSWOptionHBEnabledAndNotSILAndNotWHG started to change image path of page SILLockEnd_749737805_1313184040_1");
             // The heartbeat logo needs both option bits clear and bit 0x20 of the checksum
             // argument set.
-            if ((_swOptionVar.Value & 0x00000008) != 0x00000008 && (_swOptionVar.Value & 0x00000010) != 0x00000010 && (_deviceUsageChecksumCalculatedVar.Value & 0x00000020) == 0x00000020)
+            if ((_swOptionVar.Value & 0x00000008) != 0x00000008 && (_swOptionVar.Value & 0x00000010) != 0x00000010 && (_swOptionActiveVar.Value & 0x00000020) == 0x00000020)
             {
-                EDDWHG_1.Path = new global::CoDIA.BasicDataTypes.LocalizedImageValue("ImageResources", "Medium_Heartbeat_small_.svg");
+                _image.Path = new global::CoDIA.BasicDataTypes.LocalizedImageValue("ImageResources", "Medium_Heartbeat_small_.svg");
             }
             // If no test matches, for example both option bits and bit 0x20 are clear, Path is
             // left unchanged and keeps its earlier image.
-            calcInfo.CheckAttribute(EDDWHG_1, "Path");
+            calcInfo.CheckAttribute(_image, "Path");
             Log.Debug(this, "Image Dependencies of menu SILLockEnd");
         }
     }
@@ -66,8 +66,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
     {
         public override void DoCalculate(CalcInfo calcInfo)
         {
-            EDDMenuDataObject EDDWHG_1 = this.DataObject as EDDMenuDataObject;
-            EDDWHG_1.SetItemPrintability(4, false);
+            EDDMenuDataObject _menuItems = this.DataObject as EDDMenuDataObject;
+            _menuItems.SetItemPrintability(4, false);
         }
     }
 }
