@@ -27,24 +27,24 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 			// The four conditions never overlap, so at most one assignment runs and their order
 			// does not matter. For example, 8 alone gives the SIL logo, 16 alone gives WHG, and 24
 			// gives the combined logo.
-			if ((((U32DataObject)_swOptionVar).Value & 16U) != 16U && (((U32DataObject)_swOptionVar).Value & 8U) == 8U)
+			if ((_swOptionVar.Value & 16U) != 16U && (_swOptionVar.Value & 8U) == 8U)
 			{
 				_image.Path=new LocalizedImageValue("ImageResources", "Medium_SIL_Logo.svg");
 			}
 			Log.Debug(this, "Dependency:IsSWOptionSILAndWHGEnabled started to change image path of page SILLockOutputSettings_22923271_1313184040_1");
-			if ((((U32DataObject)_swOptionVar).Value & 8U) == 8U && (((U32DataObject)_swOptionVar).Value & 16U) == 16U)
+			if ((_swOptionVar.Value & 8U) == 8U && (_swOptionVar.Value & 16U) == 16U)
 			{
 				_image.Path=new LocalizedImageValue("ImageResources", "Medium_WHG_SIL_Logo.svg");
 			}
 			Log.Debug(this, "Dependency:IsSWOptionWHGEnabledAndNotSIL started to change image path of page SILLockOutputSettings_22923271_1313184040_1");
-			if ((((U32DataObject)_swOptionVar).Value & 8U) != 8U && (((U32DataObject)_swOptionVar).Value & 16U) == 16U)
+			if ((_swOptionVar.Value & 8U) != 8U && (_swOptionVar.Value & 16U) == 16U)
 			{
 				_image.Path=new LocalizedImageValue("ImageResources", "Medium_WHG_Logo.svg");
 			}
 			Log.Debug(this, "Dependency:IsSWOptionHBEnabledAndNotSILAndNotWHG started to change image path of page SILLockOutputSettings_22923271_1313184040_1");
 			// Heartbeat applies only when neither 8 nor 16 is set. If bit 32 is also clear, no
 			// branch runs and Path keeps its earlier value.
-			if ((((U32DataObject)_swOptionVar).Value & 8U) != 8U && (((U32DataObject)_swOptionVar).Value & 16U) != 16U && (((U32DataObject)_swOptionActiveVar).Value & 32U) == 32U)
+			if ((_swOptionVar.Value & 8U) != 8U && (_swOptionVar.Value & 16U) != 16U && (_swOptionActiveVar.Value & 32U) == 32U)
 			{
 				_image.Path=new LocalizedImageValue("ImageResources", "Medium_Heartbeat_small_.svg");
 			}
