@@ -26,7 +26,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
             // calculation
             Log.Debug(this, "Dependency:IsPasswortNOTDefined started to change menu item visibility from Online_UserManagement20_649476455_737722215_1");
             // Entry 2 appears only for user id 32979; any other id hides it.
-            if (_passwordIsDefinedVgt.Value ==32979)
+            if (_passwordIsDefinedVgt.Value ==(uint)NoYes_ENUM16.NoYes_ENUM16_List.NoYes_No)
             {
                 _menuItems.SetItemValidity(2, true);
                 _menuItems.SetItemPrintability(2, true);
@@ -43,7 +43,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
             Log.Debug(this, "Dependency:IsPasswordDefinedAndChangePW started to change menu item visibility from Online_UserManagement20_649476455_737722215_1");
             // Entries 3, 4 and 5 all need user id 33138, and each is tied to one password status:
             // 3384, 3386 and 3385 respectively.
-            if (_passwordStatusVgt.Value == 3384 && _passwordIsDefinedVgt.Value == 33138)
+            if (_passwordStatusVgt.Value == (uint)PasswordAction_ENUM16.PasswordAction_ENUM16_List.PasswordAction_ChangePW && _passwordIsDefinedVgt.Value == (uint)NoYes_ENUM16.NoYes_ENUM16_List.NoYes_Yes)
             {
                 _menuItems.SetItemValidity(3, true);
                 _menuItems.SetItemPrintability(3, true);
@@ -58,7 +58,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
             Log.Debug(this, "Dependency:IsPasswordDefinedAndRecoverPW started to change menu item visibility from Online_UserManagement20_649476455_737722215_1");
             // Status 3386 maps to entry 4, not to the next number after 3384; keep the pairing
             // when editing.
-            if (_passwordStatusVgt.Value == 3386 && _passwordIsDefinedVgt.Value == 33138)
+            if (_passwordStatusVgt.Value == (uint)PasswordAction_ENUM16.PasswordAction_ENUM16_List.PasswordAction_RecoverPW && _passwordIsDefinedVgt.Value == (uint)NoYes_ENUM16.NoYes_ENUM16_List.NoYes_Yes)
             {
                 _menuItems.SetItemValidity(4, true);
                 _menuItems.SetItemPrintability(4, true);
@@ -71,7 +71,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
             calcInfo.CheckAttribute(_menuItems, "MenuItems");
             Log.Debug(this, "Menu Item Visibility Dependencies of menu UserManagement20");
             Log.Debug(this, "Dependency:IsPasswordDefinedAndDeletePW started to change menu item visibility from Online_UserManagement20_649476455_737722215_1");
-            if (_passwordStatusVgt.Value== 3385 && _passwordIsDefinedVgt.Value == 33138)
+            if (_passwordStatusVgt.Value== (uint)PasswordAction_ENUM16.PasswordAction_ENUM16_List.PasswordAction_DeletePW && _passwordIsDefinedVgt.Value == (uint)NoYes_ENUM16.NoYes_ENUM16_List.NoYes_Yes)
             {
                 _menuItems.SetItemValidity(5, true);
                 _menuItems.SetItemPrintability(5, true);

@@ -20,7 +20,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 			Log.Debug(this, "Dependency:IsPVSelectorScaledVariableOutVal started to change menu item visibility from Online_WetCalibration20_522868126_1630706222_1");
 			// Item 0 is shown only when the selector equals 3031. Any other value hides it and
 			// keeps it out of printouts.
-			if ((_PrimaryVarSelector_17.Value == 3031))
+			if ((_PrimaryVarSelector_17.Value == (uint)CurrentInputSelector_ENUM16.CurrentInputSelector_ENUM16_List.CurrentInputSelector_ScaledVariableOutVal))
 			{
 				_menuItems.SetItemValidity(0,true);
 				_menuItems.SetItemPrintability(0,true);
@@ -36,7 +36,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 			Log.Debug(this, "Dependency:IsPVSelectorPressure started to change menu item visibility from Online_WetCalibration20_522868126_1630706222_1");
 			// Item 1 is shown only for 1119. Because the selector holds one value, items 0 and 1
 			// are never shown together, and both are hidden for any other value.
-			if ((_PrimaryVarSelector_17.Value == 1119))
+			if ((_PrimaryVarSelector_17.Value == (uint)CurrentInputSelector_ENUM16.CurrentInputSelector_ENUM16_List.CurrentInputSelector_Pressure))
 			{
 				_menuItems.SetItemValidity(1,true);
 				_menuItems.SetItemPrintability(1,true);

@@ -148,7 +148,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
     {
         protected override bool? IsActive()
         {
-            return Value("HBM_BurstTriggerMode_1") != 0;
+            return Value("HBM_BurstTriggerMode_1") != (uint)BurstTriggerMode_ENUM8.BurstTriggerMode_ENUM8_List.BurstTriggerMode_Continuous;
         }
     }
 
@@ -157,7 +157,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
     {
         protected override bool? IsActive()
         {
-            return Value("HBM_BurstTriggerMode_2") != 0;
+            return Value("HBM_BurstTriggerMode_2") != (uint)BurstTriggerMode_ENUM8.BurstTriggerMode_ENUM8_List.BurstTriggerMode_Continuous;
         }
     }
 
@@ -166,7 +166,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
     {
         protected override bool? IsActive()
         {
-            return Value("HBM_BurstTriggerMode_3") != 0;
+            return Value("HBM_BurstTriggerMode_3") != (uint)BurstTriggerMode_ENUM8.BurstTriggerMode_ENUM8_List.BurstTriggerMode_Continuous;
         }
     }
 
@@ -184,7 +184,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
     {
         protected override bool? IsActive()
         {
-            return Value("HBM_BurstTriggerMode_1") != 0;
+            return Value("HBM_BurstTriggerMode_1") != (uint)BurstTriggerMode_ENUM8.BurstTriggerMode_ENUM8_List.BurstTriggerMode_Continuous;
         }
     }
 
@@ -193,7 +193,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
     {
         protected override bool? IsActive()
         {
-            return Value("HBM_BurstTriggerMode_2") != 0;
+            return Value("HBM_BurstTriggerMode_2") != (uint)BurstTriggerMode_ENUM8.BurstTriggerMode_ENUM8_List.BurstTriggerMode_Continuous;
         }
     }
 
@@ -202,7 +202,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
     {
         protected override bool? IsActive()
         {
-            return Value("HBM_BurstTriggerMode_3") != 0;
+            return Value("HBM_BurstTriggerMode_3") != (uint)BurstTriggerMode_ENUM8.BurstTriggerMode_ENUM8_List.BurstTriggerMode_Continuous;
         }
     }
 
@@ -343,7 +343,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
     {
         protected override bool? IsActive()
         {
-            return Value("STD_PasswordIsDefined_1") == 33138;
+            return Value("STD_PasswordIsDefined_1") == (uint)NoYes_ENUM16.NoYes_ENUM16_List.NoYes_Yes;
         }
     }
 
@@ -367,7 +367,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
     {
         protected override bool? IsActive()
         {
-            return Value("STDCO_LoopCurrentMode_1") == 32887;
+            return Value("STDCO_LoopCurrentMode_1") == (uint)EnableDisable_ENUM16.EnableDisable_ENUM16_List.EnableDisable_Enable;
         }
     }
 
@@ -379,7 +379,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
     {
         protected override bool? IsActive()
         {
-            return Value("STDCO_LoopCurrentMode_1") == 32887;
+            return Value("STDCO_LoopCurrentMode_1") == (uint)EnableDisable_ENUM16.EnableDisable_ENUM16_List.EnableDisable_Enable;
         }
     }
 
@@ -388,7 +388,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
     {
         protected override bool? IsActive()
         {
-            return Value("STD_PasswordIsDefined_1") == 32979;
+            return Value("STD_PasswordIsDefined_1") == (uint)NoYes_ENUM16.NoYes_ENUM16_List.NoYes_No;
         }
     }
 
@@ -397,7 +397,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
     {
         protected override bool? IsActive()
         {
-            return Value("PRES_ScaledVariableTrfFunction_1") == 33171;
+            return Value("PRES_ScaledVariableTrfFunction_1") == (uint)ScaledVariableTransferFunction_ENUM16.ScaledVariableTransferFunction_ENUM16_List.ScaledVariableTransferFunction_CustomTable;
         }
     }
 
@@ -406,7 +406,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
     {
         protected override bool? IsActive()
         {
-            return Value("STD_PasswordIsDefined_1") == 33138;
+            return Value("STD_PasswordIsDefined_1") == (uint)NoYes_ENUM16.NoYes_ENUM16_List.NoYes_Yes;
         }
     }
 
@@ -427,7 +427,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
     {
         protected override bool? IsActive()
         {
-            return Value("STD_PasswordIsDefined_1") == 33138;
+            return Value("STD_PasswordIsDefined_1") == (uint)NoYes_ENUM16.NoYes_ENUM16_List.NoYes_Yes;
         }
     }
 
@@ -439,7 +439,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
     {
         protected override bool? IsActive()
         {
-            return Value("PRES_ScaledVariableTrfFunction_1") == 33171;
+            return Value("PRES_ScaledVariableTrfFunction_1") == (uint)ScaledVariableTransferFunction_ENUM16.ScaledVariableTransferFunction_ENUM16_List.ScaledVariableTransferFunction_CustomTable;
         }
     }
 
@@ -508,7 +508,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
     {
         protected override bool? IsActive()
         {
-            return Value("PRES_ScaledVariableTrfFunction_1") == 33085;
+            return Value("PRES_ScaledVariableTrfFunction_1") == (uint)ScaledVariableTransferFunction_ENUM16.ScaledVariableTransferFunction_ENUM16_List.ScaledVariableTransferFunction_Square;
         }
     }
 
@@ -598,7 +598,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
     {
         protected override bool? IsActive()
         {
-            return Value("PRES_PressureProcessAlert_1") == 33006;
+            return Value("PRES_PressureProcessAlert_1") == (uint)OffOn_ENUM16.OffOn_ENUM16_List.OffOn_On;
         }
     }
 
@@ -607,7 +607,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
     {
         protected override bool? IsActive()
         {
-            return Value("PRES_ScaledVariableProcessAlert_1") == 33006;
+            return Value("PRES_ScaledVariableProcessAlert_1") == (uint)OffOn_ENUM16.OffOn_ENUM16_List.OffOn_On;
         }
     }
 
@@ -616,7 +616,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
     {
         protected override bool? IsActive()
         {
-            return Value("PRES_PressureProcessAlert_1") == 33006;
+            return Value("PRES_PressureProcessAlert_1") == (uint)OffOn_ENUM16.OffOn_ENUM16_List.OffOn_On;
         }
     }
 
@@ -625,7 +625,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
     {
         protected override bool? IsActive()
         {
-            return Value("PRES_ScaledVariableProcessAlert_1") == 33006;
+            return Value("PRES_ScaledVariableProcessAlert_1") == (uint)OffOn_ENUM16.OffOn_ENUM16_List.OffOn_On;
         }
     }
 
@@ -634,7 +634,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
     {
         protected override bool? IsActive()
         {
-            return Value("PRES_ScaledVariableTrfFunction_1") == 33171;
+            return Value("PRES_ScaledVariableTrfFunction_1") == (uint)ScaledVariableTransferFunction_ENUM16.ScaledVariableTransferFunction_ENUM16_List.ScaledVariableTransferFunction_CustomTable;
         }
     }
 
@@ -643,7 +643,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
     {
         protected override bool? IsActive()
         {
-            return Value("PRES_ScaledVariableTrfFunction_1") == 33171;
+            return Value("PRES_ScaledVariableTrfFunction_1") == (uint)ScaledVariableTransferFunction_ENUM16.ScaledVariableTransferFunction_ENUM16_List.ScaledVariableTransferFunction_CustomTable;
         }
     }
 
@@ -652,7 +652,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
     {
         protected override bool? IsActive()
         {
-            return Value("PRES_ScaledVariableTrfFunction_1") == 33171;
+            return Value("PRES_ScaledVariableTrfFunction_1") == (uint)ScaledVariableTransferFunction_ENUM16.ScaledVariableTransferFunction_ENUM16_List.ScaledVariableTransferFunction_CustomTable;
         }
     }
 
@@ -676,7 +676,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
     {
         protected override bool? IsActive()
         {
-            return Value("PRES_PressureTrfFunction_1") == 33085 && Value("HO_PVSelector_1") == 1119 && Value("SP_Sensor1DeviceType_1") == 1;
+            return Value("PRES_PressureTrfFunction_1") == (uint)PressureTransferFunction_ENUM16.PressureTransferFunction_ENUM16_List.PressureTransferFunction_Square && Value("HO_PVSelector_1") == (uint)CurrentInputSelector_ENUM16.CurrentInputSelector_ENUM16_List.CurrentInputSelector_Pressure && Value("SP_Sensor1DeviceType_1") == (uint)Sensor1DeviceType_ENUM8.Sensor1DeviceType_ENUM8_List.Sensor1DeviceType_Sensor1DeviceTypeDeltabar;
         }
     }
 
@@ -688,7 +688,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
     {
         protected override bool? IsActive()
         {
-            return Value("PRES_PressureProcessAlert_1") == 33006;
+            return Value("PRES_PressureProcessAlert_1") == (uint)OffOn_ENUM16.OffOn_ENUM16_List.OffOn_On;
         }
     }
 
@@ -697,7 +697,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
     {
         protected override bool? IsActive()
         {
-            return Value("PRES_PressureProcessAlert_1") == 33006;
+            return Value("PRES_PressureProcessAlert_1") == (uint)OffOn_ENUM16.OffOn_ENUM16_List.OffOn_On;
         }
     }
 
@@ -709,7 +709,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
     {
         protected override bool? IsActive()
         {
-            return Value("PRES_PressureProcessAlert_1") == 33006;
+            return Value("PRES_PressureProcessAlert_1") == (uint)OffOn_ENUM16.OffOn_ENUM16_List.OffOn_On;
         }
     }
 
@@ -718,7 +718,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
     {
         protected override bool? IsActive()
         {
-            return Value("PRES_PressureProcessAlert_1") == 33006;
+            return Value("PRES_PressureProcessAlert_1") == (uint)OffOn_ENUM16.OffOn_ENUM16_List.OffOn_On;
         }
     }
 
@@ -739,7 +739,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
     {
         protected override bool? IsActive()
         {
-            return Value("SPV_SimulationActivation_1") == 1119;
+            return Value("SPV_SimulationActivation_1") == (uint)ValueSimulationActivation_ENUM16.ValueSimulationActivation_ENUM16_List.ValueSimulationActivation_Pressure;
         }
     }
 
@@ -763,7 +763,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
     {
         protected override bool? IsActive()
         {
-            return Value("PRES_ScaledVariableTrfFunction_1") == 33085;
+            return Value("PRES_ScaledVariableTrfFunction_1") == (uint)ScaledVariableTransferFunction_ENUM16.ScaledVariableTransferFunction_ENUM16_List.ScaledVariableTransferFunction_Square;
         }
     }
 
@@ -802,7 +802,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
     {
         protected override bool? IsActive()
         {
-            return Value("PRES_ScaledVariableProcessAlert_1") == 33006;
+            return Value("PRES_ScaledVariableProcessAlert_1") == (uint)OffOn_ENUM16.OffOn_ENUM16_List.OffOn_On;
         }
     }
 
@@ -811,7 +811,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
     {
         protected override bool? IsActive()
         {
-            return Value("PRES_ScaledVariableProcessAlert_1") == 33006;
+            return Value("PRES_ScaledVariableProcessAlert_1") == (uint)OffOn_ENUM16.OffOn_ENUM16_List.OffOn_On;
         }
     }
 
@@ -865,7 +865,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
     {
         protected override bool? IsActive()
         {
-            return Value("SILProof_CurrentDeviation1_1") != 451;
+            return Value("SILProof_CurrentDeviation1_1") != (uint)PleaseSelectPassedFailed_ENUM16.PleaseSelectPassedFailed_ENUM16_List.PleaseSelectPassedFailed_PleaseSelect;
         }
     }
 
@@ -889,7 +889,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
     {
         protected override bool? IsActive()
         {
-            return Value("SILProof_CurrentDeviation1_1") != 451;
+            return Value("SILProof_CurrentDeviation1_1") != (uint)PleaseSelectPassedFailed_ENUM16.PleaseSelectPassedFailed_ENUM16_List.PleaseSelectPassedFailed_PleaseSelect;
         }
     }
 
@@ -910,7 +910,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
     {
         protected override bool? IsActive()
         {
-            return Value("SILProof_CurrentDeviation1_1") != 451;
+            return Value("SILProof_CurrentDeviation1_1") != (uint)PleaseSelectPassedFailed_ENUM16.PleaseSelectPassedFailed_ENUM16_List.PleaseSelectPassedFailed_PleaseSelect;
         }
     }
 
@@ -919,7 +919,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
     {
         protected override bool? IsActive()
         {
-            return Value("SILProof_CurrentDeviation1_1") != 451;
+            return Value("SILProof_CurrentDeviation1_1") != (uint)PleaseSelectPassedFailed_ENUM16.PleaseSelectPassedFailed_ENUM16_List.PleaseSelectPassedFailed_PleaseSelect;
         }
     }
 
@@ -949,7 +949,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
     {
         protected override bool? IsActive()
         {
-            return Value("SIL_ReadBackPressureTransferFunction_1") == 4021;
+            return Value("SIL_ReadBackPressureTransferFunction_1") == (uint)SILPressureTransferFunction_ENUM16.SILPressureTransferFunction_ENUM16_List.SILPressureTransferFunction_SILTransferFunctionSquare;
         }
     }
 
@@ -961,7 +961,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
     {
         protected override bool? IsActive()
         {
-            return Value("DISP_BluetoothDisplayAvailable_1") == 33138;
+            return Value("DISP_BluetoothDisplayAvailable_1") == (uint)NoYes_ENUM16.NoYes_ENUM16_List.NoYes_Yes;
         }
     }
 
@@ -1033,7 +1033,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
     {
         protected override bool? IsActive()
         {
-            return Value("SPV_SimulationActivation_1") == 3459;
+            return Value("SPV_SimulationActivation_1") == (uint)ValueSimulationActivation_ENUM16.ValueSimulationActivation_ENUM16_List.ValueSimulationActivation_DiagnosticEvent;
         }
     }
 
@@ -1060,7 +1060,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
     {
         protected override bool? IsActive()
         {
-            return Value("SP_Temperature1ProcessAlert_1") == 33006;
+            return Value("SP_Temperature1ProcessAlert_1") == (uint)OffOn_ENUM16.OffOn_ENUM16_List.OffOn_On;
         }
     }
 
@@ -1075,7 +1075,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
     {
         protected override bool? IsActive()
         {
-            return Value("SP_Temperature1ProcessAlert_1") == 33006;
+            return Value("SP_Temperature1ProcessAlert_1") == (uint)OffOn_ENUM16.OffOn_ENUM16_List.OffOn_On;
         }
     }
 
@@ -1168,7 +1168,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
     {
         protected override bool? IsActive()
         {
-            return Value("SP_Sensor1MeasurementType_1") != 3;
+            return Value("SP_Sensor1MeasurementType_1") != (uint)Sensor1MeasurementType_ENUM8.Sensor1MeasurementType_ENUM8_List.Sensor1MeasurementType_Sensor1MeasurementTypeAbsolute;
         }
     }
 
@@ -1207,7 +1207,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
     {
         protected override bool? IsActive()
         {
-            return Value("SP_Temperature1ProcessAlert_1") == 33006;
+            return Value("SP_Temperature1ProcessAlert_1") == (uint)OffOn_ENUM16.OffOn_ENUM16_List.OffOn_On;
         }
     }
 
@@ -1216,7 +1216,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
     {
         protected override bool? IsActive()
         {
-            return Value("SP_Temperature1ProcessAlert_1") == 33006;
+            return Value("SP_Temperature1ProcessAlert_1") == (uint)OffOn_ENUM16.OffOn_ENUM16_List.OffOn_On;
         }
     }
 
@@ -1228,7 +1228,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
     {
         protected override bool? IsActive()
         {
-            return Value("SP_Temperature1ProcessAlert_1") == 33006;
+            return Value("SP_Temperature1ProcessAlert_1") == (uint)OffOn_ENUM16.OffOn_ENUM16_List.OffOn_On;
         }
     }
 
@@ -1237,7 +1237,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
     {
         protected override bool? IsActive()
         {
-            return Value("SP_Temperature1ProcessAlert_1") == 33006;
+            return Value("SP_Temperature1ProcessAlert_1") == (uint)OffOn_ENUM16.OffOn_ENUM16_List.OffOn_On;
         }
     }
 
@@ -1318,7 +1318,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
     {
         protected override bool? IsActive()
         {
-            return Value("STDCO_CurrentOutputSimulation_1") == 33006;
+            return Value("STDCO_CurrentOutputSimulation_1") == (uint)OffOn_ENUM16.OffOn_ENUM16_List.OffOn_On;
         }
     }
 
@@ -1327,7 +1327,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
     {
         protected override bool? IsActive()
         {
-            return Value("STDCO_CurrentOutputSimulation_1") == 33006;
+            return Value("STDCO_CurrentOutputSimulation_1") == (uint)OffOn_ENUM16.OffOn_ENUM16_List.OffOn_On;
         }
     }
 
@@ -1345,7 +1345,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
     {
         protected override bool? IsActive()
         {
-            return Value("STDCO_LoopCurrentMode_1") == 32887;
+            return Value("STDCO_LoopCurrentMode_1") == (uint)EnableDisable_ENUM16.EnableDisable_ENUM16_List.EnableDisable_Enable;
         }
     }
 
@@ -1354,7 +1354,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
     {
         protected override bool? IsActive()
         {
-            return Value("STDCO_LoopCurrentMode_1") == 32887;
+            return Value("STDCO_LoopCurrentMode_1") == (uint)EnableDisable_ENUM16.EnableDisable_ENUM16_List.EnableDisable_Enable;
         }
     }
 
@@ -1366,7 +1366,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
     {
         protected override bool? IsActive()
         {
-            return Value("STDCO_LoopCurrentMode_1") == 32887 && Value("STDCO_FailureBehaviorCurrentOut_1") == 32962;
+            return Value("STDCO_LoopCurrentMode_1") == (uint)EnableDisable_ENUM16.EnableDisable_ENUM16_List.EnableDisable_Enable && Value("STDCO_FailureBehaviorCurrentOut_1") == (uint)StdCurrentFailsafeMode_ENUM16.StdCurrentFailsafeMode_ENUM16_List.StdCurrentFailsafeMode_Max;
         }
     }
 
@@ -1387,7 +1387,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
     {
         protected override bool? IsActive()
         {
-            return Value("STDCO_LoopCurrentMode_1") == 32887;
+            return Value("STDCO_LoopCurrentMode_1") == (uint)EnableDisable_ENUM16.EnableDisable_ENUM16_List.EnableDisable_Enable;
         }
     }
 
@@ -1399,7 +1399,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
     {
         protected override bool? IsActive()
         {
-            return Value("SPV_SimulationActivation_1") == 1505;
+            return Value("SPV_SimulationActivation_1") == (uint)ValueSimulationActivation_ENUM16.ValueSimulationActivation_ENUM16_List.ValueSimulationActivation_CurrentOut;
         }
     }
 
@@ -1462,7 +1462,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
     {
         protected override bool? IsActive()
         {
-            return Value("STD_PasswordIsDefined_1") == 33138;
+            return Value("STD_PasswordIsDefined_1") == (uint)NoYes_ENUM16.NoYes_ENUM16_List.NoYes_Yes;
         }
     }
 
@@ -1471,7 +1471,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
     {
         protected override bool? IsActive()
         {
-            return Value("STD_PasswordIsDefined_1") == 33138;
+            return Value("STD_PasswordIsDefined_1") == (uint)NoYes_ENUM16.NoYes_ENUM16_List.NoYes_Yes;
         }
     }
 
@@ -1480,7 +1480,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
     {
         protected override bool? IsActive()
         {
-            return Value("STD_PasswordIsDefined_1") == 33138;
+            return Value("STD_PasswordIsDefined_1") == (uint)NoYes_ENUM16.NoYes_ENUM16_List.NoYes_Yes;
         }
     }
 
@@ -1522,7 +1522,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
     {
         protected override bool? IsActive()
         {
-            return Value("SU_ScaledVariableUnit_1") == 0x8018;
+            return Value("SU_ScaledVariableUnit_1") == (uint)ScaledVariableUnitList_ENUM16.ScaledVariableUnitList_ENUM16_List.ScaledVariableUnitList_UserUnit;
         }
     }
 

@@ -34,7 +34,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         /// <summary>The number of decimal places that a DecimalPlaces*_ENUM16 code selects; 3346 is Auto.</summary>
         public static int DecimalPlaces(ulong code, ulong auto)
         {
-            return code == 3346 ? (int)auto : (int)code - 33132;
+            return code == (uint)DecimalPlacesPressure_ENUM16.DecimalPlacesPressure_ENUM16_List.DecimalPlacesPressure_AutoDecimalPlaceSelector ? (int)auto : (int)code - (int)DecimalPlacesPressure_ENUM16.DecimalPlacesPressure_ENUM16_List.DecimalPlacesPressure_X;
         }
 
         public static ulong Number(DataObjectBase argument)
