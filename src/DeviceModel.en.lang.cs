@@ -218,8 +218,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
             EDDEnumerated16DataObject electronicModuleReplacement = _arguments[2] as EDDEnumerated16DataObject;
             global::CoDIA.Infrastructure.Logging.Log.Debug(this, "Dependency:Download started to change menu item visibility from Download_Root");
 
-            // Item 0 is valid only when the download mode is 0 and either the dataset or apply
-            // value equals 33138; every other combination invalidates it, so both else branches
+            // Item 0 is valid only when the dataset is Restore and either the serial number or module
+            // replacement answer is Yes; every other combination invalidates it, so both else branches
             // are needed to clear an earlier true.
             if (upDownloadDataset.Value == (uint)DownloadDataset_ENUM16.DownloadDataset_ENUM16_List.DownloadDataset_Restore)
             {
@@ -230,8 +230,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
                 else { menuIN.SetItemValidity(0, false); }
             }
             else { menuIN.SetItemValidity(0, false); }
-            // Item 1 depends only on mode 0 together with a dataset value of 32979; the apply
-            // value plays no part here.
+            // Item 1 depends only on Restore together with a serial number answer of No; the module
+            // replacement plays no part here.
             if (upDownloadDataset.Value == (uint)DownloadDataset_ENUM16.DownloadDataset_ENUM16_List.DownloadDataset_Restore && sameSerialNumber.Value == (uint)NoYes_ENUM16.NoYes_ENUM16_List.NoYes_No)
             {
                 menuIN.SetItemValidity(1, true);
