@@ -144,7 +144,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 		{
 			return new DataObjectDecoratorAttributeBase[] {
 				new ConstantHelpLinkAttribute(""),
-				new ConstantU16DefaultAttribute((ushort)ExtendedLocalUnitEnumListForHISTOROM_ENUM16.ExtendedLocalUnitEnumListForHISTOROM_ENUM16_List.ExtendedConfigChangedEnumListForHISTOROM_none),
+				new ConstantU16DefaultAttribute((ushort)ExtendedLocalUnitEnumListForHISTOROM_ENUM16.ExtendedLocalUnitEnumListForHISTOROM_ENUM16_List.ExtendedLocalUnitEnumListForHISTOROM_none),
 				new ConstantEDDEnumeratedListAttribute(typeof(ExtendedLocalUnitEnumListForHISTOROM_ENUM16)),
 				new ConstraintAttribute(typeof(EDDEnumValidationRule))
 			};

@@ -21,194 +21,194 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel {
                 /// selection list shows temperature first, then angle, length, volume, time, mass,
                 /// density, pressure, electrical units, flow, and the special codes last.
                 /// </summary>
-                ExtendedConfigChangedEnumListForHISTOROM_Kelvin = 1000, 
-                ExtendedConfigChangedEnumListForHISTOROM_degCelsius = 1001, 
-                ExtendedConfigChangedEnumListForHISTOROM_degFahrenheit = 1002, 
-                ExtendedConfigChangedEnumListForHISTOROM_Radian = 1004, 
-                ExtendedConfigChangedEnumListForHISTOROM_degAngular = 1005, 
-                ExtendedConfigChangedEnumListForHISTOROM_Meter = 1010, 
-                ExtendedConfigChangedEnumListForHISTOROM_kiloMeter = 1011, 
-                ExtendedConfigChangedEnumListForHISTOROM_centiMeter = 1012, 
-                ExtendedConfigChangedEnumListForHISTOROM_milliMeter = 1013, 
-                ExtendedConfigChangedEnumListForHISTOROM_microMeter = 1014, 
-                ExtendedConfigChangedEnumListForHISTOROM_nanoMeter = 1015, 
-                ExtendedConfigChangedEnumListForHISTOROM_picoMeter = 1016, 
-                ExtendedConfigChangedEnumListForHISTOROM_Angstrom = 1017, 
-                ExtendedConfigChangedEnumListForHISTOROM_Foot = 1018, 
-                ExtendedConfigChangedEnumListForHISTOROM_Inch = 1019, 
-                ExtendedConfigChangedEnumListForHISTOROM_Yard = 1020, 
-                ExtendedConfigChangedEnumListForHISTOROM_Mile = 1021, 
-                ExtendedConfigChangedEnumListForHISTOROM_NauticalMile = 1022, 
-                ExtendedConfigChangedEnumListForHISTOROM_cubicMeter = 1034, 
-                ExtendedConfigChangedEnumListForHISTOROM_Liter = 1038, 
-                ExtendedConfigChangedEnumListForHISTOROM_hectoLiter = 1041, 
-                ExtendedConfigChangedEnumListForHISTOROM_cubicFoot = 1043, 
+                ExtendedLocalUnitEnumListForHISTOROM_Kelvin = 1000, 
+                ExtendedLocalUnitEnumListForHISTOROM_degCelsius = 1001, 
+                ExtendedLocalUnitEnumListForHISTOROM_degFahrenheit = 1002, 
+                ExtendedLocalUnitEnumListForHISTOROM_Radian = 1004, 
+                ExtendedLocalUnitEnumListForHISTOROM_degAngular = 1005, 
+                ExtendedLocalUnitEnumListForHISTOROM_Meter = 1010, 
+                ExtendedLocalUnitEnumListForHISTOROM_kiloMeter = 1011, 
+                ExtendedLocalUnitEnumListForHISTOROM_centiMeter = 1012, 
+                ExtendedLocalUnitEnumListForHISTOROM_milliMeter = 1013, 
+                ExtendedLocalUnitEnumListForHISTOROM_microMeter = 1014, 
+                ExtendedLocalUnitEnumListForHISTOROM_nanoMeter = 1015, 
+                ExtendedLocalUnitEnumListForHISTOROM_picoMeter = 1016, 
+                ExtendedLocalUnitEnumListForHISTOROM_Angstrom = 1017, 
+                ExtendedLocalUnitEnumListForHISTOROM_Foot = 1018, 
+                ExtendedLocalUnitEnumListForHISTOROM_Inch = 1019, 
+                ExtendedLocalUnitEnumListForHISTOROM_Yard = 1020, 
+                ExtendedLocalUnitEnumListForHISTOROM_Mile = 1021, 
+                ExtendedLocalUnitEnumListForHISTOROM_NauticalMile = 1022, 
+                ExtendedLocalUnitEnumListForHISTOROM_cubicMeter = 1034, 
+                ExtendedLocalUnitEnumListForHISTOROM_Liter = 1038, 
+                ExtendedLocalUnitEnumListForHISTOROM_hectoLiter = 1041, 
+                ExtendedLocalUnitEnumListForHISTOROM_cubicFoot = 1043, 
                 /// <summary>
                 /// US and imperial gallons have separate codes, 1048 and 1049. Their display texts
                 /// differ only in the "(us)" and "(imp)" suffix, so that suffix is what tells them
                 /// apart in the list.
                 /// </summary>
-                ExtendedConfigChangedEnumListForHISTOROM_Gallon = 1048, 
-                ExtendedConfigChangedEnumListForHISTOROM_ImperialGallon = 1049, 
-                ExtendedConfigChangedEnumListForHISTOROM_BarrelOil = 1051, 
-                ExtendedConfigChangedEnumListForHISTOROM_Second = 1054, 
-                ExtendedConfigChangedEnumListForHISTOROM_kiloSecond = 1055, 
-                ExtendedConfigChangedEnumListForHISTOROM_millisecond = 1056, 
-                ExtendedConfigChangedEnumListForHISTOROM_microSecond = 1057, 
-                ExtendedConfigChangedEnumListForHISTOROM_Minute = 1058, 
-                ExtendedConfigChangedEnumListForHISTOROM_Hour = 1059, 
-                ExtendedConfigChangedEnumListForHISTOROM_Day = 1060, 
-                ExtendedConfigChangedEnumListForHISTOROM_kiloGram = 1088, 
-                ExtendedConfigChangedEnumListForHISTOROM_Gram = 1089, 
-                ExtendedConfigChangedEnumListForHISTOROM_Ton = 1092, 
-                ExtendedConfigChangedEnumListForHISTOROM_Ounce = 1093, 
-                ExtendedConfigChangedEnumListForHISTOROM_Pound = 1094, 
+                ExtendedLocalUnitEnumListForHISTOROM_Gallon = 1048, 
+                ExtendedLocalUnitEnumListForHISTOROM_ImperialGallon = 1049, 
+                ExtendedLocalUnitEnumListForHISTOROM_BarrelOil = 1051, 
+                ExtendedLocalUnitEnumListForHISTOROM_Second = 1054, 
+                ExtendedLocalUnitEnumListForHISTOROM_kiloSecond = 1055, 
+                ExtendedLocalUnitEnumListForHISTOROM_millisecond = 1056, 
+                ExtendedLocalUnitEnumListForHISTOROM_microSecond = 1057, 
+                ExtendedLocalUnitEnumListForHISTOROM_Minute = 1058, 
+                ExtendedLocalUnitEnumListForHISTOROM_Hour = 1059, 
+                ExtendedLocalUnitEnumListForHISTOROM_Day = 1060, 
+                ExtendedLocalUnitEnumListForHISTOROM_kiloGram = 1088, 
+                ExtendedLocalUnitEnumListForHISTOROM_Gram = 1089, 
+                ExtendedLocalUnitEnumListForHISTOROM_Ton = 1092, 
+                ExtendedLocalUnitEnumListForHISTOROM_Ounce = 1093, 
+                ExtendedLocalUnitEnumListForHISTOROM_Pound = 1094, 
                 /// <summary>
                 /// 1095 and the short-ton flow codes 1335 to 1337 show "STon". 1092 and 1327 to
                 /// 1329 show "t". The two families stay separate.
                 /// </summary>
-                ExtendedConfigChangedEnumListForHISTOROM_ShortTon = 1095, 
-                ExtendedConfigChangedEnumListForHISTOROM_kiloGram_per_cubicMeter = 1097, 
-                ExtendedConfigChangedEnumListForHISTOROM_Gram_per_cubiccentiMeter = 1100, 
+                ExtendedLocalUnitEnumListForHISTOROM_ShortTon = 1095, 
+                ExtendedLocalUnitEnumListForHISTOROM_kiloGram_per_cubicMeter = 1097, 
+                ExtendedLocalUnitEnumListForHISTOROM_Gram_per_cubiccentiMeter = 1100, 
                 /// <summary>
                 /// The pressure codes from 1130 to 1157 are not contiguous. In GetList only the
                 /// listed codes have entries, so any missing neighbour code is not offered.
                 /// </summary>
-                ExtendedConfigChangedEnumListForHISTOROM_Pascal = 1130, 
-                ExtendedConfigChangedEnumListForHISTOROM_megaPascal = 1132, 
-                ExtendedConfigChangedEnumListForHISTOROM_kiloPascal = 1133, 
-                ExtendedConfigChangedEnumListForHISTOROM_Bar = 1137, 
-                ExtendedConfigChangedEnumListForHISTOROM_milliBar = 1138, 
-                ExtendedConfigChangedEnumListForHISTOROM_Torr = 1139, 
-                ExtendedConfigChangedEnumListForHISTOROM_Atmosphere = 1140, 
-                ExtendedConfigChangedEnumListForHISTOROM_PoundForce_per_squareInch = 1141, 
-                ExtendedConfigChangedEnumListForHISTOROM_GramForce_per_squarecentiMeter = 1144, 
-                ExtendedConfigChangedEnumListForHISTOROM_kiloGramForce_per_squarecentiMeter = 1145, 
-                ExtendedConfigChangedEnumListForHISTOROM_InchH2O = 1146, 
+                ExtendedLocalUnitEnumListForHISTOROM_Pascal = 1130, 
+                ExtendedLocalUnitEnumListForHISTOROM_megaPascal = 1132, 
+                ExtendedLocalUnitEnumListForHISTOROM_kiloPascal = 1133, 
+                ExtendedLocalUnitEnumListForHISTOROM_Bar = 1137, 
+                ExtendedLocalUnitEnumListForHISTOROM_milliBar = 1138, 
+                ExtendedLocalUnitEnumListForHISTOROM_Torr = 1139, 
+                ExtendedLocalUnitEnumListForHISTOROM_Atmosphere = 1140, 
+                ExtendedLocalUnitEnumListForHISTOROM_PoundForce_per_squareInch = 1141, 
+                ExtendedLocalUnitEnumListForHISTOROM_GramForce_per_squarecentiMeter = 1144, 
+                ExtendedLocalUnitEnumListForHISTOROM_kiloGramForce_per_squarecentiMeter = 1145, 
+                ExtendedLocalUnitEnumListForHISTOROM_InchH2O = 1146, 
                 /// <summary>
                 /// The codes with a 4 °C suffix are separate from the plain water-column codes just
                 /// above them. Each pair has its own code and display text, for example 1146
                 /// "inH2O" and 1147 "inH2O (4°C)".
                 /// </summary>
-                ExtendedConfigChangedEnumListForHISTOROM_InchH2O_4degCelsius = 1147, 
-                ExtendedConfigChangedEnumListForHISTOROM_milliMeterH2O = 1149, 
-                ExtendedConfigChangedEnumListForHISTOROM_milliMeterH2O_4degCelsius = 1150, 
-                ExtendedConfigChangedEnumListForHISTOROM_FootH2O = 1152, 
-                ExtendedConfigChangedEnumListForHISTOROM_InchHg = 1155, 
-                ExtendedConfigChangedEnumListForHISTOROM_milliMeterHg = 1157, 
+                ExtendedLocalUnitEnumListForHISTOROM_InchH2O_4degCelsius = 1147, 
+                ExtendedLocalUnitEnumListForHISTOROM_milliMeterH2O = 1149, 
+                ExtendedLocalUnitEnumListForHISTOROM_milliMeterH2O_4degCelsius = 1150, 
+                ExtendedLocalUnitEnumListForHISTOROM_FootH2O = 1152, 
+                ExtendedLocalUnitEnumListForHISTOROM_InchHg = 1155, 
+                ExtendedLocalUnitEnumListForHISTOROM_milliMeterHg = 1157, 
                 /// <summary>
                 /// Current, voltage and resistance each have only a few codes here: 1209 and 1211,
                 /// 1240 and 1243, and 1281. The selection list offers nothing in between.
                 /// </summary>
-                ExtendedConfigChangedEnumListForHISTOROM_Ampere = 1209, 
-                ExtendedConfigChangedEnumListForHISTOROM_milliAmpere = 1211, 
-                ExtendedConfigChangedEnumListForHISTOROM_Volt = 1240, 
-                ExtendedConfigChangedEnumListForHISTOROM_milliVolt = 1243, 
-                ExtendedConfigChangedEnumListForHISTOROM_Ohm = 1281, 
+                ExtendedLocalUnitEnumListForHISTOROM_Ampere = 1209, 
+                ExtendedLocalUnitEnumListForHISTOROM_milliAmpere = 1211, 
+                ExtendedLocalUnitEnumListForHISTOROM_Volt = 1240, 
+                ExtendedLocalUnitEnumListForHISTOROM_milliVolt = 1243, 
+                ExtendedLocalUnitEnumListForHISTOROM_Ohm = 1281, 
                 /// <summary>
                 /// The mass-flow codes skip 1319 to 1321, 1325, 1326, 1333 and 1334. Only the codes
                 /// listed here can be chosen.
                 /// </summary>
-                ExtendedConfigChangedEnumListForHISTOROM_Gram_per_Second = 1318, 
-                ExtendedConfigChangedEnumListForHISTOROM_kiloGram_per_Second = 1322, 
-                ExtendedConfigChangedEnumListForHISTOROM_kiloGram_per_Minute = 1323, 
-                ExtendedConfigChangedEnumListForHISTOROM_kiloGram_per_Hour = 1324, 
-                ExtendedConfigChangedEnumListForHISTOROM_Ton_per_Minute = 1327, 
-                ExtendedConfigChangedEnumListForHISTOROM_Ton_per_Hour = 1328, 
-                ExtendedConfigChangedEnumListForHISTOROM_Ton_per_Day = 1329, 
-                ExtendedConfigChangedEnumListForHISTOROM_Pound_per_Second = 1330, 
-                ExtendedConfigChangedEnumListForHISTOROM_Pound_per_Minute = 1331, 
-                ExtendedConfigChangedEnumListForHISTOROM_Pound_per_Hour = 1332, 
-                ExtendedConfigChangedEnumListForHISTOROM_ShortTon_per_Minute = 1335, 
-                ExtendedConfigChangedEnumListForHISTOROM_ShortTon_per_Hour = 1336, 
-                ExtendedConfigChangedEnumListForHISTOROM_ShortTon_per_Day = 1337, 
+                ExtendedLocalUnitEnumListForHISTOROM_Gram_per_Second = 1318, 
+                ExtendedLocalUnitEnumListForHISTOROM_kiloGram_per_Second = 1322, 
+                ExtendedLocalUnitEnumListForHISTOROM_kiloGram_per_Minute = 1323, 
+                ExtendedLocalUnitEnumListForHISTOROM_kiloGram_per_Hour = 1324, 
+                ExtendedLocalUnitEnumListForHISTOROM_Ton_per_Minute = 1327, 
+                ExtendedLocalUnitEnumListForHISTOROM_Ton_per_Hour = 1328, 
+                ExtendedLocalUnitEnumListForHISTOROM_Ton_per_Day = 1329, 
+                ExtendedLocalUnitEnumListForHISTOROM_Pound_per_Second = 1330, 
+                ExtendedLocalUnitEnumListForHISTOROM_Pound_per_Minute = 1331, 
+                ExtendedLocalUnitEnumListForHISTOROM_Pound_per_Hour = 1332, 
+                ExtendedLocalUnitEnumListForHISTOROM_ShortTon_per_Minute = 1335, 
+                ExtendedLocalUnitEnumListForHISTOROM_ShortTon_per_Hour = 1336, 
+                ExtendedLocalUnitEnumListForHISTOROM_ShortTon_per_Day = 1337, 
                 /// <summary>
                 /// 1342 (percent) and 1423 (ppm) are ratios placed by their number, between the
                 /// flow codes, not grouped together.
                 /// </summary>
-                ExtendedConfigChangedEnumListForHISTOROM_Percent = 1342, 
-                ExtendedConfigChangedEnumListForHISTOROM_cubicMeter_per_Second = 1347, 
-                ExtendedConfigChangedEnumListForHISTOROM_cubicMeter_per_Minute = 1348, 
-                ExtendedConfigChangedEnumListForHISTOROM_cubicMeter_per_Hour = 1349, 
-                ExtendedConfigChangedEnumListForHISTOROM_cubicMeter_per_Day = 1350, 
-                ExtendedConfigChangedEnumListForHISTOROM_Liter_per_Second = 1351, 
-                ExtendedConfigChangedEnumListForHISTOROM_Liter_per_Minute = 1352, 
-                ExtendedConfigChangedEnumListForHISTOROM_Liter_per_Hour = 1353, 
-                ExtendedConfigChangedEnumListForHISTOROM_cubicFoot_per_Second = 1356, 
-                ExtendedConfigChangedEnumListForHISTOROM_cubicFoot_per_Minute = 1357, 
-                ExtendedConfigChangedEnumListForHISTOROM_cubicFoot_per_Hour = 1358, 
-                ExtendedConfigChangedEnumListForHISTOROM_cubicFoot_per_Day = 1359, 
+                ExtendedLocalUnitEnumListForHISTOROM_Percent = 1342, 
+                ExtendedLocalUnitEnumListForHISTOROM_cubicMeter_per_Second = 1347, 
+                ExtendedLocalUnitEnumListForHISTOROM_cubicMeter_per_Minute = 1348, 
+                ExtendedLocalUnitEnumListForHISTOROM_cubicMeter_per_Hour = 1349, 
+                ExtendedLocalUnitEnumListForHISTOROM_cubicMeter_per_Day = 1350, 
+                ExtendedLocalUnitEnumListForHISTOROM_Liter_per_Second = 1351, 
+                ExtendedLocalUnitEnumListForHISTOROM_Liter_per_Minute = 1352, 
+                ExtendedLocalUnitEnumListForHISTOROM_Liter_per_Hour = 1353, 
+                ExtendedLocalUnitEnumListForHISTOROM_cubicFoot_per_Second = 1356, 
+                ExtendedLocalUnitEnumListForHISTOROM_cubicFoot_per_Minute = 1357, 
+                ExtendedLocalUnitEnumListForHISTOROM_cubicFoot_per_Hour = 1358, 
+                ExtendedLocalUnitEnumListForHISTOROM_cubicFoot_per_Day = 1359, 
                 /// <summary>
                 /// 1360 and 1361 belong to the standard cubic foot family. Its per-day member is
                 /// 1605, far from the other two, yet it is still shown as "Sft³/d".
                 /// </summary>
-                ExtendedConfigChangedEnumListForHISTOROM_StandardcubicFoot_per_Minute = 1360, 
-                ExtendedConfigChangedEnumListForHISTOROM_StandardcubicFoot_per_hour = 1361, 
-                ExtendedConfigChangedEnumListForHISTOROM_Gallon_per_Second = 1362, 
-                ExtendedConfigChangedEnumListForHISTOROM_Gallon_per_Minute = 1363, 
-                ExtendedConfigChangedEnumListForHISTOROM_Gallon_per_Hour = 1364, 
-                ExtendedConfigChangedEnumListForHISTOROM_Gallon_per_Day = 1365, 
-                ExtendedConfigChangedEnumListForHISTOROM_ImperialGallon_per_Second = 1367, 
-                ExtendedConfigChangedEnumListForHISTOROM_ImperialGallon_per_Minute = 1368, 
-                ExtendedConfigChangedEnumListForHISTOROM_ImperialGallon_per_Hour = 1369, 
-                ExtendedConfigChangedEnumListForHISTOROM_BarrelOil_per_Second = 1371, 
-                ExtendedConfigChangedEnumListForHISTOROM_BarrelOil_per_Minute = 1372, 
-                ExtendedConfigChangedEnumListForHISTOROM_BarrelOil_per_Hour = 1373, 
-                ExtendedConfigChangedEnumListForHISTOROM_BarrelOil_per_Day = 1374, 
-                ExtendedConfigChangedEnumListForHISTOROM_Part_per_million = 1423, 
+                ExtendedLocalUnitEnumListForHISTOROM_StandardcubicFoot_per_Minute = 1360, 
+                ExtendedLocalUnitEnumListForHISTOROM_StandardcubicFoot_per_hour = 1361, 
+                ExtendedLocalUnitEnumListForHISTOROM_Gallon_per_Second = 1362, 
+                ExtendedLocalUnitEnumListForHISTOROM_Gallon_per_Minute = 1363, 
+                ExtendedLocalUnitEnumListForHISTOROM_Gallon_per_Hour = 1364, 
+                ExtendedLocalUnitEnumListForHISTOROM_Gallon_per_Day = 1365, 
+                ExtendedLocalUnitEnumListForHISTOROM_ImperialGallon_per_Second = 1367, 
+                ExtendedLocalUnitEnumListForHISTOROM_ImperialGallon_per_Minute = 1368, 
+                ExtendedLocalUnitEnumListForHISTOROM_ImperialGallon_per_Hour = 1369, 
+                ExtendedLocalUnitEnumListForHISTOROM_BarrelOil_per_Second = 1371, 
+                ExtendedLocalUnitEnumListForHISTOROM_BarrelOil_per_Minute = 1372, 
+                ExtendedLocalUnitEnumListForHISTOROM_BarrelOil_per_Hour = 1373, 
+                ExtendedLocalUnitEnumListForHISTOROM_BarrelOil_per_Day = 1374, 
+                ExtendedLocalUnitEnumListForHISTOROM_Part_per_million = 1423, 
                 /// <summary>
                 /// The Normal (N) and Standard (S) volume-flow codes are separate members with
                 /// their own display prefixes, "Nm³" and "Sm³". Mixing them up changes the shown
                 /// unit even when the time base matches.
                 /// </summary>
-                ExtendedConfigChangedEnumListForHISTOROM_NormalcubicMeter_per_Second = 1588, 
-                ExtendedConfigChangedEnumListForHISTOROM_NormalcubicMeter_per_Minute = 1589, 
-                ExtendedConfigChangedEnumListForHISTOROM_NormalcubicMeter_per_Hour = 1590, 
-                ExtendedConfigChangedEnumListForHISTOROM_NormalcubicMeter_per_Day = 1591, 
-                ExtendedConfigChangedEnumListForHISTOROM_NormalLiter_per_Hour = 1594, 
-                ExtendedConfigChangedEnumListForHISTOROM_StandardcubicMeter_per_Second = 1596, 
-                ExtendedConfigChangedEnumListForHISTOROM_StandardcubicMeter_per_Minute = 1597, 
-                ExtendedConfigChangedEnumListForHISTOROM_StandardcubicMeter_per_Hour = 1598, 
-                ExtendedConfigChangedEnumListForHISTOROM_StandardcubicMeter_per_Day = 1599, 
-                ExtendedConfigChangedEnumListForHISTOROM_StandardcubicFoot_per_Day = 1605, 
+                ExtendedLocalUnitEnumListForHISTOROM_NormalcubicMeter_per_Second = 1588, 
+                ExtendedLocalUnitEnumListForHISTOROM_NormalcubicMeter_per_Minute = 1589, 
+                ExtendedLocalUnitEnumListForHISTOROM_NormalcubicMeter_per_Hour = 1590, 
+                ExtendedLocalUnitEnumListForHISTOROM_NormalcubicMeter_per_Day = 1591, 
+                ExtendedLocalUnitEnumListForHISTOROM_NormalLiter_per_Hour = 1594, 
+                ExtendedLocalUnitEnumListForHISTOROM_StandardcubicMeter_per_Second = 1596, 
+                ExtendedLocalUnitEnumListForHISTOROM_StandardcubicMeter_per_Minute = 1597, 
+                ExtendedLocalUnitEnumListForHISTOROM_StandardcubicMeter_per_Hour = 1598, 
+                ExtendedLocalUnitEnumListForHISTOROM_StandardcubicMeter_per_Day = 1599, 
+                ExtendedLocalUnitEnumListForHISTOROM_StandardcubicFoot_per_Day = 1605, 
                 /// <summary>
                 /// 1694 comes after the flow codes only because of its number. In the display order
                 /// it appears far from the other length units.
                 /// </summary>
-                ExtendedConfigChangedEnumListForHISTOROM_deciMeter = 1694, 
+                ExtendedLocalUnitEnumListForHISTOROM_deciMeter = 1694, 
                 /// <summary>
                 /// 1998 is the only entry whose resource key is not built as the unit name plus
                 /// "UnitOrParam". It is also the only one with a real description ("Constant unit
                 /// unknown"). A lookup by key has to use "unknown" here, not a name built from the
                 /// pattern.
                 /// </summary>
-                ExtendedConfigChangedEnumListForHISTOROM_UnknownUnit = 1998, 
+                ExtendedLocalUnitEnumListForHISTOROM_UnknownUnit = 1998, 
                 /// <summary>
                 /// The codes from 32792 to 33347 skip far past the 1000 to 1998 block. Their order
                 /// in GetList only follows the numbers. Any new code should go where its number
                 /// places it, in the enum and in the array alike, so both keep rising in step.
                 /// </summary>
-                ExtendedConfigChangedEnumListForHISTOROM_UserUnit = 32792, 
+                ExtendedLocalUnitEnumListForHISTOROM_UserUnit = 32792, 
                 /// <summary>
                 /// 32964 shows "microns". It is a separate code from 1014, which shows "µm", so the
                 /// same length can show up as two different entries.
                 /// </summary>
-                ExtendedConfigChangedEnumListForHISTOROM_micron = 32964, 
-                ExtendedConfigChangedEnumListForHISTOROM_MeterH2O = 33307, 
-                ExtendedConfigChangedEnumListForHISTOROM_MeterH2O_4degCelsius = 33347, 
+                ExtendedLocalUnitEnumListForHISTOROM_micron = 32964, 
+                ExtendedLocalUnitEnumListForHISTOROM_MeterH2O = 33307, 
+                ExtendedLocalUnitEnumListForHISTOROM_MeterH2O_4degCelsius = 33347, 
                 /// <summary>
                 /// 65534 and 65535 get the same resource key, the same identifier and the same
                 /// blank display text in GetList. A user cannot tell the two entries apart in a
                 /// selection list. They are still separate values, so a stored 65535 is not read
                 /// back as 65534.
                 /// </summary>
-                ExtendedConfigChangedEnumListForHISTOROM_none = 65534, 
+                ExtendedLocalUnitEnumListForHISTOROM_none = 65534, 
                 /// <summary>
                 /// 65535 is the largest value a 16-bit unsigned field can hold, and the highest
                 /// code here. The enum is declared as uint, so it has room above 65535, but no code
                 /// in this list goes past that limit.
                 /// </summary>
-                ExtendedConfigChangedEnumListForHISTOROM_noneOld = 65535, 
+                ExtendedLocalUnitEnumListForHISTOROM_noneOld = 65535, 
             }
             
             /// <summary>
