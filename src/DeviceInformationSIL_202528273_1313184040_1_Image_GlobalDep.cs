@@ -17,31 +17,31 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 		public override void DoCalculate(CalcInfo calcInfo)
 		{
 			var _image = DataObject as EDDImageDataObject;
-			var _swOptionActiveOverview = _arguments[0] as EDDBitEnumerated32DataObject;
-			var _swOptionEnabledOverview = _arguments[1] as EDDBitEnumerated32DataObject;
-			calcInfo.CheckArgument(_swOptionActiveOverview);
-			calcInfo.CheckArgument(_swOptionEnabledOverview);
+			var _swOptionActiveVar = _arguments[0] as EDDBitEnumerated32DataObject;
+			var _swOptionVar = _arguments[1] as EDDBitEnumerated32DataObject;
+			calcInfo.CheckArgument(_swOptionActiveVar);
+			calcInfo.CheckArgument(_swOptionVar);
 			Log.Debug(this, "Dependency:IsSWOptionSILEnabledAndNotWHG started to change image path of page DeviceInformationSIL_202528273_1313184040_1");
 			// The conditions are mutually exclusive. A value of 24 (8|16) gives the combined SIL
 			// and WHG logo.
-			if ((_swOptionEnabledOverview.Value & 16U) != 16U && (_swOptionEnabledOverview.Value & 8U) == 8U)
+			if ((_swOptionVar.Value & 16U) != 16U && (_swOptionVar.Value & 8U) == 8U)
 			{
 				_image.Path=new LocalizedImageValue("ImageResources", "Medium_SIL_Logo.svg");
 			}
 			Log.Debug(this, "Dependency:IsSWOptionSILAndWHGEnabled started to change image path of page DeviceInformationSIL_202528273_1313184040_1");
-			if ((_swOptionEnabledOverview.Value & 8U) == 8U && (_swOptionEnabledOverview.Value & 16U) == 16U)
+			if ((_swOptionVar.Value & 8U) == 8U && (_swOptionVar.Value & 16U) == 16U)
 			{
 				_image.Path=new LocalizedImageValue("ImageResources", "Medium_WHG_SIL_Logo.svg");
 			}
 			Log.Debug(this, "Dependency:IsSWOptionWHGEnabledAndNotSIL started to change image path of page DeviceInformationSIL_202528273_1313184040_1");
-			if ((_swOptionEnabledOverview.Value & 8U) != 8U && (_swOptionEnabledOverview.Value & 16U) == 16U)
+			if ((_swOptionVar.Value & 8U) != 8U && (_swOptionVar.Value & 16U) == 16U)
 			{
 				_image.Path=new LocalizedImageValue("ImageResources", "Medium_WHG_Logo.svg");
 			}
 			Log.Debug(this, "Dependency:IsSWOptionHBEnabledAndNotSILAndNotWHG started to change image path of page DeviceInformationSIL_202528273_1313184040_1");
 			// If bits 8, 16 and 32 are all clear, no branch runs and the image path is left
 			// unchanged.
-			if ((_swOptionEnabledOverview.Value & 8U) != 8U && (_swOptionEnabledOverview.Value & 16U) != 16U && (_swOptionActiveOverview.Value & 32U) == 32U)
+			if ((_swOptionVar.Value & 8U) != 8U && (_swOptionVar.Value & 16U) != 16U && (_swOptionActiveVar.Value & 32U) == 32U)
 			{
 				_image.Path=new LocalizedImageValue("ImageResources", "Medium_Heartbeat_small_.svg");
 			}

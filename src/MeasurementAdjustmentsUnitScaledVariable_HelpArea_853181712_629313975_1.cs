@@ -15,9 +15,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
     {
         public override void DoCalculate(CalcInfo calcInfo)
         {
-            EDDMenuDataObject EDDWHG_1 = this.DataObject as EDDMenuDataObject;
+            EDDMenuDataObject _menuItems = this.DataObject as EDDMenuDataObject;
             // Entry 4 stays on screen but never appears in printed output.
-            EDDWHG_1.SetItemPrintability(4, false);
+            _menuItems.SetItemPrintability(4, false);
         }
     }
 }

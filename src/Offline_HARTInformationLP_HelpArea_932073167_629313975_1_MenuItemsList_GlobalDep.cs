@@ -15,9 +15,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
     {
         public override void DoCalculate(CalcInfo calcInfo)
         {
-            EDDMenuDataObject EDDWHG_1 = this.DataObject as EDDMenuDataObject;
+            EDDMenuDataObject _menuItems = this.DataObject as EDDMenuDataObject;
             // Entry 6 is excluded from printing only.
-            EDDWHG_1.SetItemPrintability(6, false);
+            _menuItems.SetItemPrintability(6, false);
         }
     }
 }

@@ -16,9 +16,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
     {
         public override void DoCalculate(CalcInfo calcInfo)
         {
-            EDDMenuDataObject EDDWHG_1 = this.DataObject as EDDMenuDataObject;
+            EDDMenuDataObject _menuItems = this.DataObject as EDDMenuDataObject;
             // Entry 5 is excluded from printing only; its validity is left as it was.
-            EDDWHG_1.SetItemPrintability(5, false);
+            _menuItems.SetItemPrintability(5, false);
         }
     }
 }

@@ -16,7 +16,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
     {
         public override void DoCalculate(CalcInfo calcInfo)
         {
-            EDDMenuDataObject EDDWHG_1 = this.DataObject as EDDMenuDataObject;
+            EDDMenuDataObject _menuItems = this.DataObject as EDDMenuDataObject;
             EDDU8DataObject _displayAvailabilityVar = _arguments[0] as EDDU8DataObject;
             calcInfo.CheckArgument(_displayAvailabilityVar);
             // calculation
@@ -24,16 +24,16 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
             // Exactly 1 shows entry 2; every other value hides it.
             if (_displayAvailabilityVar.Value == 1)
             {
-                EDDWHG_1.SetItemValidity(2, true);
-                EDDWHG_1.SetItemPrintability(2, true);
+                _menuItems.SetItemValidity(2, true);
+                _menuItems.SetItemPrintability(2, true);
             }
             else
             {
-                EDDWHG_1.SetItemValidity(2, false);
-                EDDWHG_1.SetItemPrintability(2, false);
+                _menuItems.SetItemValidity(2, false);
+                _menuItems.SetItemPrintability(2, false);
             };
             // Reports the changed item list so dependent views are refreshed.
-            calcInfo.CheckAttribute(EDDWHG_1, "MenuItems");
+            calcInfo.CheckAttribute(_menuItems, "MenuItems");
             Log.Debug(this, "Menu Item Visibility Dependencies of menu System20");
         }
     }

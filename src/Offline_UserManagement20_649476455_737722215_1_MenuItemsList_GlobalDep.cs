@@ -16,12 +16,12 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
     {
         public override void DoCalculate(CalcInfo calcInfo)
         {
-            EDDMenuDataObject EDDWHG_1 = this.DataObject as EDDMenuDataObject;
-            EDDEnumerated16DataObject _userIdVgt = _arguments[0] as EDDEnumerated16DataObject;
+            EDDMenuDataObject _menuItems = this.DataObject as EDDMenuDataObject;
+            EDDEnumerated16DataObject _passwordIsDefinedVgt = _arguments[0] as EDDEnumerated16DataObject;
             EDDEnumerated16DataObject _passwordStatusVgt = _arguments[1] as EDDEnumerated16DataObject;
             // Both arguments are still checked, so a missing value is reported the same way as
             // online.
-            calcInfo.CheckArgument(_userIdVgt);
+            calcInfo.CheckArgument(_passwordIsDefinedVgt);
             calcInfo.CheckArgument(_passwordStatusVgt);
         }
     }

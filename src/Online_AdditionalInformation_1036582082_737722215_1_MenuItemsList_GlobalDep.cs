@@ -16,7 +16,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
     {
         public override void DoCalculate(CalcInfo calcInfo)
         {
-            EDDMenuDataObject EDDWHG_1 = this.DataObject as EDDMenuDataObject;
+            EDDMenuDataObject _menuItems = this.DataObject as EDDMenuDataObject;
             // Index 0 is module 2 and drives entry 0; index 1 is module 1 and drives entry 1, so
             // the numbers cross over.
             EDDU8DataObject _module2SensorAvailabilityVar = _arguments[0] as EDDU8DataObject;
@@ -28,30 +28,30 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
             // Only exactly 1 counts as available; any other value hides and unprints entry 0.
             if (_module2SensorAvailabilityVar.Value==1)
             {
-                EDDWHG_1.SetItemValidity(0, true);
-                EDDWHG_1.SetItemPrintability(0, true);
+                _menuItems.SetItemValidity(0, true);
+                _menuItems.SetItemPrintability(0, true);
             }
             else
             {
-                EDDWHG_1.SetItemValidity(0, false);
-                EDDWHG_1.SetItemPrintability(0, false);
+                _menuItems.SetItemValidity(0, false);
+                _menuItems.SetItemPrintability(0, false);
             };
-            calcInfo.CheckAttribute(EDDWHG_1, "MenuItems");
+            calcInfo.CheckAttribute(_menuItems, "MenuItems");
             Log.Debug(this, "Menu Item Visibility Dependencies of menu AdditionalInformation");
             Log.Debug(this, "Dependency:IsModule1ElectronicsAvailable started to change menu item visibility from Online_AdditionalInformation_1036582082_737722215_1");
             // Entry 1 is tested on its own, so the two entries can be shown or hidden
             // independently.
             if (_module1ElectronicsAvailabilityVar.Value == 1)
             {
-                EDDWHG_1.SetItemValidity(1, true);
-                EDDWHG_1.SetItemPrintability(1, true);
+                _menuItems.SetItemValidity(1, true);
+                _menuItems.SetItemPrintability(1, true);
             }
             else
             {
-                EDDWHG_1.SetItemValidity(1, false);
-                EDDWHG_1.SetItemPrintability(1, false);
+                _menuItems.SetItemValidity(1, false);
+                _menuItems.SetItemPrintability(1, false);
             };
-            calcInfo.CheckAttribute(EDDWHG_1, "MenuItems");
+            calcInfo.CheckAttribute(_menuItems, "MenuItems");
             Log.Debug(this, "Menu Item Visibility Dependencies of menu AdditionalInformation");
         }
     }

@@ -15,10 +15,10 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
     {
         public override void DoCalculate(CalcInfo calcInfo)
         {
-            EDDMenuDataObject EDDWHG_1 = this.DataObject as EDDMenuDataObject;
+            EDDMenuDataObject _menuItems = this.DataObject as EDDMenuDataObject;
             // Entry 6 is always left out of print output, while its on-screen validity is
             // unchanged.
-            EDDWHG_1.SetItemPrintability(6, false);
+            _menuItems.SetItemPrintability(6, false);
         }
     }
 }

@@ -16,10 +16,10 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
     {
         public override void DoCalculate(CalcInfo calcInfo)
         {
-            EDDMenuDataObject EDDWHG_1 = this.DataObject as EDDMenuDataObject;
+            EDDMenuDataObject _menuItems = this.DataObject as EDDMenuDataObject;
             // Entry 5 stays valid and shown on screen but is left out of printed output, whatever
             // the device state.
-            EDDWHG_1.SetItemPrintability(5, false);
+            _menuItems.SetItemPrintability(5, false);
         }
     }
 }

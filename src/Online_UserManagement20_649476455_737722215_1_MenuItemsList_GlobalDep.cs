@@ -9,7 +9,7 @@ using CoDIA.Infrastructure.Logging;
 namespace ZenbeFen.Components.CoDIA.DeviceModel
 {
     /// <summary>
-    /// Shows or hides entries 2 to 5 of the user management menu from the user id and password
+    /// Shows or hides entries 2 to 5 of the user management menu from the password-defined flag and password
     /// status arguments.
     /// </summary>
     public class Online_UserManagement20_649476455_737722215_1_MenuItemsList_GlobalDep : AttributeDependency
@@ -17,7 +17,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         public override void DoCalculate(CalcInfo calcInfo)
         {
             EDDMenuDataObject _menuItems = this.DataObject as EDDMenuDataObject;
-            // Argument order is fixed: index 0 is the user id and index 1 the password status, so
+            // Argument order is fixed: index 0 is the password-defined flag and index 1 the password status, so
             // reordering the bound arguments swaps the tests.
             EDDEnumerated16DataObject _passwordIsDefinedVgt = _arguments[0] as EDDEnumerated16DataObject;
             EDDEnumerated16DataObject _passwordStatusVgt = _arguments[1] as EDDEnumerated16DataObject;
@@ -25,7 +25,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
             calcInfo.CheckArgument(_passwordStatusVgt);
             // calculation
             Log.Debug(this, "Dependency:IsPasswortNOTDefined started to change menu item visibility from Online_UserManagement20_649476455_737722215_1");
-            // Entry 2 appears only for user id 32979; any other id hides it.
+            // Entry 2 appears only while no password is defined (No); any other value hides it.
             if (_passwordIsDefinedVgt.Value ==(uint)NoYes_ENUM16.NoYes_ENUM16_List.NoYes_No)
             {
                 _menuItems.SetItemValidity(2, true);
@@ -41,7 +41,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
             calcInfo.CheckAttribute(_menuItems, "MenuItems");
             Log.Debug(this, "Menu Item Visibility Dependencies of menu UserManagement20");
             Log.Debug(this, "Dependency:IsPasswordDefinedAndChangePW started to change menu item visibility from Online_UserManagement20_649476455_737722215_1");
-            // Entries 3, 4 and 5 all need user id 33138, and each is tied to one password status:
+            // Entries 3, 4 and 5 all need a defined password (Yes), and each is tied to one password status:
             // 3384, 3386 and 3385 respectively.
             if (_passwordStatusVgt.Value == (uint)PasswordAction_ENUM16.PasswordAction_ENUM16_List.PasswordAction_ChangePW && _passwordIsDefinedVgt.Value == (uint)NoYes_ENUM16.NoYes_ENUM16_List.NoYes_Yes)
             {

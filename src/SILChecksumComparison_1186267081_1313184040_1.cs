@@ -9,7 +9,7 @@ using CoDIA.Infrastructure.Logging;
 namespace ZenbeFen.Components.CoDIA.DeviceModel
 {
     /// <summary>
-    /// Same logo selection as the other SIL pages: option bits 0x08 and 0x10, and checksum bit 0x20
+    /// Same logo selection as the other SIL pages: option bits 0x08 and 0x10, and active-option bit 0x20
     /// for heartbeat.
     /// </summary>
     public class SILChecksumComparison_1186267081_1313184040_1_Image_GlobalDep : AttributeDependency

@@ -42,7 +42,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
             }
             // calculation
             Log.Debug(this, "Dependency:IsSWOptionHBEnabledAndNotSILAndNotWHG started to change image path of page SILLockCommon_1205092020_1313184040_1");
-            // With no option bits set and checksum bit 0x20 clear, no branch runs and Path keeps
+            // With no option bits set and active-option bit 0x20 clear, no branch runs and Path keeps
             // its current image.
             if ((_swOptionVar.Value & 0x00000008) != 0x00000008 && (_swOptionVar.Value & 0x00000010) != 0x00000010 && (_swOptionActiveVar.Value & 0x00000020) == 0x00000020)
             {

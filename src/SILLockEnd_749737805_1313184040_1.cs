@@ -10,7 +10,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 {
     /// <summary>
     /// Picks the page logo from software option bits 0x08 and 0x10, and from bit 0x20 of the
-    /// checksum argument.
+    /// active software options.
     /// </summary>
     public class SILLockEnd_749737805_1313184040_1_Image_GlobalDep : AttributeDependency
     {
@@ -46,8 +46,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
             }
             // calculation
             Log.Debug(this, "Dependency:IsSWOptionHBEnabledAndNotSILAndNotWHG started to change image path of page SILLockEnd_749737805_1313184040_1");
-            // The heartbeat logo needs both option bits clear and bit 0x20 of the checksum
-            // argument set.
+            // The heartbeat logo needs both option bits clear and bit 0x20 of the active
+            // software options set.
             if ((_swOptionVar.Value & 0x00000008) != 0x00000008 && (_swOptionVar.Value & 0x00000010) != 0x00000010 && (_swOptionActiveVar.Value & 0x00000020) == 0x00000020)
             {
                 _image.Path = new global::CoDIA.BasicDataTypes.LocalizedImageValue("ImageResources", "Medium_Heartbeat_small_.svg");
