@@ -3,8 +3,8 @@ using System.Drawing;
 namespace ZenbeFen.Components.CoDIA.DeviceModel
 {
     // Lists
-    using MenuItemsList = global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.IEDDMenuItemsListProvider;
-    using MenuList = global::CoDIA.Extension.EDDDataTypes.ListItem.MenuListItem;
+    using IEDDMenuItemsListProvider = global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.IEDDMenuItemsListProvider;
+    using MenuListItem = global::CoDIA.Extension.EDDDataTypes.ListItem.MenuListItem;
     using LocalizedString = global::CoDIA.Infrastructure.Localization.LocalizedString;
     using Font = global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font;
     using MenuListItemType = global::CoDIA.Extension.EDDDataTypes.ListItem.MenuListItemType;
@@ -17,18 +17,18 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
     using StringMenuListItem = global::CoDIA.Extension.EDDDataTypes.ListItem.StringMenuListItem;
 
     // <List id="Online_EndOfSILLocking_HelpArea_211205680_1313184040_1_StaticMenuItemsList">
-    internal class Online_EndOfSILLocking_HelpArea_211205680_1313184040_1_MenuItemsList : MenuItemsList
+    internal class Online_EndOfSILLocking_HelpArea_211205680_1313184040_1_MenuItemsList : IEDDMenuItemsListProvider
     {
         /// <summary>
         /// Returns the help area for the SIL-locking end page. A new array is built on every call,
         /// so callers never share an instance.
         /// </summary>
-        public MenuList[] GetList()
+        public MenuListItem[] GetList()
         {
             // The only entry is an indented Information image tied to the data object named below.
             // The SIL-locking end page shows this list as its help area, so the image appears next
             // to the finish text.
-            MenuList[] menuItemsListEntries = new MenuList[]
+            MenuListItem[] menuItemsListEntries = new MenuListItem[]
             {
                 // Image
                 new ImageMenuListItem(MenuListItemType.Information, MenuListItemAttribute.Indent, new DataObjectReferenceValue("EndOfSILLocking_211205680_1313184040_1_Image"), false),
@@ -39,17 +39,17 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
     // </List>
 
     // <List id="Online_EndOfSILLocking_211205680_1313184040_1_StaticMenuItemsList">
-    internal class Online_EndOfSILLocking_211205680_1313184040_1_MenuItemsList : MenuItemsList
+    internal class Online_EndOfSILLocking_211205680_1313184040_1_MenuItemsList : IEDDMenuItemsListProvider
     {
         /// <summary>
         /// Returns the content of the SIL-locking wizard's final page.
         /// </summary>
-        public MenuList[] GetList()
+        public MenuListItem[] GetList()
         {
             // Entry order is display order. The finish text comes first and the help area submenu
             // after it. The finish text uses a bold font in a fixed RGB colour of 0, 89, 122,
             // which sets it apart from the black help text used elsewhere.
-            MenuList[] menuItemsListEntries = new MenuList[]
+            MenuListItem[] menuItemsListEntries = new MenuListItem[]
             {
                 // Text
                 new StringMenuListItem(MenuListItemType.Item, new LocalizedString("DeviceModelResources", "WizardFinishText_OH", "2821faed-f2c0-a295-7499-9ec8bba9a6b9", "Wizard has been completely and successfully executed.", "Textparameter"), new Font(true, false, false, 100, Color.FromArgb(0, 89, 122), Color.Empty)),
@@ -63,20 +63,20 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
     // </List>
 
     // <List id="Online_DeviceInformationPS1_HelpArea_224973818_629313975_1_StaticMenuItemsList">
-    internal class Online_DeviceInformationPS1_HelpArea_224973818_629313975_1_MenuItemsList : MenuItemsList
+    internal class Online_DeviceInformationPS1_HelpArea_224973818_629313975_1_MenuItemsList : IEDDMenuItemsListProvider
     {
         /// <summary>
         /// Returns the help area for the device-information page: one image for each shown
         /// parameter first, then the text groups.
         /// </summary>
-        public MenuList[] GetList()
+        public MenuListItem[] GetList()
         {
             // Each field on this page gets a three-part help group: a bold, underlined title, a
             // plain help paragraph, then a separator of asterisks. All three entries carry the
             // same parameter reference, so they belong to that parameter as a set. Adding,
             // removing or renaming a parameter means editing all three together, and the reference
             // must match the parameter listed by the page's own list.
-            MenuList[] menuItemsListEntries = new MenuList[]
+            MenuListItem[] menuItemsListEntries = new MenuListItem[]
             {
                 // Image
                 new ImageMenuListItem(MenuListItemType.Information, MenuListItemAttribute.Indent, new DataObjectReferenceValue("DeviceInformationPS1_224973818_629313975_1_ENPDeviceName_Instance_1_Image"), false),
@@ -162,19 +162,19 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
     // </List>
 
     // <List id="Online_DeviceInformationPS1_224973818_629313975_1_StaticMenuItemsList">
-    internal class Online_DeviceInformationPS1_224973818_629313975_1_MenuItemsList : MenuItemsList
+    internal class Online_DeviceInformationPS1_224973818_629313975_1_MenuItemsList : IEDDMenuItemsListProvider
     {
         /// <summary>
         /// Returns the visible items of the device-information page.
         /// </summary>
-        public MenuList[] GetList()
+        public MenuListItem[] GetList()
         {
             // The tag, name and serial number are shown as direct parameters. The three order
             // codes are reached through a record submenu, and the help area is appended last. The
             // help list for this page refers to these same parameters as
             // "Parameters.HO_LongTag_1", "Parameters.STD_ENPDeviceName_1" and so on. Renaming a
             // parameter here means renaming it in the help list as well.
-            MenuList[] menuItemsListEntries = new MenuList[]
+            MenuListItem[] menuItemsListEntries = new MenuListItem[]
             {
                 // Parameter
                 new ParameterMenuListItem("HO_LongTag_1"),
@@ -197,16 +197,16 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
     // </List>
 
     // <List id="Online_Record_ENPDeviceOrderCodeAPS_301573719_224973818_1_StaticMenuItemsList">
-    internal class Online_Record_ENPDeviceOrderCodeAPS_301573719_224973818_1_MenuItemsList : MenuItemsList
+    internal class Online_Record_ENPDeviceOrderCodeAPS_301573719_224973818_1_MenuItemsList : IEDDMenuItemsListProvider
     {
         /// <summary>
         /// Returns the record that holds the three extended order codes.
         /// </summary>
-        public MenuList[] GetList()
+        public MenuListItem[] GetList()
         {
             // Order codes 1 to 3 are grouped under one record. The help area still has a separate
             // help group and a separate image for each of the three.
-            MenuList[] menuItemsListEntries = new MenuList[]
+            MenuListItem[] menuItemsListEntries = new MenuListItem[]
             {
                 // Parameter
                 new ParameterMenuListItem("STD_ENPDeviceOrderCodeAPS1_1"),
@@ -223,17 +223,17 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
     // </List>
 
     // <List id="Online_EHResetPassword_HelpArea_236487644_649476455_1_StaticMenuItemsList">
-    internal class Online_EHResetPassword_HelpArea_236487644_649476455_1_MenuItemsList : MenuItemsList
+    internal class Online_EHResetPassword_HelpArea_236487644_649476455_1_MenuItemsList : IEDDMenuItemsListProvider
     {
         /// <summary>
         /// Returns the help area for the maintenance-password reset page.
         /// </summary>
-        public MenuList[] GetList()
+        public MenuListItem[] GetList()
         {
             // The first two entries are general role text and a blank line, and carry no parameter
             // reference. The two help groups after them are each tied to one of the parameters
             // shown on the reset page: the recovery code entry, then the feedback status.
-            MenuList[] menuItemsListEntries = new MenuList[]
+            MenuListItem[] menuItemsListEntries = new MenuListItem[]
             {
                 // Text
                 new StringMenuListItem(MenuListItemType.Item, new LocalizedString("DeviceModelResources", "UserManagementPCM_OH", "f17e857e-7097-6918-1211-6b46566b8446", "This device supports 2 user roles:\n\"Maintenance\" and \"Operator\".\nThe \"Operator\" user role is only available after a \"Maintenance\" password has been defined.\nThe \"Maintenance\" user role has read/write access rights.\nThe \"Operator\" user role has read-only access rights.", "Wizard help text"), new Font(false, false, false, 100, Color.Black, Color.Empty)),
@@ -265,18 +265,18 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
     // </List>
 
     // <List id="Online_EHResetPassword_236487644_649476455_1_StaticMenuItemsList">
-    internal class Online_EHResetPassword_236487644_649476455_1_MenuItemsList : MenuItemsList
+    internal class Online_EHResetPassword_236487644_649476455_1_MenuItemsList : IEDDMenuItemsListProvider
     {
         /// <summary>
         /// Returns the visible items of the maintenance-password reset page.
         /// </summary>
-        public MenuList[] GetList()
+        public MenuListItem[] GetList()
         {
             // Two parameters come first, then two method buttons, then the help area. The methods
             // are referenced with the "Parameters." prefix, while the parameters here use bare
             // names. Both method buttons are given the same size arguments, 150 and 20, so they
             // render at a matching size; keep these equal if you change one.
-            MenuList[] menuItemsListEntries = new MenuList[]
+            MenuListItem[] menuItemsListEntries = new MenuListItem[]
             {
                 // Parameter
                 new ParameterMenuListItem("STD_PasswordEnterRecovery_1"),
@@ -299,17 +299,17 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
     // </List>
 
     // <List id="Online_HARTInformation20_260463833_569440606_1_StaticMenuItemsList">
-    internal class Online_HARTInformation20_260463833_569440606_1_MenuItemsList : MenuItemsList
+    internal class Online_HARTInformation20_260463833_569440606_1_MenuItemsList : IEDDMenuItemsListProvider
     {
         /// <summary>
         /// Returns the entry point to the HART information page.
         /// </summary>
-        public MenuList[] GetList()
+        public MenuListItem[] GetList()
         {
             // This list holds a single submenu entry, so the page's content comes entirely from
             // the referenced menu. If that menu id is renamed, the reference here must change with
             // it.
-            MenuList[] menuItemsListEntries = new MenuList[]
+            MenuListItem[] menuItemsListEntries = new MenuListItem[]
             {
                 // Menu
                 new MenuMenuListItem("Online_Hartinformation20Page_1190941359_260463833_1"),
@@ -320,15 +320,15 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
     // </List>
 
     // <List id="Online_InfoSensor_265714197_1036582082_1_StaticMenuItemsList">
-    internal class Online_InfoSensor_265714197_1036582082_1_MenuItemsList : MenuItemsList
+    internal class Online_InfoSensor_265714197_1036582082_1_MenuItemsList : IEDDMenuItemsListProvider
     {
         /// <summary>
         /// Returns the entry point to the sensor information page.
         /// </summary>
-        public MenuList[] GetList()
+        public MenuListItem[] GetList()
         {
             // Like the HART information list, this list only forwards to one submenu by id.
-            MenuList[] menuItemsListEntries = new MenuList[]
+            MenuListItem[] menuItemsListEntries = new MenuListItem[]
             {
                 // Menu
                 new MenuMenuListItem("Online_InfoSensor_941667376_265714197_1"),
