@@ -15,7 +15,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 	public partial class DatasetMasterOfflineMenuContainer : HARTOfflineDeviceModelBase
 	{
 		
-		#region Destrange attributes
+		#region Menu attributes
 
 		
 		/// <summary>
